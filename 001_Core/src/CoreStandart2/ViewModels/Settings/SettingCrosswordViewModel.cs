@@ -1,0 +1,21 @@
+using CoreStandart2.Infastructure.Abstraction;
+using Core.Infastructure.Abstraction;
+using Core.Models.APIModel;
+using Core.Models.Enums;
+using Core.ViewModels.Crossword.Dialog;
+using System.Runtime.CompilerServices;
+
+namespace CoreStandart2.ViewModels.Settings
+{
+    /// <summary>
+    /// Settings dialog fixed to the crossword page type.
+    /// </summary>
+    public class SettingCrosswordViewModel : SettingBaseDialogViewModel
+    {
+        public override SettingDialogType PageType { get; set; } = SettingDialogType.Crossword;
+
+        public SettingCrosswordViewModel(IDialogService dialogService, IConnectivityService connectivityService, IBrowserService browser): base (dialogService, connectivityService, browser)
+        {
+        }
+    }
+}
