@@ -131,7 +131,7 @@ namespace Core.Helpers
         public static Enums.OrientationProgram Orientation
         {
             // An unknown stored int is cast back unchecked and can yield a value outside the enum.
-            get => (Enums.OrientationProgram)Preferences.Get("application_setting_orientation", (int)Enums.OrientationProgram.Auto);
+            get => (Enums.OrientationProgram)Preferences.Get("application_setting_orientation", (int)Enums.OrientationProgram.System);
             set => Preferences.Set("application_setting_orientation", (int)value);
 
         }
@@ -156,7 +156,7 @@ namespace Core.Helpers
 
         public static Enums.SoundStatus SoundStatus
         {
-            get => (Enums.SoundStatus) Preferences.Get("application_setting_sound", (int)Enums.SoundStatus.Loud);
+            get => (Enums.SoundStatus) Preferences.Get("application_setting_sound", (int)Enums.SoundStatus.Enable);
             set => Preferences.Set("application_setting_sound", (int) value);
         }
 

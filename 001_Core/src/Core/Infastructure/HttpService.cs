@@ -192,7 +192,7 @@ namespace Core.Infastructure
             // After the last failed try the exception is thrown to the caller. It is not turned
             // into an error result.
             var response = await Policy.WrapAsync(myRetryPolicy, timeout)
-                                        .ExecuteAsync(async () => await httpClient.GetAsync(url).ConfigureAwait(false));
+                                        .ExecuteAsync(async () => await httpClient.GetAsync(ServerUrl(url)).ConfigureAwait(false));
 
             if (response.IsSuccessStatusCode)
             {
@@ -227,7 +227,7 @@ namespace Core.Infastructure
             var timeout = Policy
                 .TimeoutAsync(35, Polly.Timeout.TimeoutStrategy.Pessimistic, ManageTimeoutException);
             var response = await Policy.WrapAsync(myRetryPolicy, timeout)
-                                        .ExecuteAsync(async () => await httpClient.GetAsync(url).ConfigureAwait(false));
+                                        .ExecuteAsync(async () => await httpClient.GetAsync(ServerUrl(url)).ConfigureAwait(false));
 
             if (response.IsSuccessStatusCode)
             {
@@ -241,6 +241,16 @@ namespace Core.Infastructure
                 return new ServiceResult<HttpContent>(content);
             }
             return new ServiceResult<HttpContent>(StatusCode.Error, "Ошибка загрузки файлов");
+        }
+
+        /// <summary>
+        /// When the setting CROSSWORD_SERVER_URL is set (e.g. "http://127.0.0.1:5080"), it replaces the
+        /// scheme, host and port of a download url; the path stays as built. Unset, the url stands.
+        /// </summary>
+        private static string ServerUrl(string url)
+        {
+            var server = Environment.GetEnvironmentVariable("CROSSWORD_SERVER_URL");
+            return string.IsNullOrEmpty(server) ? url : server.TrimEnd('/') + new Uri(url).PathAndQuery;
         }
 
         private void CreateImageDirectory(string imageDirectory)

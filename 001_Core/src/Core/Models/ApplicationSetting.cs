@@ -12,7 +12,7 @@ namespace Core.Models
 
         public SoundStatus SoundStatus { get; set; }
 
-        public FontSize FontSize { get; set; } = FontSize.Size15;
+        public FontSize FontSize { get; set; } = FontSize.Large;
 
         public bool SkipSolvedLetterInCrossword { get; set; } = true;
 

@@ -5,7 +5,6 @@ using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Threading.Tasks;
-using ApiCrossword.Models.Account;
 using Core.API.Interfaces;
 using Core.DAL.Implementations;
 using Core.DAL.Interfaces;
@@ -237,7 +236,7 @@ namespace Core.API.Implementations
                 return -1;
             }
             var result = await _httpService.DownloadImage(link);
-            if (result.ErrorStatus == ApiError.NoError)
+            if (result.ErrorStatus == Core.Models.StatusCode.Ok)
             {
                 return position;
             }

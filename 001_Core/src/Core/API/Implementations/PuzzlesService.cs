@@ -770,10 +770,10 @@ namespace Core.API.Implementations
                     throw new NullReferenceException("Crossword null");
                 }
 
-                // Left words are laid out along the row and Down words along the column. A
+                // Horizontal words are laid out along the row and Vertical words along the column. A
                 // position other than -1 marks just that one letter. Any other word type marks the
                 // given cells, indexed [Column, Row].
-                if (wordPosition == WordPosition.Left)
+                if (wordPosition == WordPosition.Horizontal)
                 {
                     if (position != -1)
                     {
@@ -787,7 +787,7 @@ namespace Core.API.Implementations
                         }
                     }
                 }
-                else if (wordPosition == WordPosition.Down)
+                else if (wordPosition == WordPosition.Vertical)
                 {
                     if (position != -1)
                     {
@@ -1963,7 +1963,7 @@ namespace Core.API.Implementations
             // other line is a puzzle name.
             if (line[0].Equals('H') || line[0].Equals('V') || line[0].Equals('W') || line[1].Equals('D') || line[1].Equals('R'))
             {
-                // Each WD/WR line adds one cell. WD is stored as white and WR as black, with
+                // Each WD/WR line adds one cell. WD is stored as Bottom and WR as Right, with
                 // 1-based coordinates stored 0-based.
                 if (line[0].Equals('W') && (line[1].Equals('D') || line[1].Equals('R')))
                 {
@@ -1974,7 +1974,7 @@ namespace Core.API.Implementations
 
                     var cell = new CellCooridinate();
                     var splitted = line.Split(' ');
-                    cell.Flag = splitted[0].Equals("WD") ? CellFlag.White : CellFlag.Black;
+                    cell.Flag = splitted[0].Equals("WD") ? CellFlag.Bottom : CellFlag.Right;
                     cell.X = int.Parse(splitted[1]) - 1;
                     cell.Y = int.Parse(splitted[2]) - 1;
                     crossword.CellCooridinatesEston.Add(cell);

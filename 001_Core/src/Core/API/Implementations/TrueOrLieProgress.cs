@@ -1,5 +1,3 @@
-using ApiCrossword.Models.Account;
-
 namespace Core.API.Implementations
 {
     /// <summary>

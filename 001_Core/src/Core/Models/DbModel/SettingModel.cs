@@ -13,6 +13,6 @@ namespace Core.Models.DbModel
 
         public SoundStatus SoundStatus { get; set; }
 
-        public FontSize FontSize { get; set; } = FontSize.Size15;
+        public FontSize FontSize { get; set; } = FontSize.Large;
     }
 }

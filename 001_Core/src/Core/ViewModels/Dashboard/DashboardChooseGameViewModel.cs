@@ -64,7 +64,7 @@ namespace Core.ViewModels.Dashboard
 
             // A game type matching no branch leaves the list empty, though Loading is still
             // cleared.
-            if (gameType == GameType.SimpleMode)
+            if (gameType == GameType.OfflineModeCross)
             {
                 PuzzleTypes.ReplaceWith(new[]
                 {
@@ -185,7 +185,7 @@ namespace Core.ViewModels.Dashboard
         /// </summary>
         private async Task ShowAccountQuestion()
         {
-            await navigationService.Navigate<DashboardTypicalDialogViewModel, DashboardDialogModel>(
+            await abs.Navigate<DashboardTypicalDialogViewModel, DashboardDialogModel>(
                 new DashboardDialogModel()
                 {
                     Text =

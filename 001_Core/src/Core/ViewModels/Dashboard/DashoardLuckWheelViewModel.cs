@@ -6,7 +6,6 @@ using Core.Helpers;
 using Core.Infastructure;
 using Core.Infastructure.Abstraction;
 using Core.Models;
-using Core.Models.Dashboard.Questions;
 using Core.Models.Enums;
 using Core.ViewModels.Dashboard.QuestionDialog;
 using CoreStandart2.Infastructure.Abstraction;
@@ -199,7 +198,7 @@ namespace Core.ViewModels.Dashboard
                     // happens here.
                     if (connectivityService.IsConnected)
                     {
-                        _adbGeneral?.AdvNotAvailable();
+                        _adbGeneral?.AdvNotAvailable(false);
                         HintCount = _authService.GetHelpCount();
                     }
                 }
@@ -219,7 +218,7 @@ namespace Core.ViewModels.Dashboard
                 }
                 if (connectivityService.IsConnected)
                 {
-                    _adbGeneral.AdvNotAvailable();
+                    _adbGeneral.AdvNotAvailable(true);
                     HintCount = _authService?.GetHelpCount() ?? HintCount;
                 }
             }
@@ -247,7 +246,7 @@ namespace Core.ViewModels.Dashboard
                     await WaitWhenPageWillBeReady();
                     CurrentApplicationSetting.BuyOneDayFreeAdv();
                     HideBanner?.Invoke();
-                    await DialogService.ShowErrorText("Ваш выигрыш - отсутствие рекламы (баннеры и межстраничная) сроком на 24 часа", shouldShowOkOnly: true);
+                    await DialogService.ShowErrorText("Ваш выигрыш - отсутствие рекламы (баннеры и межстраничная) сроком на 24 часа");
                     return;
                 }
                 // The stored count and the bound property are both increased, so the screen
@@ -256,7 +255,7 @@ namespace Core.ViewModels.Dashboard
                 HintCount += count;
                 await WaitWhenPageWillBeReady();
                 await Task.Delay(200);
-                await DialogService.ShowErrorText($"Начислено выигранных вами подсказок – {count} шт.", shouldShowOkOnly: true);
+                await DialogService.ShowErrorText($"Начислено выигранных вами подсказок – {count} шт.");
             }
             catch (Exception e) 
             {
@@ -282,7 +281,7 @@ namespace Core.ViewModels.Dashboard
             }
             if (!connectivityService.IsConnected)
             {
-                DialogService.ShowErrorText("Пожалуйста проверьте подключение к Интернету", shouldShowOkOnly:true);
+                DialogService.ShowErrorText("Пожалуйста проверьте подключение к Интернету");
                 return false;
             }
 

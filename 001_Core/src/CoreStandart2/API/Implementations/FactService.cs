@@ -115,7 +115,7 @@ namespace CoreStandart2.API.Implementations
                 var downloadResult = await DownloadFacts();
                 // Only a successful result advances the position, so the next call asks for the
                 // following pack.
-                if (downloadResult?.ErrorStatus == Core.Models.Enums.ServiceErrorStatus.NoError)
+                if (downloadResult?.ErrorStatus == Core.Models.StatusCode.Ok)
                 {
                     await _cache.Put(downloadResult.Result);
 
@@ -153,7 +153,7 @@ namespace CoreStandart2.API.Implementations
 
                 var response = await _httpService?.DownloadZipFileAndOpenTxtFile(serverUrl, false, false);
 
-                if (response != null && response.ErrorStatus != Core.Models.Enums.ServiceErrorStatus.NoError)
+                if (response != null && response.ErrorStatus != Core.Models.StatusCode.Ok)
                 {
                     // On a load error, or once the position passes 28, restart from pack 01; the
                     // zero check stops a second reset, so this recurses at most once.

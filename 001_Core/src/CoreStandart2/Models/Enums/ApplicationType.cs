@@ -12,5 +12,7 @@ namespace CoreStandart2.Models.Enums
         Android3000 = 1,
         Android10000 = 2,
         IOS = 3,
+        CrosswordIndustry = 4,
+        Demo = 5,
     }
 }

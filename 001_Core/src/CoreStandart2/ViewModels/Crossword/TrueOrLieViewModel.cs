@@ -238,7 +238,7 @@ namespace CoreStandart2.ViewModels.Crossword
                     return false;
                 if (_selectingNextWord)
                     return false;
-                if (ShowDuelStart != ShowDuelStart.None)
+                if (ShowDuelStart != DuelStartProgress.None)
                     return false;
                 if (OpponentActive)
                     return false;

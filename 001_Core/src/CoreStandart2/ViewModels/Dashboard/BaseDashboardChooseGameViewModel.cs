@@ -45,7 +45,7 @@ namespace CoreStandart2.ViewModels.Dashboard
             gameType = parameter;
 
             // A game type not listed here leaves Title unset.
-            if (gameType == GameType.Crossword)
+            if (gameType == GameType.OfflineModeCross)
                 Title = "Кроссворды";
             else if (gameType == GameType.OfflineModePuzzle)
                 Title = "Головоломки";

@@ -13,7 +13,7 @@ namespace Core.Converters.Text.Rating
     {
         protected override string Convert(GameType value, Type targetType, object parameter, CultureInfo culture)
         {
-            if(value == GameType.Crossword)
+            if(value == GameType.OfflineModeCross)
             {
                 return "Количество кроссвордов";
             }

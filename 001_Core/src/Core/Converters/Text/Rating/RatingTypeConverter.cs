@@ -6,14 +6,14 @@ using MvvmCross.Converters;
 namespace Core.Converters.Text.Rating
 {
     /// <summary>
-    /// Rating tab title: the Crossword type covers crosswords and puzzles, and every other game
+    /// Rating tab title: the OfflineModeCross type covers crosswords and puzzles, and every other game
     /// type is labelled as duels.
     /// </summary>
     public class RatingTypeConverter : MvxValueConverter<GameType, string>
     {
         protected override string Convert(GameType value, Type targetType, object parameter, CultureInfo culture)
         {
-            if (value == GameType.Crossword)
+            if (value == GameType.OfflineModeCross)
             {
                 return "Кроссворды и головоломки";
             }

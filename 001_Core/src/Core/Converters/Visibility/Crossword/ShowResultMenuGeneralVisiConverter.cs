@@ -12,7 +12,7 @@ namespace Core.Converters.Visibility.Crossword
     {
         protected override MvvmCross.UI.MvxVisibility Convert(DuelResult value, object parameter, CultureInfo culture)
         {
-            if (value == DuelResult.HaventAnResult)
+            if (value == DuelResult.None)
                 return MvvmCross.UI.MvxVisibility.Collapsed;
             else
                 return MvvmCross.UI.MvxVisibility.Visible;

@@ -6,14 +6,14 @@ using System.Globalization;
 namespace Core.Converters.Visibility.Valiadation
 {
     /// <summary>
-    /// Shows the validation error view for every result except ValidSuccess, including any enum
+    /// Shows the validation error view for every result except OK, including any enum
     /// values added later.
     /// </summary>
     public class ValidationErrorVisiConverter : MvxBaseVisibilityValueConverter<ValidationResult>
     {
         protected override MvvmCross.UI.MvxVisibility Convert(ValidationResult value, object parameter, CultureInfo culture)
         {
-            if (value == ValidationResult.ValidSuccess)
+            if (value == ValidationResult.OK)
                 return MvvmCross.UI.MvxVisibility.Collapsed;
             else
                 return MvvmCross.UI.MvxVisibility.Visible;

@@ -3,7 +3,6 @@ using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Core.API.Interfaces;
-using Core.BroadcastMessages;
 using Core.Helpers;
 using Core.Infastructure.Abstraction;
 using Core.Models;
@@ -238,7 +237,7 @@ namespace Core.ViewModels.Crossword.Dialog
             _dialogService?.Dispose();
             Task.Run(async () =>
             {
-                return await Close(this, result);
+                return await abs.Close(this, result);
             });
         }
 
@@ -292,7 +291,7 @@ namespace Core.ViewModels.Crossword.Dialog
         {
             result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.ShowRewardVideo, 0);
             await Task.Delay(timeForOpenLetterInDuel);
-            await Close(this, result); 
+            await abs.Close(this, result); 
         }
 
         /// <summary>
@@ -363,7 +362,7 @@ namespace Core.ViewModels.Crossword.Dialog
             else
             {
                 result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.ShowRebusesLetters, Show_rebuses_letters * -1);
-                await Close(this, result);
+                await abs.Close(this, result);
             }
         }
         private void OnFindQuestionGerman()
@@ -388,7 +387,7 @@ namespace Core.ViewModels.Crossword.Dialog
                      .Subscribe(async onNext =>
                      {
                          result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.FindQuestionGermanWord, find_word_german_price * -1);
-                         await Close(this, result);
+                         await abs.Close(this, result);
                      }, onError =>
                      {
                          _dialogService?.ShowErrorText(onError.Message);
@@ -420,7 +419,7 @@ namespace Core.ViewModels.Crossword.Dialog
 
                 {
                     result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.FindGermanWord, -1);
-                    await Close(this, result);
+                    await abs.Close(this, result);
                 }
                 return;
             }
@@ -428,7 +427,7 @@ namespace Core.ViewModels.Crossword.Dialog
             if (PuzzleType == PuzzleType.FillwordAnswer || PuzzleType == PuzzleType.FillwordQuestion || PuzzleType == PuzzleType.Fillword)
             {
                 result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.FindGermanWord, -10);
-                await Close(this, result);
+                await abs.Close(this, result);
                 return;
             }
             if (OnlineType != OnlineType.DuelQuick)
@@ -448,7 +447,7 @@ namespace Core.ViewModels.Crossword.Dialog
                      .Subscribe(async onNext =>
                      {
                          result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.FindGermanWord, price * -1);
-                         await Close(this, result);
+                         await abs.Close(this, result);
                      }, onError =>
                      {
                          _dialogService?.ShowErrorText(onError.Message);
@@ -461,8 +460,8 @@ namespace Core.ViewModels.Crossword.Dialog
 
         private async Task OnShowLuckWheel()
         {
-            await NavigationService.Navigate<DashoardLuckWheelViewModel>();
-            await Close(this, null);
+            await abs.Navigate<DashoardLuckWheelViewModel>();
+            await abs.Close(this, null);
         }
 
         private async Task OpenWordCommand()
@@ -506,7 +505,7 @@ namespace Core.ViewModels.Crossword.Dialog
                 }
 
                 result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.OpenAllWord, 0);
-                await Close(this, result);
+                await abs.Close(this, result);
                 return;
             }
 
@@ -514,7 +513,7 @@ namespace Core.ViewModels.Crossword.Dialog
                   .Subscribe(async onNext =>
                   {
                       result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.Word, open_word_price * -1);
-                      await Close(this, result);
+                      await abs.Close(this, result);
                   }, onError =>
                   {
                       _dialogService?.ShowErrorText(onError.Message);
@@ -573,7 +572,7 @@ namespace Core.ViewModels.Crossword.Dialog
                 }
 
                 result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.Letter, letterPrice * -1);
-                Task.Run(async () => { return await Close(this, result); });
+                Task.Run(async () => { return await abs.Close(this, result); });
                 return;
             }
 
@@ -591,7 +590,7 @@ namespace Core.ViewModels.Crossword.Dialog
                         Core.Helpers.Settings.HintDuelTime = DateTime.Now;
                     }
                     result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.Letter, letterPrice * -1);
-                    await Close(this, result);
+                    await abs.Close(this, result);
                     OpenLetterInProgress = false;
                 }, onError =>
                 {

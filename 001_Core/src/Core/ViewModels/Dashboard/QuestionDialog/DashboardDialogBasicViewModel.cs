@@ -145,7 +145,7 @@ namespace Core.ViewModels.Dashboard.QuestionDialog
         {
             _closeManually = true;
             await Task.Delay(10);
-            await navigationService.Close(this, new DialogSimpleResultModel());
+            await abs.Close(this, new DialogSimpleResultModel());
         }
 
         #region prop
@@ -193,7 +193,7 @@ namespace Core.ViewModels.Dashboard.QuestionDialog
         {
             _closeManually = true;
             await Task.Delay(10);
-            await navigationService.Close(this, new DialogSimpleResultModel() { Result = result });
+            await abs.Close(this, new DialogSimpleResultModel() { Result = result });
         }
         #endregion
 

@@ -42,7 +42,7 @@ namespace CoreStandart2.ViewModels.Dashboard.Dialog
             GetHintInProgress = true;
 
             // Not awaited: the countdown runs in the background and Initialize returns at once.
-            Task.Run(async () => { await CheckTimer(Settings.AdbTime); });
+            Task.Run(async () => { await CheckTimer(Core.Helpers.Settings.AdbTime); });
             return base.Initialize();
         }
 
@@ -54,7 +54,7 @@ namespace CoreStandart2.ViewModels.Dashboard.Dialog
         protected override async Task OnClose()
         {
             _closedManually = true;
-            await Navigation.Close(this, null);
+            await abs.Close(this, null);
         }
 
 
@@ -78,7 +78,7 @@ namespace CoreStandart2.ViewModels.Dashboard.Dialog
             if (!_closedManually)
             {
                 _closedManually = true;
-                Task.Run(async () => { return Navigation.Close(this, null); });
+                Task.Run(async () => { return abs.Close(this, null); });
             }
         }
 
@@ -135,7 +135,7 @@ namespace CoreStandart2.ViewModels.Dashboard.Dialog
         /// </summary>
         public async Task SetTimerOnEndAdb()
         {
-            var min = Settings.GetAdvTimerPause();
+            var min = Core.Helpers.Settings.GetAdvTimerPause();
             timer = new Core.Models.Timer((int) min);
             // Removing first keeps the handler attached once even if this runs again.
             timer.TimeElapsed -= SetTimer;
@@ -146,7 +146,7 @@ namespace CoreStandart2.ViewModels.Dashboard.Dialog
         private async Task OnShowLuckWheel()
         {
             CloseAllDialogs?.Invoke();
-            await Navigation.Navigate<DashoardLuckWheelViewModel>();
+            await abs.Navigate<DashoardLuckWheelViewModel>();
         }
 
         private async Task OnShowAdv()
@@ -163,11 +163,11 @@ namespace CoreStandart2.ViewModels.Dashboard.Dialog
 
             if (!await _adv.CheckOpenReward(false))
             {
-                _adv.AdvNotAvailable();
+                _adv.AdvNotAvailable(true);
             }
             else
             {
-                await _adv.ShowRewarded(canClose: false, showErrors: false,setLimit: true);
+                await _adv.ShowRewarded(false, false, true, true);
             }
 
             // The cooldown starts whether the ad was shown or unavailable.
@@ -180,7 +180,7 @@ namespace CoreStandart2.ViewModels.Dashboard.Dialog
         /// </summary>
         private async Task CheckTimer(DateTime dt)
         {
-            var advTimer = Settings.GetAdvTimerPause();
+            var advTimer = Core.Helpers.Settings.GetAdvTimerPause();
 
             var kek = DateTime.Now.Subtract(dt);
 

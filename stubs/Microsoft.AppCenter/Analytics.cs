@@ -1,0 +1,7 @@
+// Stand-in for Microsoft.AppCenter.Analytics (not the real library): 007 only has "using Microsoft.AppCenter.Analytics;", no calls.
+namespace Microsoft.AppCenter.Analytics
+{
+    public static class Analytics
+    {
+    }
+}

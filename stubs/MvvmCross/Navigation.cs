@@ -1,0 +1,130 @@
+// Stand-in for MvvmCross navigation (IMvxNavigationService, MvxNavigationService, view presenter, view model requests), not the real library.
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using MvvmCross.IoC;
+using MvvmCross.ViewModels;
+using MvvmCross.Views.Presenters;
+
+namespace MvvmCross.ViewModels
+{
+    public class MvxViewModelRequest
+    {
+        public Type ViewModelType { get; set; }
+
+        /// <summary>
+        /// The Data of the presentation bundle given to Navigate, or null when none was given.
+        /// </summary>
+        public IDictionary<string, string> PresentationValues { get; set; }
+    }
+
+    public class MvxViewModelInstanceRequest : MvxViewModelRequest
+    {
+        public MvxViewModelInstanceRequest(IMvxViewModel viewModelInstance)
+        {
+            ViewModelInstance = viewModelInstance;
+            ViewModelType = viewModelInstance.GetType();
+        }
+
+        public IMvxViewModel ViewModelInstance { get; set; }
+    }
+}
+
+namespace MvvmCross.Views.Presenters
+{
+    /// <summary>
+    /// The view side. The host registers its presenter in Mvx.IoCProvider
+    /// (RegisterSingleton&lt;IMvxViewPresenter&gt;(...)) before the app start runs; the navigation
+    /// service resolves it on every Show/Close. Show gets an MvxViewModelInstanceRequest whose view
+    /// model is already prepared and initialized; the presenter calls the view model's View*
+    /// lifecycle methods itself. Show should return once the view is up: the app start awaits it.
+    /// </summary>
+    public interface IMvxViewPresenter
+    {
+        Task<bool> Show(MvxViewModelRequest request);
+
+        Task<bool> Close(IMvxViewModel viewModel);
+    }
+}
+
+namespace MvvmCross.Navigation
+{
+    public interface IMvxNavigationService
+    {
+        Task<bool> Navigate<TViewModel>(IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
+            where TViewModel : IMvxViewModel;
+
+        Task<bool> Navigate<TViewModel, TParameter>(TParameter param, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
+            where TViewModel : IMvxViewModel<TParameter>;
+
+        Task<TResult> Navigate<TViewModel, TParameter, TResult>(TParameter param, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
+            where TViewModel : IMvxViewModel<TParameter, TResult>;
+
+        Task<bool> Close(IMvxViewModel viewModel, CancellationToken cancellationToken = default);
+
+        Task<bool> Close<TResult>(IMvxViewModelResult<TResult> viewModel, TResult result, CancellationToken cancellationToken = default);
+    }
+
+    /// <summary>
+    /// Builds the view model through the IoC container (constructor injection), runs Prepare and
+    /// Initialize, and hands it to the registered IMvxViewPresenter. A Navigate that expects a
+    /// result completes when Close(viewModel, result) is called for that view model.
+    /// </summary>
+    public class MvxNavigationService : IMvxNavigationService
+    {
+        public async Task<bool> Navigate<TViewModel>(IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
+            where TViewModel : IMvxViewModel
+        {
+            var viewModel = Construct<TViewModel>();
+            viewModel.Prepare();
+            await viewModel.Initialize();
+            return await Show(viewModel, presentationBundle);
+        }
+
+        public async Task<bool> Navigate<TViewModel, TParameter>(TParameter param, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
+            where TViewModel : IMvxViewModel<TParameter>
+        {
+            var viewModel = Construct<TViewModel>();
+            viewModel.Prepare();
+            viewModel.Prepare(param);
+            await viewModel.Initialize();
+            return await Show(viewModel, presentationBundle);
+        }
+
+        public async Task<TResult> Navigate<TViewModel, TParameter, TResult>(TParameter param, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
+            where TViewModel : IMvxViewModel<TParameter, TResult>
+        {
+            var viewModel = Construct<TViewModel>();
+            // Continuations run asynchronously so the closing view model finishes its Close
+            // before the caller goes on with the result.
+            var closeCompletionSource = new TaskCompletionSource<object>(TaskCreationOptions.RunContinuationsAsynchronously);
+            viewModel.CloseCompletionSource = closeCompletionSource;
+            viewModel.Prepare();
+            viewModel.Prepare(param);
+            await viewModel.Initialize();
+            await Show(viewModel, presentationBundle);
+
+            var result = await closeCompletionSource.Task;
+            return result == null ? default : (TResult)result;
+        }
+
+        public Task<bool> Close(IMvxViewModel viewModel, CancellationToken cancellationToken = default)
+            => Presenter.Close(viewModel);
+
+        public async Task<bool> Close<TResult>(IMvxViewModelResult<TResult> viewModel, TResult result, CancellationToken cancellationToken = default)
+        {
+            var closed = await Close(viewModel, cancellationToken);
+            viewModel.CloseCompletionSource?.TrySetResult(result);
+            return closed;
+        }
+
+        private static IMvxViewPresenter Presenter => Mvx.IoCProvider.Resolve<IMvxViewPresenter>();
+
+        private static TViewModel Construct<TViewModel>()
+            => (TViewModel)((MvxIoCContainer)Mvx.IoCProvider).IoCConstruct(typeof(TViewModel));
+
+        private static Task<bool> Show(IMvxViewModel viewModel, IMvxBundle presentationBundle)
+            => Presenter.Show(new MvxViewModelInstanceRequest(viewModel) { PresentationValues = presentationBundle?.Data });
+    }
+}
