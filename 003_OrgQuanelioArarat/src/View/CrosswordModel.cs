@@ -79,7 +79,7 @@ namespace Org.Quanelio.Ararat.View
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.quanelio.ararat.view']/class[@name='CrosswordModel']/constructor[@name='CrosswordModel' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='java.util.ArrayList&lt;org.quanelio.ararat.core.ApiCourtWord&gt;'] and parameter[4][@type='boolean[][]'] and parameter[5][@type='char[][]']]"
 		[global::Android.Runtime.Register (".ctor", "(IILjava/util/ArrayList;[[Z[[C)V", "")]
-		public unsafe CrosswordModel (int heigh, int width, global::System.Collections.Generic.IList<global::Org.Quanelio.Ararat.Core.ApiCourtWord> courts, bool[][] comletedList, char[][] charMap) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CrosswordModel (int heigh, int width, global::System.Collections.Generic.IList<global::Org.Quanelio.Ararat.View.ApiCourtWord> courts, bool[][] comletedList, char[][] charMap) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -87,7 +87,7 @@ namespace Org.Quanelio.Ararat.View
 			// The descriptor names java.util.ArrayList, so the list is converted to a Java list
 			// before the call. This reference is always released in finally, but its contents are
 			// never copied back into courts.
-			IntPtr native_courts = global::Android.Runtime.JavaList<global::Org.Quanelio.Ararat.Core.ApiCourtWord>.ToLocalJniHandle (courts);
+			IntPtr native_courts = global::Android.Runtime.JavaList<global::Org.Quanelio.Ararat.View.ApiCourtWord>.ToLocalJniHandle (courts);
 
 			// NewArray makes a Java copy of each row of the jagged array. The Java constructor
 			// sees that copy, not the managed arrays.
@@ -132,12 +132,12 @@ namespace Org.Quanelio.Ararat.View
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.quanelio.ararat.view']/class[@name='CrosswordModel']/constructor[@name='CrosswordModel' and count(parameter)=7 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='java.util.ArrayList&lt;org.quanelio.ararat.core.ApiCourtWord&gt;'] and parameter[4][@type='boolean[][]'] and parameter[5][@type='char[][]'] and parameter[6][@type='org.quanelio.ararat.view.CrosswordType'] and parameter[7][@type='boolean']]"
 		[global::Android.Runtime.Register (".ctor", "(IILjava/util/ArrayList;[[Z[[CLorg/quanelio/ararat/view/CrosswordType;Z)V", "")]
-		public unsafe CrosswordModel (int heigh, int width, global::System.Collections.Generic.IList<global::Org.Quanelio.Ararat.Core.ApiCourtWord> courts, bool[][] comletedList, char[][] charMap, global::Org.Quanelio.Ararat.View.CrosswordType crosswordType, bool biggestScanwordText) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CrosswordModel (int heigh, int width, global::System.Collections.Generic.IList<global::Org.Quanelio.Ararat.View.ApiCourtWord> courts, bool[][] comletedList, char[][] charMap, global::Org.Quanelio.Ararat.View.CrosswordType crosswordType, bool biggestScanwordText) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
-			IntPtr native_courts = global::Android.Runtime.JavaList<global::Org.Quanelio.Ararat.Core.ApiCourtWord>.ToLocalJniHandle (courts);
+			IntPtr native_courts = global::Android.Runtime.JavaList<global::Org.Quanelio.Ararat.View.ApiCourtWord>.ToLocalJniHandle (courts);
 
 			IntPtr native_comletedList = JNIEnv.NewArray (comletedList);
 
@@ -177,12 +177,12 @@ namespace Org.Quanelio.Ararat.View
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.quanelio.ararat.view']/class[@name='CrosswordModel']/constructor[@name='CrosswordModel' and count(parameter)=10 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='java.util.ArrayList&lt;org.quanelio.ararat.core.ApiCourtWord&gt;'] and parameter[4][@type='boolean[][]'] and parameter[5][@type='char[][]'] and parameter[6][@type='org.quanelio.ararat.view.CrosswordType'] and parameter[7][@type='boolean'] and parameter[8][@type='boolean[][]'] and parameter[9][@type='boolean[][]'] and parameter[10][@type='org.quanelio.ararat.view.FillwordLineModel[][]']]"
 		[global::Android.Runtime.Register (".ctor", "(IILjava/util/ArrayList;[[Z[[CLorg/quanelio/ararat/view/CrosswordType;Z[[Z[[Z[[Lorg/quanelio/ararat/view/FillwordLineModel;)V", "")]
-		public unsafe CrosswordModel (int heigh, int width, global::System.Collections.Generic.IList<global::Org.Quanelio.Ararat.Core.ApiCourtWord> courts, bool[][] comletedList, char[][] charMap, global::Org.Quanelio.Ararat.View.CrosswordType crosswordType, bool biggestScanwordText, bool[][] visibles, bool[][] delighted, global::Org.Quanelio.Ararat.View.FillwordLineModel[][] lines) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CrosswordModel (int heigh, int width, global::System.Collections.Generic.IList<global::Org.Quanelio.Ararat.View.ApiCourtWord> courts, bool[][] comletedList, char[][] charMap, global::Org.Quanelio.Ararat.View.CrosswordType crosswordType, bool biggestScanwordText, bool[][] visibles, bool[][] delighted, global::Org.Quanelio.Ararat.View.FillwordLineModel[][] lines) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
-			IntPtr native_courts = global::Android.Runtime.JavaList<global::Org.Quanelio.Ararat.Core.ApiCourtWord>.ToLocalJniHandle (courts);
+			IntPtr native_courts = global::Android.Runtime.JavaList<global::Org.Quanelio.Ararat.View.ApiCourtWord>.ToLocalJniHandle (courts);
 
 			IntPtr native_comletedList = JNIEnv.NewArray (comletedList);
 
@@ -439,7 +439,7 @@ namespace Org.Quanelio.Ararat.View
 			// DoNotTransfer, because the Java caller still owns native__this. The wrapper only
 			// borrows the reference for the duration of the call.
 			global::Org.Quanelio.Ararat.View.CrosswordModel __this = global::Java.Lang.Object.GetObject<global::Org.Quanelio.Ararat.View.CrosswordModel> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JavaList<global::Org.Quanelio.Ararat.Core.ApiCourtWord>.ToLocalJniHandle (__this.CourtWords);
+			return global::Android.Runtime.JavaList<global::Org.Quanelio.Ararat.View.ApiCourtWord>.ToLocalJniHandle (__this.CourtWords);
 		}
 #pragma warning restore 0169
 
@@ -519,7 +519,7 @@ namespace Org.Quanelio.Ararat.View
 		/// Each read calls Java again and wraps a fresh result. Two reads do not return the same
 		/// managed list object.
 		/// </summary>
-		public virtual unsafe global::System.Collections.Generic.IList<global::Org.Quanelio.Ararat.Core.ApiCourtWord> CourtWords {
+		public virtual unsafe global::System.Collections.Generic.IList<global::Org.Quanelio.Ararat.View.ApiCourtWord> CourtWords {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.quanelio.ararat.view']/class[@name='CrosswordModel']/method[@name='getCourtWords' and count(parameter)=0]"
 			[Register ("getCourtWords", "()Ljava/util/ArrayList;", "GetGetCourtWordsHandler")]
 			get {
@@ -527,7 +527,7 @@ namespace Org.Quanelio.Ararat.View
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// TransferLocalRef lets the returned list take over the local reference that the
 				// Java call produced.
-				return global::Android.Runtime.JavaList<global::Org.Quanelio.Ararat.Core.ApiCourtWord>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Org.Quanelio.Ararat.View.ApiCourtWord>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

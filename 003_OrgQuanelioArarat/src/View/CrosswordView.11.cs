@@ -176,12 +176,12 @@ namespace Org.Quanelio.Ararat.View {
 			/// <summary>
 			/// The list is stored as passed; it is not copied.
 			/// </summary>
-			public NeedSaveCurrentProgressEventArgs (IList<global::Org.Quanelio.Ararat.Core.Coordinate> p0)
+			public NeedSaveCurrentProgressEventArgs (IList<global::Org.Quanelio.Ararat.View.Coordinate> p0)
 			{
 				this.p0 = p0;
 			}
 
-			IList<global::Org.Quanelio.Ararat.Core.Coordinate> p0;
+			IList<global::Org.Quanelio.Ararat.View.Coordinate> p0;
 		}
 
 		public class CrosswordChangedEventArgs : EventArgs
@@ -300,7 +300,7 @@ namespace Org.Quanelio.Ararat.View {
 					__h (sender, new AddedLaterInCrosswordEventArgs (p0, p1, p2));
 			}
 
-			public void NeedSaveCurrentProgress (global::System.Collections.Generic.IList<global::Org.Quanelio.Ararat.Core.Coordinate> p0)
+			public void NeedSaveCurrentProgress (global::System.Collections.Generic.IList<global::Org.Quanelio.Ararat.View.Coordinate> p0)
 			{
 				var __h = NeedSaveCurrentProgressHandler;
 				if (__h != null)
@@ -412,13 +412,13 @@ namespace Org.Quanelio.Ararat.View {
 			/// Java declares an ArrayList here, but the binding exposes it as IList.
 			/// </summary>
 			[Register ("forPlaceRemovedWord", "(Ljava/util/ArrayList;Ljava/lang/String;)V", "GetForPlaceRemovedWord_Ljava_util_ArrayList_Ljava_lang_String_Handler:Org.Quanelio.Ararat.View.CrosswordView/IOnSelectionChangeListenerInvoker, CrosswordLib")]
-			void ForPlaceRemovedWord (global::System.Collections.Generic.IList<global::Org.Quanelio.Ararat.Core.Coordinate> p0, string p1);
+			void ForPlaceRemovedWord (global::System.Collections.Generic.IList<global::Org.Quanelio.Ararat.View.Coordinate> p0, string p1);
 
 			/// <summary>
 			/// The second parameter is a Java ArrayList of cells, exposed as IList.
 			/// </summary>
 			[Register ("onFillwordSelected", "(Lorg/quanelio/ararat/core/Crossword$Word;Ljava/util/ArrayList;Z)V", "GetOnFillwordSelected_Lorg_quanelio_ararat_core_Crossword_Word_Ljava_util_ArrayList_ZHandler:Org.Quanelio.Ararat.View.CrosswordView/IOnSelectionChangeListenerInvoker, CrosswordLib")]
-			void OnFillwordSelected (global::Org.Quanelio.Ararat.Core.Crossword.Word p0, global::System.Collections.Generic.IList<global::Org.Quanelio.Ararat.Core.Cell> p1, bool p2);
+			void OnFillwordSelected (global::Org.Quanelio.Ararat.Core.Crossword.Word p0, global::System.Collections.Generic.IList<global::Org.Quanelio.Ararat.View.Cell> p1, bool p2);
 
 			[Register ("onSelectionChanged", "(Lorg/quanelio/ararat/view/CrosswordView;Lorg/quanelio/ararat/core/Crossword$Word;I)V", "GetOnSelectionChanged_Lorg_quanelio_ararat_view_CrosswordView_Lorg_quanelio_ararat_core_Crossword_Word_IHandler:Org.Quanelio.Ararat.View.CrosswordView/IOnSelectionChangeListenerInvoker, CrosswordLib")]
 			void OnSelectionChanged (global::Org.Quanelio.Ararat.View.CrosswordView p0, global::Org.Quanelio.Ararat.Core.Crossword.Word p1, int p2);
@@ -440,7 +440,7 @@ namespace Org.Quanelio.Ararat.View {
 			/// The Java List parameter is exposed as IList of Coordinate.
 			/// </summary>
 			[Register ("needSaveCurrentProgress", "(Ljava/util/List;)V", "GetNeedSaveCurrentProgress_Ljava_util_List_Handler:Org.Quanelio.Ararat.View.CrosswordView/IOnStateChangeListenerInvoker, CrosswordLib")]
-			void NeedSaveCurrentProgress (global::System.Collections.Generic.IList<global::Org.Quanelio.Ararat.Core.Coordinate> p0);
+			void NeedSaveCurrentProgress (global::System.Collections.Generic.IList<global::Org.Quanelio.Ararat.View.Coordinate> p0);
 
 			[Register ("onCrosswordChanged", "(Lorg/quanelio/ararat/view/CrosswordView;)V", "GetOnCrosswordChanged_Lorg_quanelio_ararat_view_CrosswordView_Handler:Org.Quanelio.Ararat.View.CrosswordView/IOnStateChangeListenerInvoker, CrosswordLib")]
 			void OnCrosswordChanged (global::Org.Quanelio.Ararat.View.CrosswordView p0);

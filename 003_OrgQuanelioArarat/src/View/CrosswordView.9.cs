@@ -427,7 +427,7 @@ namespace Org.Quanelio.Ararat.View
 			/// Names the listener interface. Validate and java_class_ref depend on this, not on the
 			/// view class.
 			/// </summary>
-			static readonly global::Java.Interop.JniPeerMembers _members = new global::Java.Interop.XAPeerMembers ("org/quanelio/ararat/view/CrosswordView$OnLongPressListener", typeof (IOnLongPressListenerInvoker));
+			static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("org/quanelio/ararat/view/CrosswordView$OnLongPressListener", typeof (IOnLongPressListenerInvoker));
 		}
 
 		/// <summary>

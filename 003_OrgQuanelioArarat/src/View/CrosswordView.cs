@@ -187,27 +187,6 @@ namespace Org.Quanelio.Ararat.View
 		private static System.Delegate cb_setDisableAllEvent_Z;
 		private static System.Delegate cb_setOnLongPressListener_Lorg_quanelio_ararat_view_CrosswordView_OnLongPressListener_;
 		private static System.Delegate cb_setOnSelectionChangeListener_Lorg_quanelio_ararat_view_CrosswordView_OnSelectionChangeListener_;
-		private static System.Delegate cb_setOnStateChangeListener_Lorg_quanelio_ararat_view_CrosswordView_OnStateChangeListener_;
-		private static System.Delegate cb_setSelectFirstUnoccupiedOnNav_Z;
-		private static System.Delegate cb_setSelectedWordColor_I;
-		private static System.Delegate cb_setSelectedWordFillColor_I;
-		private static System.Delegate cb_setSkipOccupiedOnType_Z;
-		private static System.Delegate cb_setValueForWordTemp_Ljava_lang_String_;
-		private static System.Delegate cb_setValueInWord_Lorg_quanelio_ararat_core_Crossword_Word_Z;
-		private static System.Delegate cb_showKeyboard;
-		private static System.Delegate cb_skipOccupiedOnType;
-		private static System.Delegate cb_solveChar_Lorg_quanelio_ararat_core_Crossword_Word_IZ;
-		private static System.Delegate cb_solveCharTest_I;
-		private static System.Delegate cb_solveCourtWords_Ljava_util_List_;
-		private static System.Delegate cb_solveCrossword;
-		private static System.Delegate cb_solveCurrentWord;
-		private static System.Delegate cb_solveCurrentWordAndClear;
-		private static System.Delegate cb_solveFillwordWord_Lorg_quanelio_ararat_core_Crossword_Word_ZZ;
-		private static System.Delegate cb_solveWord_Lorg_quanelio_ararat_core_Crossword_Word_;
-		private static System.Delegate cb_switchWordDirection_II;
-		private static System.Delegate cb_toggleSquareMark_Lorg_quanelio_ararat_core_Crossword_Word_IZ;
-		private static System.Delegate cb_zoomCrossword_F;
-		private static System.Delegate cb_zoomTo_F;
 
 		/// <summary>
 		/// Listener implementors are held weakly, so the view does not by itself keep them alive.

@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Threading.Tasks;
+using Core.API.Implementations;
 using Core.Models.APIModel;
 using Core.Models.DbModel;
 using Core.Models.Enums;
+using CoreStandart2.Models;
 
 namespace Core.API.Interfaces
 {
@@ -35,6 +38,16 @@ namespace Core.API.Interfaces
 
         IObservable<PackageModel> UpdateAnswerTrueOrLie(PackageModel packageModel, int position, int updateAnswerCount = -1);
 
+        IObservable<PackageModel> UpdateTemporaryAnswers(PackageModel packageModel, int crosswordPosition, CrosswordModel model);
+
+        IObservable<PackageModel> UpdateDelightedAsync(PackageModel packageModel, int crosswordPosition, List<FillwordLineCell> cells, List<FillwordLineCell> lines);
+
+        IObservable<PackageModel> CompleteCrossword(PackageModel packageModel, int crosswordPosition);
+
+        IObservable<PackageModel> UpdateAnswerAsync(PackageModel packageModel, int crosswordPosition, List<TempCell> cells, QuestionModel word = null);
+
+        void UpdateModelWithTempValues(CrosswordModel crossword, string[][] temps, List<string> highlited);
+
         IObservable<Unit> FinishCrossword(string packageId, PuzzleType puzzleType = PuzzleType.Crossword, IScheduler scheduler = null, PackageModel packageModel = null, int position = -1);
 
         /// <summary>
@@ -49,5 +62,9 @@ namespace Core.API.Interfaces
         IObservable<Unit> ChangeShowAdvState(CrosswordModel model);
 
         IObservable<PackageModel> SaveCurrentCrossword(PackageModel packageModel, int crosswordPosition, CrosswordModel model);
+
+        IObservable<PackageModel> SolveRebusCell(PackageModel packageModel, RebusModel model);
+
+        IObservable<PackageModel> SolveRebus(PackageModel packageModel, int position, bool answerCorrect = true);
     }
 }

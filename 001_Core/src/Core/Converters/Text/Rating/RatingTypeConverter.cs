@@ -6,8 +6,8 @@ using MvvmCross.Converters;
 namespace Core.Converters.Text.Rating
 {
     /// <summary>
-    /// Rating tab title: the OfflineModeCross type covers crosswords and puzzles, and every other game
-    /// type is labelled as duels.
+    /// Rating tab title: the OfflineModeCross type covers crosswords and puzzles, and every other
+    /// game type is labelled as duels.
     /// </summary>
     public class RatingTypeConverter : MvxValueConverter<GameType, string>
     {
