@@ -8,7 +8,7 @@ using Java.Lang;
 
 namespace Org.Quanelio.Ararat.View
 {
-	public partial class CrosswordView : global::Android.Views.View
+	public unsafe partial class CrosswordView : global::Android.Views.View
 	{
 
 		/// <summary>

@@ -1,0 +1,128 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Core.API.Interfaces;
+using Core.Helpers;
+using Core.Models.Enums;
+using CoreStandart2;
+using CoreStandart2.Infastructure.Abstraction;
+using CoreStandart2.Models.Enums;
+using MvvmCross;
+using MvvmCross.Base;
+using MvvmCross.Logging;
+using MvvmCross.Plugin.Json;
+using Xunit;
+
+namespace Core.Tests
+{
+    /// <summary>
+    /// Runs the server stand-in (Server.dll, built beside the tests) on a free loopback port, points
+    /// the app at it and at a fresh data folder, and initializes the app's IoC.
+    /// </summary>
+    public sealed class PackServerFixture : IDisposable
+    {
+        private readonly Process _server;
+        private readonly string _dataDir = Path.Combine(Path.GetTempPath(), "crossword-packs-" + Guid.NewGuid().ToString("N"));
+
+        public PackServerFixture()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var url = $"http://127.0.0.1:{((IPEndPoint)listener.LocalEndpoint).Port}";
+            listener.Stop();
+
+            var start = new ProcessStartInfo("dotnet") { UseShellExecute = false };
+            start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "Server.dll"));
+            start.ArgumentList.Add("--urls");
+            start.ArgumentList.Add(url);
+            _server = Process.Start(start);
+            using (var client = new HttpClient())
+            {
+                for (var tries = 0; ; tries++)
+                {
+                    try
+                    {
+                        client.GetAsync(url + "/").Result.Dispose();
+                        break;
+                    }
+                    catch (AggregateException) when (tries < 100 && !_server.HasExited)
+                    {
+                        Thread.Sleep(200);
+                    }
+                }
+            }
+
+            Environment.SetEnvironmentVariable("CROSSWORD_SERVER_URL", url);
+            Environment.SetEnvironmentVariable("CROSSWORD_DATA_DIR", _dataDir);
+            Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
+            // What the platform setup registers before the app's Initialize resolves its services.
+            Mvx.IoCProvider.RegisterSingleton<IMvxJsonConverter>(new MvxJsonConverter());
+            Mvx.IoCProvider.RegisterSingleton<IMvxLog>(new MvxConsoleLog());
+            Mvx.IoCProvider.RegisterSingleton<IPlatformSpecific>(new Platform());
+            new App().Initialize();
+        }
+
+        public void Dispose()
+        {
+            _server.Kill(true);
+            _server.Dispose();
+            try { Directory.Delete(_dataDir, true); } catch (IOException) { }
+        }
+
+        private class Platform : IPlatformSpecific
+        {
+            public string FeedbackUrl => "";
+            public ApplicationType Application => ApplicationType.Demo;
+        }
+    }
+
+    [Collection("App")]
+    public class PackDownloadTests : IClassFixture<PackServerFixture>
+    {
+        private readonly IPuzzlesService _puzzles = Mvx.IoCProvider.Resolve<IPuzzlesService>();
+
+        public PackDownloadTests(PackServerFixture server)
+        {
+        }
+
+        [Fact]
+        public async Task EmptyTileDownloadsPackAndParsesItsGridAndClues()
+        {
+            Settings.SetLastPackagePosition(PuzzleType.CrosswordEasy, 1);
+
+            // As DashboardMenuViewModel.WatchAdvTillTheEnd asks for the first pack of a type.
+            var pack = await _puzzles.GetPackageCrosswordsAsync(true, null, null, false, PuzzleType.CrosswordEasy, false);
+
+            // кр-лег_001.txt holds "Кроссворд 1" (5x5) and "Кроссворд 2".
+            Assert.Equal(new[] { "Кроссворд 1", "Кроссворд 2" }, pack.crosswords.Select(c => c.name));
+            var first = pack.crosswords[0];
+            Assert.Equal((5, 5), (first.size.width, first.size.height));
+            Assert.Equal(new[] { "ВОЛНА", "Е...Л", "СЕЗАМ", "Н...А", "АРБУЗ" }, first.answersArray.Select(r => new string(r)));
+            Assert.Contains("Морской вал", first.questions);
+            Assert.Contains("Большая полосатая ягода", first.questions);
+            Assert.Equal(2, Settings.GetLastPackagePosition(PuzzleType.CrosswordEasy));
+        }
+
+        [Fact]
+        public async Task MissingNextPackResetsPositionAndDownloadsFirstPackAgain()
+        {
+            // Pack 001 was taken, so the next one asked for is 002, which the server doesn't hold (404).
+            Settings.SetLastPackagePosition(PuzzleType.CrosswordEasy, 2);
+
+            // As DashboardMenuViewModel asks for the next pack (DownloadNext tile: force update, change level).
+            var pack = await _puzzles.GetPackageCrosswordsAsync(true, null, null, true, PuzzleType.CrosswordEasy, false);
+
+            // The position went back to 1 and the one retry fetched 001, which moved it on to 2.
+            Assert.Equal(new[] { "Кроссворд 1", "Кроссворд 2" }, pack.crosswords.Select(c => c.name));
+            Assert.Equal("ВОЛНА", new string(pack.crosswords[0].answersArray[0]));
+            Assert.Equal(2, Settings.GetLastPackagePosition(PuzzleType.CrosswordEasy));
+        }
+    }
+}
