@@ -17,8 +17,8 @@ namespace MvxRecycerView
         protected override void OnCreate(Android.OS.Bundle bundle)
         {
             base.OnCreate(bundle);
-			// Any OrientationProgram value other than Vertical gives landscape.
-			if (Orientation == Core.Enums.OrientationProgram.Vertical)
+			// Any OrientationProgram value other than Portrait gives landscape.
+			if (Orientation == Core.Enums.OrientationProgram.Portrait)
 				this.RequestedOrientation = ScreenOrientation.Portrait;
 			else this.RequestedOrientation = ScreenOrientation.Landscape;
 		}

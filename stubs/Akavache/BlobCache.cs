@@ -30,9 +30,11 @@ namespace Akavache
             }
         }
 
-        // Opens the persistent caches now, with the current name.
+        // Opens the persistent caches now, with the current name and data folder.
         public static void EnsureInitialized()
         {
+            _localMachine = _userAccount = null;
+            _secure = null;
             _ = LocalMachine;
             _ = UserAccount;
             _ = Secure;

@@ -10,6 +10,10 @@ namespace Java.Lang
 			: this (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 		}
+
+		// A boxed Java number read as a managed one.
+		public static explicit operator int (Object value) => ((Integer) value).IntValue ();
+		public static explicit operator float (Object value) => ((Integer) value).IntValue ();
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
@@ -23,6 +27,8 @@ namespace Java.Lang
 			: base (message)
 		{
 		}
+
+		public virtual void PrintStackTrace () => Console.Error.WriteLine (this);
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
@@ -47,6 +53,7 @@ namespace Java.Lang
 	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
 	public partial interface ICharSequence : IJavaObject
 	{
+		int Length ();
 	}
 
 	// A java.lang.String holding its managed text.
@@ -60,11 +67,27 @@ namespace Java.Lang
 			this.value = value;
 		}
 
+		public int Length () => value.Length;
+
 		public override string ToString () => value;
 	}
 
 	public partial class Integer
 	{
+		readonly int value;
+
+		public Integer (int value)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			this.value = value;
+		}
+
+		public int IntValue () => value;
+
+		public override string ToString () => value.ToString (System.Globalization.CultureInfo.InvariantCulture);
+
+		public static Integer ValueOf (int i) => new Integer (i);
+
 		public static int ParseInt (string s) => int.Parse (s, System.Globalization.CultureInfo.InvariantCulture);
 	}
 
@@ -77,5 +100,14 @@ namespace Java.Lang
 		}
 
 		public static long CurrentTimeMillis () => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
+	}
+
+	// Imported under an alias only.
+	[Register ("java/lang/Math", DoNotGenerateAcw = true)]
+	public sealed partial class Math : Object
+	{
+		Math ()
+		{
+		}
 	}
 }

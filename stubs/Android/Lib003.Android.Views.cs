@@ -15,6 +15,8 @@ namespace Android.Views
 
 	public enum Keycode
 	{
+		Back = 4,
+		Del = 67,
 	}
 
 	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]

@@ -12,6 +12,7 @@ namespace Xamarin.Essentials
     {
         private static readonly object Gate = new object();
         private static Dictionary<string, string> _values;
+        private static string _loadedPath;
 
         private static string FilePath
         {
@@ -57,9 +58,15 @@ namespace Xamarin.Essentials
             }
         }
 
+        // Read again when the data folder changes.
         private static Dictionary<string, string> Load()
-            => _values ?? (_values = File.Exists(FilePath)
+        {
+            if (_values != null && _loadedPath == FilePath)
+                return _values;
+            _loadedPath = FilePath;
+            return _values = File.Exists(FilePath)
                 ? JsonConvert.DeserializeObject<Dictionary<string, string>>(File.ReadAllText(FilePath))
-                : new Dictionary<string, string>());
+                : new Dictionary<string, string>();
+        }
     }
 }

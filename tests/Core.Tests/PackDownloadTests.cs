@@ -13,29 +13,31 @@ using Core.Helpers;
 using Core.Models.Enums;
 using CoreStandart2;
 using CoreStandart2.Infastructure.Abstraction;
-using CoreStandart2.Models.Enums;
 using MvvmCross;
 using MvvmCross.Base;
 using MvvmCross.Logging;
 using MvvmCross.Plugin.Json;
+using MvxRecycerView.Infrastructure.Implementation;
 using Xunit;
 
 namespace Core.Tests
 {
     /// <summary>
-    /// Runs the server stand-in (Server.dll, built beside the tests) on a free loopback port, points
-    /// the app at it and at a fresh data folder, and initializes the app's IoC.
+    /// Runs the server stand-in (Server.dll, built beside the tests) on a free loopback port, and
+    /// registers the app's services the way the host does before App.Initialize.
     /// </summary>
     public sealed class PackServerFixture : IDisposable
     {
         private readonly Process _server;
         private readonly string _dataDir = Path.Combine(Path.GetTempPath(), "crossword-packs-" + Guid.NewGuid().ToString("N"));
 
+        public string Url { get; }
+
         public PackServerFixture()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
-            var url = $"http://127.0.0.1:{((IPEndPoint)listener.LocalEndpoint).Port}";
+            var url = Url = $"http://127.0.0.1:{((IPEndPoint)listener.LocalEndpoint).Port}";
             listener.Stop();
 
             var start = new ProcessStartInfo("dotnet") { UseShellExecute = false };
@@ -59,13 +61,12 @@ namespace Core.Tests
                 }
             }
 
-            Environment.SetEnvironmentVariable("CROSSWORD_SERVER_URL", url);
             Environment.SetEnvironmentVariable("CROSSWORD_DATA_DIR", _dataDir);
             Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
             // What the platform setup registers before the app's Initialize resolves its services.
             Mvx.IoCProvider.RegisterSingleton<IMvxJsonConverter>(new MvxJsonConverter());
             Mvx.IoCProvider.RegisterSingleton<IMvxLog>(new MvxConsoleLog());
-            Mvx.IoCProvider.RegisterSingleton<IPlatformSpecific>(new Platform());
+            Mvx.IoCProvider.RegisterType<IPlatformSpecific, PlatformSpecific>();
             new App().Initialize();
         }
 
@@ -74,12 +75,6 @@ namespace Core.Tests
             _server.Kill(true);
             _server.Dispose();
             try { Directory.Delete(_dataDir, true); } catch (IOException) { }
-        }
-
-        private class Platform : IPlatformSpecific
-        {
-            public string FeedbackUrl => "";
-            public ApplicationType Application => ApplicationType.Demo;
         }
     }
 
@@ -90,6 +85,8 @@ namespace Core.Tests
 
         public PackDownloadTests(PackServerFixture server)
         {
+            // Process-wide, and the other tests of the collection point it elsewhere.
+            Environment.SetEnvironmentVariable("CROSSWORD_SERVER_URL", server.Url);
         }
 
         [Fact]

@@ -30,7 +30,7 @@ namespace MvxRecycerView.Configuration
             var intent = base.CreateIntentForRequest(request);
             // A missing "NavigationMode" key throws KeyNotFoundException, because only a null
             // dictionary is guarded by ?.
-            if (request.PresentationValues?["NavigationMode"] == NavigationType.BackToMainMenu.ToString())
+            if (request.PresentationValues?["NavigationMode"] == NavigationType.ClearBackstack.ToString())
             {
                 // Going back to the main menu starts the activity as the root of a fresh task,
                 // which clears every activity above it.
@@ -115,7 +115,7 @@ namespace MvxRecycerView.Configuration
                     ft.Commit();
                     this.CurrentFragmentManager.PopBackStack();
                 }
-                if (request.PresentationValues?["NavigationMode"] == NavigationType.BackToMainMenu.ToString())
+                if (request.PresentationValues?["NavigationMode"] == NavigationType.ClearBackstack.ToString())
                 {
                     // Popping with a null name and the inclusive flag empties the whole back stack
                     // before the new fragment is shown.

@@ -1,17 +1,22 @@
 using System;
+using System.Collections.Generic;
 using Android.Content;
+using Android.Graphics;
 using Android.Runtime;
 using Android.Util;
+using MvxRecycerView.CustomElements.RecyclerViewDecorations.SimpleZoom;
 using Org.Quanelio.Ararat.View;
 
 namespace MvxRecycerView.CustomElements
 {
     /// <summary>
-    /// Crossword view subclass with only pass-through constructors, so it can be declared in
-    /// layouts.
+    /// Crossword view subclass that can be declared in layouts and draws its decorations before
+    /// the grid.
     /// </summary>
     public class CustomCrosswordView : CrosswordView
     {
+        private readonly List<CustomCanvasDecorationSimpleZoom> _decorations = new List<CustomCanvasDecorationSimpleZoom>();
+
         public CustomCrosswordView(Context p0) : base(p0)
         {
         }
@@ -26,6 +31,21 @@ namespace MvxRecycerView.CustomElements
 
         protected CustomCrosswordView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
+        }
+
+        public void AddItemDecoration(CustomCanvasDecorationSimpleZoom decoration)
+        {
+            _decorations.Add(decoration);
+            Invalidate();
+        }
+
+        protected override void OnDraw(Canvas canvas)
+        {
+            foreach (var decoration in _decorations)
+            {
+                decoration.OnDraw(canvas);
+            }
+            base.OnDraw(canvas);
         }
     }
 }

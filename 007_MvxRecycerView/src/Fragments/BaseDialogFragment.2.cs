@@ -56,14 +56,14 @@ namespace MvxRecycerView.Fragments
         }
 
         /// <summary>
-        /// Switches the screen to the opposite of the stored orientation: a LandScape setting
+        /// Follows the chosen orientation: a Portrait setting
         /// requests portrait, anything else landscape.
         /// </summary>
         protected void ChangeOrientation(ApplicationSetting setting)
         {
             if (setting == null)
                 return;
-            if (setting.OrientationProgram == OrientationProgram.LandScape)
+            if (setting.OrientationProgram == OrientationProgram.Portrait)
                 Activity.RequestedOrientation = ScreenOrientation.Portrait;
             else
                 Activity.RequestedOrientation = ScreenOrientation.Landscape;

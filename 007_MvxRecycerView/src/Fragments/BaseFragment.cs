@@ -43,14 +43,14 @@ namespace MvxRecycerView.Fragments
         }
 
 		/// <summary>
-		/// Requests the opposite of the stored orientation: LandScape gives portrait, anything else
+		/// Follows the chosen orientation: a Portrait setting requests portrait, anything else
 		/// landscape.
 		/// </summary>
 		protected virtual void ChangeOrientation(ApplicationSetting setting)
 		{
 			if (setting == null)
 				return;
-			if (setting.OrientationProgram == OrientationProgram.LandScape)
+			if (setting.OrientationProgram == OrientationProgram.Portrait)
 				Activity.RequestedOrientation = ScreenOrientation.Portrait;
 			else
 				Activity.RequestedOrientation = ScreenOrientation.Landscape;

@@ -15,7 +15,6 @@ using Android.Widget;
 using AndroidX.ConstraintLayout.Widget;
 using AndroidX.RecyclerView.Widget;
 using Core.API.Implementations;
-using Core.BuildConfigs;
 using Core.Helpers;
 using Core.Models.Enums;
 using CoreStandart2.Models;
@@ -181,7 +180,7 @@ namespace MvxRecycerView.Fragments
             }
 
             if (ViewModel.CrosswordModel.IsScanwordType || ViewModel.CrosswordModel.IsFillword) {
-                if (!Settings.AutomationZoom) return;
+                if (!Core.Helpers.Settings.AutomationZoom) return;
             }
 
             forcedClose = false;

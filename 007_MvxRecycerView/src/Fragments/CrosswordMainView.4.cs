@@ -293,8 +293,8 @@ namespace MvxRecycerView.Fragments
             
             // Zooming is blocked during the duel intro, after a duel result, while the opponent is
             // playing and after the puzzle is solved. The same guard appears in ZoomIn_Click.
-            if (ViewModel.ShowDuelStart != DuelStartProgress.NoStart
-                || ViewModel.DuelResult != DuelResult.NoDiscision
+            if (ViewModel.ShowDuelStart != DuelStartProgress.None
+                || ViewModel.DuelResult != DuelResult.None
                 || ViewModel.OpponentActive
                 || ViewModel.CrosswordSolved)
                 return;
@@ -308,8 +308,8 @@ namespace MvxRecycerView.Fragments
             if(ViewModel.CrosswordModel.PuzzleType == PuzzleType.CodeWords && ivZoomableCenterImage != null && ivZoomableCenterImage.Visibility == ViewStates.Visible)
                 return;
             
-            if (ViewModel.ShowDuelStart != DuelStartProgress.NoStart
-                || ViewModel.DuelResult != DuelResult.NoDiscision
+            if (ViewModel.ShowDuelStart != DuelStartProgress.None
+                || ViewModel.DuelResult != DuelResult.None
                 || ViewModel.OpponentActive
                 || ViewModel.CrosswordSolved)
                 return;
@@ -329,8 +329,8 @@ namespace MvxRecycerView.Fragments
             // The cell zoom is hidden before the state guards, so it closes even when the step
             // itself is refused.
             ForceHideCellZoom(true, false);
-            if (ViewModel.CrosswordSolved || ViewModel.ShowDuelStart != DuelStartProgress.NoStart
-                                          || ViewModel.DuelResult != DuelResult.NoDiscision ||
+            if (ViewModel.CrosswordSolved || ViewModel.ShowDuelStart != DuelStartProgress.None
+                                          || ViewModel.DuelResult != DuelResult.None ||
                                           ViewModel.OpponentActive
                                           || ViewModel.BlinkingInProgress
                                           || ViewModel.CrosswordSolved)
@@ -353,8 +353,8 @@ namespace MvxRecycerView.Fragments
             if(ViewModel.CrosswordModel.PuzzleType == PuzzleType.CodeWords && ivZoomableCenterImage != null && ivZoomableCenterImage.Visibility == ViewStates.Visible)
                 return;
             ForceHideCellZoom(true, false);
-            if (ViewModel.CrosswordSolved || ViewModel.ShowDuelStart != DuelStartProgress.NoStart
-                                          || ViewModel.DuelResult != DuelResult.NoDiscision ||
+            if (ViewModel.CrosswordSolved || ViewModel.ShowDuelStart != DuelStartProgress.None
+                                          || ViewModel.DuelResult != DuelResult.None ||
                                           ViewModel.OpponentActive || ViewModel.BlinkingInProgress
                                           || ViewModel.CrosswordSolved)
                 return;
@@ -391,7 +391,7 @@ namespace MvxRecycerView.Fragments
 
             Task.Run(() =>
             {
-                if (word.WordPosition == WordPosition.Down)
+                if (word.WordPosition == WordPosition.Vertical)
                 {
                     // First throws if no word in that direction has the number. Because this runs
                     // inside Task.Run, the exception stays in the task.
@@ -411,8 +411,8 @@ namespace MvxRecycerView.Fragments
         {
             // Keys are dropped during the duel intro, after a result, with no selected word or
             // while an animation runs.
-            if (ViewModel.ShowDuelStart != DuelStartProgress.NoStart
-                || ViewModel.DuelResult != DuelResult.NoDiscision
+            if (ViewModel.ShowDuelStart != DuelStartProgress.None
+                || ViewModel.DuelResult != DuelResult.None
                 || crosswordView?.SelectedWord == null
                 || ViewModel.AnimationInProgress)
                 return;

@@ -8,6 +8,7 @@ using Android.Views.InputMethods;
 using AndroidX.ConstraintLayout.Widget;
 using Core.ViewModels.Crossword;
 using CoreStandart2;
+using CoreStandart2.Constants;
 using CoreStandart2.ViewModels.Crossword;
 using Google.Android.Material.AppBar;
 using Java.Lang;
@@ -83,7 +84,7 @@ namespace MvxRecycerView.Fragments
                     // listed cell is marked one way or the other.
                     foreach (var cell in ViewModel.CrosswordModel.CellCooridinatesEston)
                     {
-                        if (cell.Flag == CoreStandart2.Models.APIModel.CellFlag.White)
+                        if (cell.Flag == CoreStandart2.Models.APIModel.CellFlag.Bottom)
                         {
                             formatter.InitWDWord(cell.X, cell.Y);
                         }
@@ -321,35 +322,35 @@ namespace MvxRecycerView.Fragments
         /// </summary>
         private Court8CellType ConvertArrowType(CoreStandart2.Models.Enums.ScanwordArrowType type)
         {
-            if (type == CoreStandart2.Models.Enums.ScanwordArrowType.Down)
+            if (type == CoreStandart2.Models.Enums.ScanwordArrowType.S1)
             {
                 return Court8CellType.S1;
             }
-            else if (type == CoreStandart2.Models.Enums.ScanwordArrowType.Right)
+            else if (type == CoreStandart2.Models.Enums.ScanwordArrowType.S2)
             {
                 return Court8CellType.S2;
             }
-            else if (type == CoreStandart2.Models.Enums.ScanwordArrowType.DownRight)
+            else if (type == CoreStandart2.Models.Enums.ScanwordArrowType.S3)
             {
                 return Court8CellType.S3;
             }
-            else if (type == CoreStandart2.Models.Enums.ScanwordArrowType.DownRight1)
+            else if (type == CoreStandart2.Models.Enums.ScanwordArrowType.S4)
             {
                 return Court8CellType.S4;
             }
-            else if (type == CoreStandart2.Models.Enums.ScanwordArrowType.DownRight2)
+            else if (type == CoreStandart2.Models.Enums.ScanwordArrowType.S5)
             {
                 return Court8CellType.S5;
             }
-            else if (type == CoreStandart2.Models.Enums.ScanwordArrowType.DownLeft)
+            else if (type == CoreStandart2.Models.Enums.ScanwordArrowType.S6)
             {
                 return Court8CellType.S6;
             }
-            else if (type == CoreStandart2.Models.Enums.ScanwordArrowType.RightDown)
+            else if (type == CoreStandart2.Models.Enums.ScanwordArrowType.S7)
             {
                 return Court8CellType.S7;
             }
-            else if (type == CoreStandart2.Models.Enums.ScanwordArrowType.RightDown1)
+            else if (type == CoreStandart2.Models.Enums.ScanwordArrowType.S8)
             {
                 return Court8CellType.S8;
             }

@@ -6,18 +6,12 @@ using Core.Helpers;
 using Core.ViewModels.Crossword;
 using CoreStandart2;
 using CoreStandart2.Helpers;
-using CoreStandart2.Interfaces;
-using CoreStandart2.Services;
 using CoreStandart2.ViewModels.Crossword;
-using CoreStandart2.ViewModels.Wheel;
 using Microsoft.AppCenter.Analytics;
 using MvvmCross;
 using MvvmCross.Platforms.Android.Presenters.Attributes;
 using MvxRecycerView.Adapters;
-using MvxRecycerView.Decoration;
 using MvxRecycerView.Fragments.Crossword;
-using MvxRecycerView.Interfaces;
-using MvxRecycerView.ItemDecoration;
 using Org.Quanelio.Ararat.Core;
 using Org.Quanelio.Ararat.View;
 using Plugin.CurrentActivity;
@@ -225,7 +219,7 @@ namespace MvxRecycerView.Fragments
         void SelectNextWordIfItPossible(CrosswordData.Word tempWord = null)
         {
             if (ViewModel.CrosswordModel.IsScanwordType || ViewModel.CrosswordModel.IsFillword)
-                if (!Settings.AutomationChangeWord)
+                if (!Core.Helpers.Settings.AutomationChangeWord)
                     return;
 
             if (tempWord == null)

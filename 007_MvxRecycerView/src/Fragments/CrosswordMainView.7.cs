@@ -26,7 +26,6 @@ using MvvmCross.Plugin.Visibility;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvxRecycerView.CustomElements;
 using MvxRecycerView.Fragments.Crossword;
-using MvxRecycerView.Helpers.Utils;
 using MvxRecycerView.Views;
 using Org.Quanelio.Ararat.Core;
 using Org.Quanelio.Ararat.View;
@@ -153,7 +152,7 @@ namespace MvxRecycerView.Fragments
 
                         // Direction 0 maps to horizontal. Any other value maps to vertical.
                         ViewModel.SetWord(selectedWord.Length, 0, word, selectedWord.Number, selectedWord.GetsolvedCell(),
-                                (selectedWord.Direction == 0) ? WordPosition.Horisontal : WordPosition.Vertical, null);
+                                (selectedWord.Direction == 0) ? WordPosition.Horizontal : WordPosition.Vertical, null);
 
                         SolveWord(selectedWord, true);
                         ViewModel.UnselectActiveItemInList(true, true);

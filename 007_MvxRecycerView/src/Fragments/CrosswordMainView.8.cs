@@ -3,7 +3,6 @@ using System.Linq;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
-using static Platform.Dialogs.UITools;
 using Plugin.CurrentActivity;
 using Xamarin.Essentials;
 using View = Android.Views.View;
@@ -19,18 +18,12 @@ using Debug = System.Diagnostics.Debug;
 using Core.Models;
 using Core.Models.APIModel;
 using Core.ViewModels.Crossword;
-using Core.ViewModels.Dialogs;
 using CoreStandart2.ViewModels.Crossword;
-using CrosswordLib;
-using CrosswordLib.General.ViewModels;
 using MvvmCross;
 using MvvmCross.Commands;
 using MvxRecycerView.CustomElements;
 using MvxRecycerView.Fragments.Crossword;
-using Org.Quanelio.Ararat.Code;
 using Org.Quanelio.Ararat.Core;
-using Org.Quanelio.Ararat.Dialogs;
-using Org.Quanelio.Ararat.Io;
 using Org.Quanelio.Ararat.View;
 using static Org.Quanelio.Ararat.View.CrosswordView;
 using static Org.Quanelio.Ararat.Core.Crossword;
@@ -39,14 +32,10 @@ using FFImageLoading;
 using FFImageLoading.Views;
 using Core.ViewModels.Dashboard;
 using MvvmCross.Platforms.Android.Presenters.Attributes;
-using Plugin.MauiMTAdmob.Extensions;
 using AndroidX.ConstraintLayout.Widget;
-using CoreStandart2.ViewModels.Animations;
 using MvvmCross.DroidX.RecyclerView;
 using AndroidX.RecyclerView.Widget;
 using AndroidX.Core.View;
-using Core.Service;
-using Core.ViewModels.Misc;
 using DialogFragment = AndroidX.Fragment.App.DialogFragment;
 using Fragment = AndroidX.Fragment.App.Fragment;
 using FragmentManager = AndroidX.Fragment.App.FragmentManager;
@@ -606,7 +595,7 @@ namespace MvxRecycerView.Fragments
         void SetWordQuickDuel(DuelQuickModel duel)
         {
             Word tapedWord = null;
-            if (duel.Orientation == WordPosition.Across)
+            if (duel.Orientation == WordPosition.Horizontal)
             {
                 try
                 {
@@ -740,7 +729,7 @@ namespace MvxRecycerView.Fragments
         /// </summary>
         private void RecylerViewContainer_Touch(object sender, View.TouchEventArgs e)
         {
-            if(ViewModel.CrosswordModel.OnlineType != OnlineType.Quick)
+            if(ViewModel.CrosswordModel.OnlineType != OnlineType.DuelQuick)
                 DisableDrawler(true);
         }
 
@@ -801,7 +790,7 @@ namespace MvxRecycerView.Fragments
         /// </summary>
         bool Android.Views.View.IOnTouchListener.OnTouch(Android.Views.View v, Android.Views.MotionEvent e)
         {
-            if(ViewModel.CrosswordModel.OnlineType != OnlineType.Quick)
+            if(ViewModel.CrosswordModel.OnlineType != OnlineType.DuelQuick)
                 DisableDrawler(false);
 
             if (ViewModel.ShowDuelStart != DuelStartProgress.None || ViewModel.DuelResult!= DuelResult.None)

@@ -16,11 +16,10 @@ using MvxRecycerView.Adapters;
 using MvxRecycerView.CustomElements;
 using MvxRecycerView.Fragments.Crossword;
 using Org.Quanelio.Ararat.Core;
-using Org.Quanelio.Ararat.Core.Crossword;
+using static Org.Quanelio.Ararat.Core.Crossword;
 using Org.Quanelio.Ararat.View;
-using Org.Quanelio.Ararat.View.CrosswordView;
-using CrosswordType = Core.Models.Enums.CrosswordType;
-using CrossWordView = MvxRecycerView.CustomElements.CrosswordView;
+using static Org.Quanelio.Ararat.View.CrosswordView;
+using CrosswordType = Core.Models.APIModel.CrosswordType;
 using WordPosition = Core.ViewModels.Crossword.WordPosition;
 
 namespace MvxRecycerView.Fragments
@@ -56,6 +55,29 @@ namespace MvxRecycerView.Fragments
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Offline game solved: the completion overlays are shown on the UI thread.
+        /// </summary>
+        private void HandleAfterSolveStandartFlow()
+        {
+            Activity?.RunOnUiThread(() => eh(this, null));
+        }
+
+        /// <summary>
+        /// Online game solved: the duel decides the result, so the grid is only locked against
+        /// further taps.
+        /// </summary>
+        private void HandleAfterSolveCrossword()
+        {
+            Activity?.RunOnUiThread(() =>
+            {
+                if (crosswordView != null)
+                {
+                    crosswordView.LockTap = true;
+                }
+            });
         }
 
         /// <summary>
@@ -110,13 +132,13 @@ namespace MvxRecycerView.Fragments
 
 
         /// <summary>
-        /// The setup runs in a local async void so the override stays synchronous.
+        /// Called at the end of OnViewCreated. The setup runs in a local async void so the method
+        /// stays synchronous.
         /// </summary>
-        public override void OnViewCreated(
+        private void InitViewCreated(
             View view,
             Bundle savedInstanceState)
         {
-            base.OnViewCreated(view, savedInstanceState);
              async void body()
             {
                 // Initial view models are shown only on a fresh start and never for multiplayer
@@ -125,7 +147,7 @@ namespace MvxRecycerView.Fragments
                 {
                     if (Core.Helpers.Settings.ShowCrosswordPopupAdb == false)
                     {
-                        DisableDrawler();
+                        DisableDrawler(true);
                     }
 
                     ViewModel.ShowInitialViewModelsCommand.Execute();

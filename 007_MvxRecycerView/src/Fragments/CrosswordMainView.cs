@@ -67,7 +67,7 @@ namespace MvxRecycerView.Fragments
         private Org.Quanelio.Ararat.Core.Crossword crossword;
 
         CustomCrosswordView crosswordView = null;
-        private Word activeWord;
+        private Org.Quanelio.Ararat.Core.Crossword.Word activeWord;
         private int lastPosition;
         private ConstraintLayout container;
         private TextView countHint;
@@ -163,9 +163,9 @@ namespace MvxRecycerView.Fragments
             CrosswordView.CenterImage = ViewModel.CrosswordModel.PuzzleType == PuzzleType.HiddenPicture;
             // First-letter selection is off for the same kinds that hide the answer list below,
             // and also for fill-word puzzles.
-            CrosswordView.SelectFirstLetter = ViewModel.CrosswordModel.PuzzleType != PuzzleType.Japanese && ViewModel.CrosswordModel.PuzzleType != PuzzleType.Excess && ViewModel.CrosswordModel.PuzzleType != PuzzleType.Survey && ViewModel.CrosswordModel.PuzzleType != PuzzleType.FindAllWords && ViewModel.CrosswordModel.PuzzleType != PuzzleType.Findword && !ViewModel.CrosswordModel.IsFillword;
+            CrosswordView.SelectFirstLetter = ViewModel.CrosswordModel.PuzzleType != PuzzleType.Japanese && ViewModel.CrosswordModel.PuzzleType != PuzzleType.ExcessWord && ViewModel.CrosswordModel.PuzzleType != PuzzleType.Survey && ViewModel.CrosswordModel.PuzzleType != PuzzleType.FindAllWords && ViewModel.CrosswordModel.PuzzleType != PuzzleType.Findword && !ViewModel.CrosswordModel.IsFillword;
             CrosswordView.EnableHideCell = ViewModel.CrosswordModel.PuzzleType == PuzzleType.Findword || ViewModel.CrosswordModel.IsFillword;
-            CrosswordView.ExcessCrossword = ViewModel.CrosswordModel.PuzzleType == PuzzleType.Excess;
+            CrosswordView.ExcessCrossword = ViewModel.CrosswordModel.PuzzleType == PuzzleType.ExcessWord;
             CrosswordView.DisableLongPress = ViewModel.CrosswordModel.PuzzleType == PuzzleType.Original || ViewModel.CrosswordModel.PuzzleType == PuzzleType.FindAllWords || ViewModel.CrosswordModel.IsFillword;
             CrosswordView.Fillwords = ViewModel.CrosswordModel.IsFillword;
             // The fill-word check comes first, so a fill-word puzzle gets the full layout even if
@@ -227,7 +227,7 @@ namespace MvxRecycerView.Fragments
 
                 // These kinds have no answer list. For them _answersView stays null and no binding
                 // is made.
-                if (ViewModel.CrosswordModel.PuzzleType == PuzzleType.Japanese || ViewModel.CrosswordModel.PuzzleType == PuzzleType.Excess || ViewModel.CrosswordModel.PuzzleType == PuzzleType.Survey || ViewModel.CrosswordModel.PuzzleType == PuzzleType.FindAllWords || ViewModel.CrosswordModel.PuzzleType == PuzzleType.Findword)
+                if (ViewModel.CrosswordModel.PuzzleType == PuzzleType.Japanese || ViewModel.CrosswordModel.PuzzleType == PuzzleType.ExcessWord || ViewModel.CrosswordModel.PuzzleType == PuzzleType.Survey || ViewModel.CrosswordModel.PuzzleType == PuzzleType.FindAllWords || ViewModel.CrosswordModel.PuzzleType == PuzzleType.Findword)
                 {
                     recyclerViewContainer.Visibility = ViewStates.Gone;
                 }
@@ -263,7 +263,7 @@ namespace MvxRecycerView.Fragments
                     exit.Touch += Exit_Touch;
                 }
                 // In multiplayer games the container gets no touch handler.
-                if (ViewModel.CrosswordModel.OnlineType != OnlineType.MultyPlayer)
+                if (ViewModel.CrosswordModel.OnlineType != OnlineType.Multiplayer)
                 {
 
                     if (container != null)
@@ -283,6 +283,7 @@ namespace MvxRecycerView.Fragments
 
                 InitEventsVM();
                 InitBottomSettingMenu();
+                InitViewCreated(view, savedInstanceState);
 
                 // Runs 800 ms after setup. It adds the zoom decoration only for HiddenPicture
                 // puzzles that have at least one image.

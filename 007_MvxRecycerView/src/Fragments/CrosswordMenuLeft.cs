@@ -87,7 +87,7 @@ namespace MvxRecycerView.Fragments
         /// Sizes are recomputed on rotation because they depend on the current orientation and
         /// display metrics.
         /// </summary>
-        public override void OnConfigurationChanged(Configuration newConfig)
+        public override void OnConfigurationChanged(Android.Content.Res.Configuration newConfig)
         {
             base.OnConfigurationChanged(newConfig);
             initDialogSize();

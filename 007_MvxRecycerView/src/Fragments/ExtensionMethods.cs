@@ -1,6 +1,6 @@
 using MvxRecycerView.CustomElements;
 using MvxRecycerView.Fragments.Crossword;
-using Org.Quanelio.Ararat.View.CrosswordView;
+using static Org.Quanelio.Ararat.View.CrosswordView;
 
 namespace MvxRecycerView.Fragments
 {

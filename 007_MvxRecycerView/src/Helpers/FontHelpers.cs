@@ -1,6 +1,5 @@
 using Android.Content;
 using Core.Enums;
-using MvxRecycerView.Resources;
 
 namespace MvxRecycerView.Helpers
 {

@@ -6,7 +6,6 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.ConstraintLayout.Widget;
 using AndroidX.RecyclerView.Widget;
-using CrosswordLib;
 using Google.Android.Material.BottomSheet;
 using MvxRecycerView.Adapters;
 using MvxRecycerView.Helpers;
@@ -26,7 +25,9 @@ namespace MvxRecycerView.Views
     {
         none,
         full,
-        small
+        small,
+        DrawerUnlocked,
+        DrawerUnlockedUnclosable
     }
     [Preserve(AllMembers = true)]
     internal enum KeyboardStatus

@@ -52,7 +52,7 @@ namespace MvxRecycerView.Fragments.Crossword
                 }
 
 
-                if (CurrentApplicationSetting.Orientation != Core.Enums.OrientationProgram.Default)
+                if (CurrentApplicationSetting.Orientation != Core.Enums.OrientationProgram.Portrait)
                 {
                     using (var display = Activity?.WindowManager?.DefaultDisplay)
                     using (var size = new Point())
@@ -124,13 +124,13 @@ namespace MvxRecycerView.Fragments.Crossword
         {
             base.OnStart();
 
-            // The "Right" setting maps to the landscape-left layout and "Left" to landscape-right;
-            // keep this pairing in line with OnConfigurationChanged and ChangeOrientation.
-            if (CurrentApplicationSetting.Orientation == Core.Enums.OrientationProgram.Right)
+            // The LandscapeRight setting maps to the landscape-left layout and LandscapeLeft to
+            // landscape-right; keep this pairing in line with OnConfigurationChanged and ChangeOrientation.
+            if (CurrentApplicationSetting.Orientation == Core.Enums.OrientationProgram.LandscapeRight)
             {
                 SetOrintationLandscapeLeft(true);
             }
-            else if (CurrentApplicationSetting.Orientation == Core.Enums.OrientationProgram.Left)
+            else if (CurrentApplicationSetting.Orientation == Core.Enums.OrientationProgram.LandscapeLeft)
             {
                 SetOrintationLandscapeRight(true);
             }
@@ -142,17 +142,17 @@ namespace MvxRecycerView.Fragments.Crossword
 
         public override void OnConfigurationChanged(Android.Content.Res.Configuration newConfig)
         {
-            if (CurrentApplicationSetting.Orientation == Core.Enums.OrientationProgram.Right)
+            if (CurrentApplicationSetting.Orientation == Core.Enums.OrientationProgram.LandscapeRight)
             {
                 SetOrintationLandscapeLeft(true);
                 InitKeyboard();
             }
-            else if (CurrentApplicationSetting.Orientation == Core.Enums.OrientationProgram.Left)
+            else if (CurrentApplicationSetting.Orientation == Core.Enums.OrientationProgram.LandscapeLeft)
             {
                 SetOrintationLandscapeRight(true);
                 InitKeyboard();
             }
-            else if (CurrentApplicationSetting.Orientation == Core.Enums.OrientationProgram.Default)
+            else if (CurrentApplicationSetting.Orientation == Core.Enums.OrientationProgram.Portrait)
             {
                 // Default orientation skips InitKeyboard because the full-width keyboard does not
                 // depend on screen width.
@@ -169,7 +169,7 @@ namespace MvxRecycerView.Fragments.Crossword
                 return;
             }
 
-            if (setting.OrientationProgram == Core.Enums.OrientationProgram.Default)
+            if (setting.OrientationProgram == Core.Enums.OrientationProgram.Portrait)
             {
                 Activity.RequestedOrientation = Android.Content.PM.ScreenOrientation.Portrait;
                 return;
@@ -183,7 +183,7 @@ namespace MvxRecycerView.Fragments.Crossword
                 Activity.RequestedOrientation =
                         Android.Content.PM.ScreenOrientation.Landscape;
             }
-            else if (setting.OrientationProgram == Core.Enums.OrientationProgram.Right)
+            else if (setting.OrientationProgram == Core.Enums.OrientationProgram.LandscapeRight)
             {
                 SetOrintationLandscapeLeft(false);
             }

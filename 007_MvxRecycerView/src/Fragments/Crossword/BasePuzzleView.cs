@@ -102,7 +102,7 @@ namespace MvxRecycerView.Fragments.Crossword
                     }
             );
 
-            if (ViewModel.ShowDuelStart != Core.Models.Enums.DuelStartProgress.NoDuel)
+            if (ViewModel.ShowDuelStart != Core.Models.Enums.DuelStartProgress.None)
             {
                 // Replays a duel state already in progress so it is handled after resume.
                 ViewModel.ShowDuelStart = ViewModel.ShowDuelStart;

@@ -23,7 +23,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Com.Woxthebox.Draglistview;
-using Com.Woxthebox.Draglistview.BoardView;
+using static Com.Woxthebox.Draglistview.BoardView;
 using Core.Models;
 using MvxRecycerView.CustomElements;
 using MvxRecycerView.Holders;
@@ -96,7 +96,7 @@ namespace MvxRecycerView.Fragments.Crossword
             {
                 return;
             }
-            if (setting.OrientationProgram == Core.Enums.OrientationProgram.Portait)
+            if (setting.OrientationProgram == Core.Enums.OrientationProgram.Portrait)
             {
                 Activity.RequestedOrientation = ScreenOrientation.Portrait;
             }
@@ -691,7 +691,7 @@ namespace MvxRecycerView.Fragments.Crossword
                 SetOrintationLandscapeRight();
                 SetBoardLandscapeRight();
             }
-            else if (CurrentApplicationSetting.Orientation == OrientationProgram.Portait)
+            else if (CurrentApplicationSetting.Orientation == OrientationProgram.Portrait)
             {
                 // The first portrait build relies on the inflated layout; constraints are reset
                 // only when returning from landscape.

@@ -12,8 +12,6 @@ using Android.Content;
 using MvxRecycerView.Adapters;
 using MvxRecycerView.CustomElements;
 using MvxRecycerView.Helpers;
-using CoreStandart2.Data.Entities;
-using MvxRecycerView.Helpers.Clicks;
 using MvvmCross.DroidX.RecyclerView;
 using static AndroidX.RecyclerView.Widget.RecyclerView;
 using Android.Animation;

@@ -33,7 +33,7 @@ namespace MvxRecycerView.Fragments.Dashboard
             // The fragment keeps this manager so ScrollListToTop can use offset scrolling.
             _layoutManager = new CustomLinearLayoutAdapter(Activity);
             _menu.SetLayoutManager(_layoutManager);
-            _menu.ItemTemplateSelector = new TemplateSelectors.MenuTemplateSelector();
+            _menu.ItemTemplateSelector = new Adapters.TemplateSelectors.MenuTemplateSelector();
             return v;
         }
 

@@ -166,7 +166,7 @@ namespace MvxRecycerView.Fragments.Dashboard
         {
             // This can return null. In that case an empty list is passed on, and SetNewUsedItem
             // recreates _usedItems later.
-            _usedItems = Settings.GetShowedLuckWheelItems();
+            _usedItems = Core.Helpers.Settings.GetShowedLuckWheelItems();
             // The wheel library takes Java Integer objects, so each int is boxed one by one.
             List<Integer> lastUsedValues = new List<Integer>();
             if (_usedItems != null)
@@ -191,7 +191,7 @@ namespace MvxRecycerView.Fragments.Dashboard
             }
             else
                 _usedItems.Add(value);
-            Settings.SetShowedLuckWheelItems(_usedItems);
+            Core.Helpers.Settings.SetShowedLuckWheelItems(_usedItems);
         }
 
         /// <summary>
@@ -264,9 +264,9 @@ namespace MvxRecycerView.Fragments.Dashboard
         /// </summary>
         public ItemType ChangeValueBeforeRotate()
         {
-            if (_usedItems.Count == countIteractions && !Settings.LuckyWheelAdvShowed)
+            if (_usedItems.Count == countIteractions && !Core.Helpers.Settings.LuckyWheelAdvShowed)
             {
-                Settings.LuckyWheelAdvShowed = true;
+                Core.Helpers.Settings.LuckyWheelAdvShowed = true;
                 return ItemType.Adv;
             }
 

@@ -2,8 +2,6 @@ using System;
 using Android.App;
 using Android.Content;
 using AndroidX.Fragment.App;
-using Controllers.Infastructure;
-using Core.API.Infastructures;
 using Core.API.Interfaces;
 using Core.Infastructure;
 using MvvmCross.ViewModels;

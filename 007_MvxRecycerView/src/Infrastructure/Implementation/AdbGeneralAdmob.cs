@@ -405,7 +405,7 @@ namespace MvxRecycerView.Infrastructure.Implementation
                 Settings.AdbTime = DateTime.Now;
             }
             _changeAdvTime = false;
-            _completionSourceRewarderVideo?.TrySetResult(AdvRewarderResult.Success);
+            _completionSourceRewarderVideo?.TrySetResult(AdvRewarderResult.ClosePage);
             _completionSourceRewarderVideo = null;
             loadNewRewardedVideoAd();
             if (!string.IsNullOrEmpty(_showRewardPopupMessage))
@@ -551,7 +551,7 @@ namespace MvxRecycerView.Infrastructure.Implementation
                 try
                 {
                     that?.InterstitialAd?.LoadAd(new AdRequest.Builder().Build());
-                    that?.CompletionSourceInternalVideo?.TrySetResult(AdvRewarderResult.Success);
+                    that?.CompletionSourceInternalVideo?.TrySetResult(AdvRewarderResult.ClosePage);
                     if (that!=null)
                     {
                         that.CompletionSourceInternalVideo = null;

@@ -6,10 +6,8 @@ using Android.Util;
 using Core;
 using Core.Enums;
 using Core.Infastructure;
-using Core.Services;
 using Java.Lang;
 using MvvmCross.Logging;
-using Application = MvxRecycerView.Resources.Application;
 using MvxRecycerView.Infrastructure.Interfaces;
 
 namespace MvxRecycerView.Infrastructure.Implementation

@@ -9,9 +9,7 @@ using Android.OS;
 using Android.Runtime;
 using Android.Util;
 using Core;
-using Core.API.Infastructures;
 using Core.API.Interfaces;
-using CrossPuzzle.HelpFull;
 using MvvmCross;
 
 namespace MvxRecycerView.Infrastructure.Services

@@ -434,23 +434,27 @@ namespace Core.ViewModels.Crossword
                 return;
             }
             var cells = word.Cells ?? FindWord(word.Number, word.WordPosition)?.Cells;
+            var wholeWord = allposition || position == -1;
             if (cells == null || cells.Count == 0)
             {
                 // Honeycomb words have no cells here; a whole word is still counted as solved.
-                var current = FindWord(word.Number, word.WordPosition);
-                if ((allposition || position == -1) && current != null && !current.Completed)
+                var cellless = FindWord(word.Number, word.WordPosition);
+                if (wholeWord && cellless != null && !cellless.Completed)
                 {
-                    current.Completed = true;
+                    cellless.Completed = true;
                     if (notifyMenu)
                     {
-                        NotificationLeftAndRightMenuCompletedWord(current.Number, current.WordPosition);
+                        NotificationLeftAndRightMenuCompletedWord(cellless.Number, cellless.WordPosition);
                     }
                     await CheckIfCrosswordSolved();
                 }
                 return;
             }
-            var solvedCells = allposition || position == -1 ? cells : new List<TempCell> { cells[position] };
-            await SaveSolvedCells(solvedCells, null, notifyMenu);
+            var solvedCells = wholeWord ? cells : new List<TempCell> { cells[position] };
+            // A whole fillword word is saved with its clue, which is then marked found.
+            var current = FindWord(word.Number, word.WordPosition);
+            var question = CrosswordModel.IsFillword && wholeWord && current != null ? _answers[current] : null;
+            await SaveSolvedCells(solvedCells, question, notifyMenu);
         }
 
         /// <summary>
@@ -783,7 +787,12 @@ namespace Core.ViewModels.Crossword
         {
             _activeWord = word;
             var answer = _answers[word].Answer ?? string.Empty;
-            var position = word.Cells == null ? 0 : Math.Max(0, word.Cells.FindIndex(c => !IsCellSolved(c)));
+            // The first empty cell is active, else the first one not solved.
+            var position = word.Cells == null ? 0 : word.Cells.FindIndex(c => !IsCellSolved(c) && string.IsNullOrEmpty(GetTemporaryValue(c)));
+            if (position == -1)
+            {
+                position = word.Cells == null ? 0 : Math.Max(0, word.Cells.FindIndex(c => !IsCellSolved(c)));
+            }
             SetSelectedLetters(answer.Length, position, null, null, null);
             CurrentQuestion = word;
             _messenger.Publish(new SelectActiveQuestionMessage(this, true, word.Number, word.WordPosition, false, "", "", true));
@@ -976,6 +985,7 @@ namespace Core.ViewModels.Crossword
             }
             foreach (var item in SelectedWord)
             {
+                item.Value = item.Answer;
                 item.Solved = true;
             }
             await UpdateQuestionStatus(_activeWord, -1, true, true);

@@ -570,7 +570,8 @@ namespace Core.ViewModels.Dashboard
                     await abs
                     .Navigate<RebusViewModel, CrosswordModel>(new CrosswordModel
                     {
-                        PuzzleType = PuzzleType.Rebus
+                        PuzzleType = PuzzleType.Rebus,
+                        OnlineType = OnlineType.None
                     });
                 }
                 else if (model.PuzzleType == PuzzleType.TruthOrLie ||

@@ -1,0 +1,28 @@
+using System;
+using Android.Views;
+using MvvmCross.Platforms.Android.Binding.Target;
+
+namespace MvxRecycerView.MvxBinding
+{
+    /// <summary>
+    /// Binds an int in pixels to the bottom margin of a view whose parent uses margin layout
+    /// params.
+    /// </summary>
+    public class HintBottomMarginTargetBinding : MvxAndroidTargetBinding
+    {
+        public HintBottomMarginTargetBinding(View target) : base(target)
+        {
+        }
+
+        public override Type TargetType => typeof(int);
+
+        protected override void SetValueImpl(object target, object value)
+        {
+            if (target is View view && view.LayoutParameters is ViewGroup.MarginLayoutParams layoutParams)
+            {
+                layoutParams.BottomMargin = (int)value;
+                view.LayoutParameters = layoutParams;
+            }
+        }
+    }
+}
