@@ -14,31 +14,11 @@ namespace Android.Graphics
 			this.argb = argb;
 		}
 
-		public Color (int r, int g, int b)
-			: this (255, r, g, b)
-		{
-		}
-
-		public Color (int a, int r, int g, int b)
-		{
-			argb = (a & 0xff) << 24 | (r & 0xff) << 16 | (g & 0xff) << 8 | (b & 0xff);
-		}
-
-		public byte A => (byte) (argb >> 24);
-		public byte R => (byte) (argb >> 16);
-		public byte G => (byte) (argb >> 8);
-		public byte B => (byte) argb;
-
-		public int ToArgb () => argb;
-
 		public static implicit operator int (Color color) => color.argb;
 
 		public static Color Black => new Color (unchecked ((int) 0xff000000));
 		public static Color White => new Color (unchecked ((int) 0xffffffff));
 		public static Color Red => new Color (unchecked ((int) 0xffff0000));
-		public static Color Green => new Color (unchecked ((int) 0xff00ff00));
-		public static Color Blue => new Color (unchecked ((int) 0xff0000ff));
-		public static Color Gray => new Color (unchecked ((int) 0xff888888));
 		public static Color Transparent => new Color (0);
 
 		// "#RRGGBB" or "#AARRGGBB".
@@ -56,41 +36,24 @@ namespace Android.Graphics
 	public enum TypefaceStyle
 	{
 		Normal = 0,
-		Bold = 1,
-		Italic = 2,
-		BoldItalic = 3,
 	}
 
-	public partial class Typeface : Java.Lang.Object
+	public partial class Typeface
 	{
-		Typeface (string familyName, TypefaceStyle style)
+		Typeface ()
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			FamilyName = familyName;
-			Style = style;
 		}
 
-		public string FamilyName { get; }
-		public TypefaceStyle Style { get; }
-
-		public static Typeface Default { get; } = new Typeface (null, TypefaceStyle.Normal);
-		public static Typeface DefaultBold { get; } = new Typeface (null, TypefaceStyle.Bold);
-
-		public static Typeface Create (string familyName, TypefaceStyle style) => new Typeface (familyName, style);
-		public static Typeface Create (Typeface family, TypefaceStyle style) => new Typeface (family?.FamilyName, style);
+		// No fonts here: every family gives the same plain typeface.
+		public static Typeface Create (string familyName, TypefaceStyle style) => new Typeface ();
 	}
 
-	public sealed partial class Rect : Java.Lang.Object
+	public partial class Rect
 	{
 		public Rect ()
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-		}
-
-		public Rect (int left, int top, int right, int bottom)
-		{
-			Left = left;
-			Top = top;
-			Right = right;
-			Bottom = bottom;
 		}
 
 		public int Left { get; set; }
@@ -100,31 +63,6 @@ namespace Android.Graphics
 
 		public int Width () => Right - Left;
 		public int Height () => Bottom - Top;
-		public int CenterX () => (Left + Right) >> 1;
-		public int CenterY () => (Top + Bottom) >> 1;
-	}
-
-	public partial class RectF : Java.Lang.Object
-	{
-		public RectF ()
-		{
-		}
-
-		public RectF (float left, float top, float right, float bottom)
-		{
-			Left = left;
-			Top = top;
-			Right = right;
-			Bottom = bottom;
-		}
-
-		public float Left { get; set; }
-		public float Top { get; set; }
-		public float Right { get; set; }
-		public float Bottom { get; set; }
-
-		public float Width () => Right - Left;
-		public float Height () => Bottom - Top;
 	}
 
 	[Register ("android/graphics/Point", DoNotGenerateAcw = true)]
@@ -134,30 +72,7 @@ namespace Android.Graphics
 		{
 		}
 
-		public Point (int x, int y)
-		{
-			X = x;
-			Y = y;
-		}
-
 		public int X { get; set; }
-		public int Y { get; set; }
-	}
-
-	public partial class PointF : Java.Lang.Object
-	{
-		public PointF ()
-		{
-		}
-
-		public PointF (float x, float y)
-		{
-			X = x;
-			Y = y;
-		}
-
-		public float X { get; set; }
-		public float Y { get; set; }
 	}
 
 	[Register ("android/graphics/PorterDuff", DoNotGenerateAcw = true)]
@@ -177,7 +92,6 @@ namespace Android.Graphics
 			public override string ToString () => name;
 
 			public static Mode SrcIn { get; } = new Mode ("SRC_IN");
-			public static Mode SrcAtop { get; } = new Mode ("SRC_ATOP");
 			public static Mode Multiply { get; } = new Mode ("MULTIPLY");
 		}
 	}
@@ -188,30 +102,26 @@ namespace Android.Graphics
 		AntiAlias = 1,
 	}
 
-	public partial class Paint : Java.Lang.Object
+	public partial class Paint
 	{
 		public Paint ()
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 		}
 
 		public Paint (PaintFlags flags)
+			: this ()
 		{
-			Flags = flags;
 		}
 
-		public PaintFlags Flags { get; set; }
 		public Color Color { get; set; }
 		public float TextSize { get; set; }
 		public float StrokeWidth { get; set; }
-		public bool AntiAlias { get; set; }
 		public Align TextAlign { get; set; }
-		public Typeface Typeface { get; private set; }
-		public Style PaintStyle { get; private set; }
 
-		public Typeface SetTypeface (Typeface typeface) => Typeface = typeface;
-		public void SetStyle (Style style) => PaintStyle = style;
+		public Typeface SetTypeface (Typeface typeface) => typeface;
 
-		// No font metrics here: the bounds come back empty.
+		// No font metrics here: the bounds come back empty and the ascent and descent are 0.
 		public void GetTextBounds (string text, int start, int end, Rect bounds)
 		{
 			bounds.Left = bounds.Top = bounds.Right = bounds.Bottom = 0;
@@ -233,56 +143,18 @@ namespace Android.Graphics
 
 			public override string ToString () => name;
 
-			public static Align Left { get; } = new Align ("LEFT");
 			public static Align Center { get; } = new Align ("CENTER");
-			public static Align Right { get; } = new Align ("RIGHT");
-		}
-
-		[Register ("android/graphics/Paint$Style", DoNotGenerateAcw = true)]
-		public sealed partial class Style : Java.Lang.Enum
-		{
-			Style (string name)
-				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-			{
-				this.name = name;
-			}
-
-			readonly string name;
-
-			public override string ToString () => name;
-
-			public static Style Fill { get; } = new Style ("FILL");
-			public static Style Stroke { get; } = new Style ("STROKE");
-			public static Style FillAndStroke { get; } = new Style ("FILL_AND_STROKE");
 		}
 	}
 
-	public partial class Canvas : Java.Lang.Object
+	// Draws nowhere.
+	public partial class Canvas
 	{
-		public Canvas ()
-		{
-		}
-
-		public int Width { get; }
-		public int Height { get; }
-
 		public virtual void DrawText (string text, float x, float y, Paint paint) { }
 		public virtual void DrawLine (float startX, float startY, float stopX, float stopY, Paint paint) { }
 		public virtual void DrawRect (float left, float top, float right, float bottom, Paint paint) { }
-		public virtual void DrawRect (Rect r, Paint paint) { }
-		public virtual int Save () => 1;
-		public virtual void Restore () { }
 		public virtual void Translate (float dx, float dy) { }
-		public virtual void Scale (float sx, float sy) { }
 		public void Scale (float sx, float sy, float px, float py) { }
-	}
-
-	public sealed partial class Bitmap : Java.Lang.Object
-	{
-		public int Width { get; }
-		public int Height { get; }
-
-		public void Recycle () { }
 	}
 
 	[Register ("android/graphics/BitmapFactory", DoNotGenerateAcw = true)]
@@ -302,23 +174,16 @@ namespace Android.Graphics.Drawables
 		{
 		}
 
-		public int Level { get; private set; }
-		public virtual Rect Bounds { get; set; } = new Rect ();
-		public virtual int IntrinsicWidth => -1;
-		public virtual int IntrinsicHeight => -1;
-		public virtual int Alpha { get; set; } = 255;
+		int level;
 
 		public bool SetLevel (int level)
 		{
-			bool changed = Level != level;
-			Level = level;
+			bool changed = this.level != level;
+			this.level = level;
 			return changed;
 		}
 
 		public void SetColorFilter (Color color, PorterDuff.Mode mode) { }
-		public void SetColorFilter (int color, PorterDuff.Mode mode) { }
-		public virtual void SetBounds (int left, int top, int right, int bottom) => Bounds = new Rect (left, top, right, bottom);
-		public virtual Drawable Mutate () => this;
 	}
 
 	[Register ("android/graphics/drawable/ColorDrawable", DoNotGenerateAcw = true)]
@@ -358,17 +223,6 @@ namespace Android.Graphics.Drawables
 		{
 		}
 
-		public int Color { get; private set; }
-		public int StrokeWidth { get; private set; }
-		public int StrokeColor { get; private set; }
-		public float CornerRadius { get; set; }
-
-		public virtual void SetColor (int argb) => Color = argb;
-
-		public virtual void SetStroke (int width, Color color)
-		{
-			StrokeWidth = width;
-			StrokeColor = color;
-		}
+		public virtual void SetColor (int argb) { }
 	}
 }

@@ -13,10 +13,6 @@ namespace Android.Util
 	{
 		Px = 0,
 		Dip = 1,
-		Sp = 2,
-		Pt = 3,
-		In = 4,
-		Mm = 5,
 	}
 
 	[Register ("android/util/DisplayMetrics", DoNotGenerateAcw = true)]
@@ -29,9 +25,6 @@ namespace Android.Util
 		public int WidthPixels { get; set; }
 		public int HeightPixels { get; set; }
 		public float Density { get; set; } = 1;
-		public float ScaledDensity { get; set; } = 1;
-		public float Xdpi { get; set; }
-		public float Ydpi { get; set; }
 	}
 
 	[Register ("android/util/TypedValue", DoNotGenerateAcw = true)]
@@ -42,7 +35,6 @@ namespace Android.Util
 		}
 
 		public int ResourceId { get; set; }
-		public int Data { get; set; }
 
 		// Converts a size in the given unit to pixels with the metrics given, as Android does.
 		public static float ApplyDimension (ComplexUnitType unit, float value, DisplayMetrics metrics)
@@ -50,10 +42,6 @@ namespace Android.Util
 			switch (unit) {
 			case ComplexUnitType.Px: return value;
 			case ComplexUnitType.Dip: return value * metrics.Density;
-			case ComplexUnitType.Sp: return value * metrics.ScaledDensity;
-			case ComplexUnitType.Pt: return value * metrics.Xdpi * (1.0f / 72);
-			case ComplexUnitType.In: return value * metrics.Xdpi;
-			case ComplexUnitType.Mm: return value * metrics.Xdpi * (1.0f / 25.4f);
 			}
 			return 0;
 		}
@@ -65,8 +53,6 @@ namespace Android.Util
 		public static int Verbose (string tag, string msg) => 0;
 		public static int Debug (string tag, string msg) => 0;
 		public static int Info (string tag, string msg) => 0;
-		public static int Warn (string tag, string msg) => 0;
-		public static int Error (string tag, string msg) => 0;
 	}
 }
 
@@ -74,12 +60,7 @@ namespace Android.Media
 {
 	public enum Stream
 	{
-		VoiceCall = 0,
-		System = 1,
-		Ring = 2,
 		Music = 3,
-		Alarm = 4,
-		Notification = 5,
 	}
 
 	// Sound samples by id; with no audio output nothing is played.
@@ -93,7 +74,6 @@ namespace Android.Media
 
 		public int Load (Context context, int resId, int priority) => ++lastSampleId;
 		public int Play (int soundID, float leftVolume, float rightVolume, int priority, int loop, float rate) => 0;
-		public void Release () { }
 	}
 
 	[Register ("android/media/Image", DoNotGenerateAcw = true)]
@@ -146,9 +126,7 @@ namespace Android.Database.Sqlite
 	[Flags]
 	public enum DatabaseOpenFlags
 	{
-		OpenReadwrite = 0,
 		OpenReadonly = 1,
-		CreateIfNecessary = 268435456,
 	}
 
 	// With no SQLite behind it, no database can be opened.
@@ -193,34 +171,21 @@ namespace Android.Animation
 {
 	public abstract partial class Animator : Java.Lang.Object
 	{
-		protected Animator ()
-		{
-		}
-
 		public virtual void Start () { }
-		public virtual void Cancel () { }
 	}
 
 	public partial class ValueAnimator : Animator
 	{
-		public ValueAnimator ()
-		{
-		}
-
-		public long Duration { get; private set; }
 		public long StartDelay { get; set; }
 		// Nothing is animated, so there is no current value.
 		public Java.Lang.Object AnimatedValue => null;
 
 		public event EventHandler<AnimatorUpdateEventArgs> Update;
 
-		public static ValueAnimator OfFloat (params float [] values) => new ValueAnimator ();
+		// Nothing runs, so no update is ever raised.
+		public static ValueAnimator OfFloat (params float [] values) => new ValueAnimator (IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
 
-		public virtual ValueAnimator SetDuration (long duration)
-		{
-			Duration = duration;
-			return this;
-		}
+		public virtual ValueAnimator SetDuration (long duration) => this;
 	}
 
 	public partial class AnimatorUpdateEventArgs : EventArgs
@@ -236,34 +201,23 @@ namespace Android.Animation
 	[Register ("android/animation/ObjectAnimator", DoNotGenerateAcw = true)]
 	public sealed partial class ObjectAnimator : ValueAnimator
 	{
-		ObjectAnimator (Java.Lang.Object target, PropertyValuesHolder [] values)
+		ObjectAnimator ()
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			Target = target;
-			Values = values;
 		}
 
-		public Java.Lang.Object Target { get; }
-		public PropertyValuesHolder [] Values { get; }
-
 		public static ObjectAnimator OfPropertyValuesHolder (Java.Lang.Object target, params PropertyValuesHolder [] values)
-			=> new ObjectAnimator (target, values);
-
-		public override ValueAnimator SetDuration (long duration) => base.SetDuration (duration);
+			=> new ObjectAnimator ();
 	}
 
 	[Register ("android/animation/PropertyValuesHolder", DoNotGenerateAcw = true)]
 	public partial class PropertyValuesHolder : Java.Lang.Object
 	{
-		PropertyValuesHolder (string propertyName, float [] values)
+		PropertyValuesHolder ()
 		{
-			PropertyName = propertyName;
-			Values = values;
 		}
 
-		public string PropertyName { get; }
-		public float [] Values { get; }
-
-		public static PropertyValuesHolder OfFloat (string propertyName, params float [] values) => new PropertyValuesHolder (propertyName, values);
+		public static PropertyValuesHolder OfFloat (string propertyName, params float [] values) => new PropertyValuesHolder ();
 	}
 }
 
@@ -282,13 +236,11 @@ namespace Android.InputMethodServices
 
 		public virtual IList<Key> Keys { get; } = new List<Key> ();
 		protected virtual int KeyWidth { get; set; }
-		protected virtual int KeyHeight { get; set; }
 
 		[Register ("android/inputmethodservice/Keyboard$Key", DoNotGenerateAcw = true)]
 		public partial class Key : Java.Lang.Object
 		{
 			public string Label { get; set; }
-			public int [] Codes { get; set; }
 			public int X { get; set; }
 			public int Y { get; set; }
 			public int Width { get; set; }
@@ -309,7 +261,6 @@ namespace Android.InputMethodServices
 
 		public event EventHandler<KeyEventArgs> Key;
 		public event EventHandler<PressEventArgs> Press;
-		public event EventHandler<ReleaseEventArgs> Release;
 
 		public new virtual void OnDraw (Canvas canvas) { }
 		public new virtual void OnMeasure (int widthMeasureSpec, int heightMeasureSpec) { }
@@ -319,26 +270,14 @@ namespace Android.InputMethodServices
 			public KeyEventArgs (Keycode primaryCode, Keycode [] keyCodes)
 			{
 				PrimaryCode = primaryCode;
-				KeyCodes = keyCodes;
 			}
 
 			public Keycode PrimaryCode { get; }
-			public Keycode [] KeyCodes { get; }
 		}
 
 		public partial class PressEventArgs : EventArgs
 		{
 			public PressEventArgs (Keycode primaryCode)
-			{
-				PrimaryCode = primaryCode;
-			}
-
-			public Keycode PrimaryCode { get; }
-		}
-
-		public partial class ReleaseEventArgs : EventArgs
-		{
-			public ReleaseEventArgs (Keycode primaryCode)
 			{
 				PrimaryCode = primaryCode;
 			}

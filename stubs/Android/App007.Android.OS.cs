@@ -7,17 +7,7 @@ namespace Android.OS
 {
 	public enum BuildVersionCodes
 	{
-		JellyBean = 16,
 		JellyBeanMr1 = 17,
-		JellyBeanMr2 = 18,
-		Kitkat = 19,
-		Lollipop = 21,
-		LollipopMr1 = 22,
-		M = 23,
-		N = 24,
-		O = 26,
-		P = 28,
-		Q = 29,
 		R = 30,
 	}
 
@@ -38,10 +28,6 @@ namespace Android.OS
 	{
 		readonly Dictionary<string, object> values = new ();
 
-		public Bundle ()
-		{
-		}
-
 		public void PutParcelable (string key, IParcelable value) => values [key] = value;
 		public Java.Lang.Object GetParcelable (string key) => values.TryGetValue (key, out var v) ? v as Java.Lang.Object : null;
 	}
@@ -52,27 +38,5 @@ namespace Android.OS
 		public Binder ()
 		{
 		}
-	}
-
-	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
-	public sealed partial class Looper : Java.Lang.Object
-	{
-		public static Looper MainLooper { get; } = new Looper ();
-	}
-
-	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
-	public partial class Handler : Java.Lang.Object
-	{
-		public Handler ()
-		{
-		}
-
-		public Handler (Looper looper)
-		{
-		}
-
-		public bool Post (Action action) => false;
-		public bool PostDelayed (Action action, long delayMillis) => false;
-		public void RemoveCallbacksAndMessages (Java.Lang.Object token) { }
 	}
 }

@@ -24,9 +24,7 @@ namespace Android.Widget
 
 	public partial class FrameLayout
 	{
-		public FrameLayout (Context context) : base (context) { }
 		public FrameLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public FrameLayout (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 	}
 
 	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
@@ -42,16 +40,12 @@ namespace Android.Widget
 		public LinearLayout (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base (context, attrs, defStyleAttr, defStyleRes) { }
 
 		public Orientation Orientation { get; set; }
-		public GravityFlags Gravity { get; set; }
 
 		[Register ("android/widget/LinearLayout$LayoutParams", DoNotGenerateAcw = true)]
 		public new partial class LayoutParams : MarginLayoutParams
 		{
 			public LayoutParams (int width, int height) : base (width, height) { }
-			public LayoutParams (int width, int height, float weight) : base (width, height) { Weight = weight; }
-
-			public float Weight { get; set; }
-			public GravityFlags Gravity { get; set; }
+			public LayoutParams (int width, int height, float weight) : base (width, height) { }
 		}
 	}
 
@@ -59,7 +53,6 @@ namespace Android.Widget
 	public partial class RelativeLayout : ViewGroup
 	{
 		protected RelativeLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public RelativeLayout (Context context) : base (context) { }
 		public RelativeLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		public RelativeLayout (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		public RelativeLayout (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base (context, attrs, defStyleAttr, defStyleRes) { }
@@ -71,36 +64,14 @@ namespace Android.Widget
 		{
 			public LayoutParams (int width, int height) : base (width, height) { }
 
-			readonly System.Collections.Generic.Dictionary<LayoutRules, int> rules = new ();
-
-			public void AddRule (LayoutRules verb) => rules [verb] = -1;
-			public void AddRule (LayoutRules verb, int subject) => rules [verb] = subject;
-			public void RemoveRule (LayoutRules verb) => rules.Remove (verb);
+			public void AddRule (LayoutRules verb) { }
 		}
 	}
 
 	public enum LayoutRules
 	{
-		LeftOf = 0,
-		RightOf = 1,
-		Above = 2,
-		Below = 3,
-		AlignParentLeft = 9,
-		AlignParentTop = 10,
-		AlignParentRight = 11,
-		AlignParentBottom = 12,
 		CenterInParent = 13,
 		CenterHorizontal = 14,
-		CenterVertical = 15,
-	}
-
-	public enum TextAlignment
-	{
-		Inherit = 0,
-		Gravity = 1,
-		TextStart = 2,
-		TextEnd = 3,
-		Center = 4,
 	}
 
 	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
@@ -114,11 +85,6 @@ namespace Android.Widget
 
 		Java.Lang.ICharSequence textFormatted;
 
-		public Java.Lang.ICharSequence TextFormatted {
-			get => textFormatted;
-			set => SetText (value, BufferType.Normal);
-		}
-
 		public string Text {
 			get => textFormatted?.ToString ();
 			set => SetText (value == null ? null : new Java.Lang.String (value), BufferType.Normal);
@@ -131,44 +97,27 @@ namespace Android.Widget
 		public Paint Paint { get; } = new Paint ();
 		public virtual int LineCount => 0;
 		public virtual int LineHeight => 0;
-		public virtual bool IncludeFontPadding { get; private set; } = true;
-		public virtual void SetIncludeFontPadding (bool includepad) => IncludeFontPadding = includepad;
+		public virtual void SetIncludeFontPadding (bool includepad) { }
 		public virtual int GetLineBounds (int line, Rect bounds) => 0;
 		public virtual Layout Layout { get; }
-		public virtual int MaxLines { get; set; }
-		public int CurrentTextColor { get; private set; }
 
 		public event EventHandler<AfterTextChangedEventArgs> AfterTextChanged;
-		public event EventHandler<TextChangedEventArgs> TextChanged;
 
 		public virtual void SetText (Java.Lang.ICharSequence text, BufferType type)
 		{
 			textFormatted = text;
 		}
 
-		public void SetText (string text, BufferType type) => SetText (text == null ? null : new Java.Lang.String (text), type);
-		public void SetText (int resid) { }
 		public virtual void SetTextSize (ComplexUnitType unit, float size) => TextSize = size;
-		public virtual void SetTextColor (Color color) => CurrentTextColor = color;
+		public virtual void SetTextColor (Color color) { }
 		public virtual void SetTypeface (Typeface tf, TypefaceStyle style) => Typeface = tf;
 		public virtual void SetLineSpacing (float add, float mult) { }
 		public virtual void SetAllCaps (bool allCaps) { }
-		public virtual void SetMaxLines (int maxLines) => MaxLines = maxLines;
-		public virtual void SetCompoundDrawablesWithIntrinsicBounds (Drawable left, Drawable top, Drawable right, Drawable bottom) { }
 
 		public enum BufferType
 		{
 			Normal = 0,
-			Spannable = 1,
-			Editable = 2,
 		}
-	}
-
-	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
-	public partial class EditText : TextView
-	{
-		public EditText (Context context) : base (context) { }
-		public EditText (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 
 	[Register ("android/widget/Button", DoNotGenerateAcw = true)]
@@ -184,10 +133,7 @@ namespace Android.Widget
 	[Register ("android/widget/CheckedTextView", DoNotGenerateAcw = true)]
 	public partial class CheckedTextView : TextView
 	{
-		public CheckedTextView (Context context) : base (context) { }
 		public CheckedTextView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-
-		public bool Checked { get; set; }
 	}
 
 	[Register ("android/widget/CompoundButton", DoNotGenerateAcw = true)]
@@ -214,18 +160,14 @@ namespace Android.Widget
 		public event EventHandler<CheckedChangeEventArgs> CheckedChange;
 
 		public virtual void SetButtonDrawable (Drawable drawable) { }
-		public virtual void SetButtonDrawable (int resId) { }
-		public virtual void Toggle () => Checked = !Checked;
 
 		public partial class CheckedChangeEventArgs : EventArgs
 		{
 			public CheckedChangeEventArgs (CompoundButton buttonView, bool isChecked)
 			{
-				ButtonView = buttonView;
 				IsChecked = isChecked;
 			}
 
-			public CompoundButton ButtonView { get; }
 			public bool IsChecked { get; }
 		}
 	}
@@ -243,44 +185,31 @@ namespace Android.Widget
 	[Register ("android/widget/Switch", DoNotGenerateAcw = true)]
 	public partial class Switch : CompoundButton
 	{
-		public Switch (Context context) : base (context) { }
 		public Switch (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 
 	[Register ("android/widget/RadioButton", DoNotGenerateAcw = true)]
 	public partial class RadioButton : CompoundButton
 	{
-		public RadioButton (Context context) : base (context) { }
 		public RadioButton (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 
 	[Register ("android/widget/RadioGroup", DoNotGenerateAcw = true)]
 	public partial class RadioGroup : LinearLayout
 	{
-		public RadioGroup (Context context) : base (context) { }
 		public RadioGroup (Context context, IAttributeSet attrs) : base (context, attrs) { }
-
-		public int CheckedRadioButtonId { get; private set; } = -1;
 
 		public event EventHandler<CheckedChangeEventArgs> CheckedChange;
 
-		public void Check (int id)
-		{
-			if (CheckedRadioButtonId == id)
-				return;
-			CheckedRadioButtonId = id;
-			CheckedChange?.Invoke (this, new CheckedChangeEventArgs (this, id));
-		}
+		public void Check (int id) { }
 
 		public partial class CheckedChangeEventArgs : EventArgs
 		{
 			public CheckedChangeEventArgs (RadioGroup group, int checkedId)
 			{
-				Group = group;
 				CheckedId = checkedId;
 			}
 
-			public RadioGroup Group { get; }
 			public int CheckedId { get; }
 		}
 	}
@@ -295,14 +224,11 @@ namespace Android.Widget
 		public ImageView (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base (context, attrs, defStyleAttr, defStyleRes) { }
 
 		public virtual Drawable Drawable { get; private set; }
-		public ScaleType Scale { get; private set; }
 
-		public virtual void SetImageDrawable (Drawable drawable) => Drawable = drawable;
 		public virtual void SetImageBitmap (Bitmap bm) { }
 		public virtual void SetImageResource (int resId) { }
 		public virtual void SetImageLevel (int level) => Drawable?.SetLevel (level);
-		public virtual void SetScaleType (ScaleType scaleType) => Scale = scaleType;
-		public virtual void SetColorFilter (Color color) { }
+		public virtual void SetScaleType (ScaleType scaleType) { }
 
 		[Register ("android/widget/ImageView$ScaleType", DoNotGenerateAcw = true)]
 		public sealed partial class ScaleType : Java.Lang.Enum
@@ -317,19 +243,13 @@ namespace Android.Widget
 
 			public override string ToString () => name;
 
-			public static ScaleType Center { get; } = new ScaleType ("CENTER");
-			public static ScaleType CenterCrop { get; } = new ScaleType ("CENTER_CROP");
-			public static ScaleType CenterInside { get; } = new ScaleType ("CENTER_INSIDE");
-			public static ScaleType FitCenter { get; } = new ScaleType ("FIT_CENTER");
 			public static ScaleType FitXy { get; } = new ScaleType ("FIT_XY");
-			public static ScaleType Matrix { get; } = new ScaleType ("MATRIX");
 		}
 	}
 
 	[Register ("android/widget/ImageButton", DoNotGenerateAcw = true)]
 	public partial class ImageButton : ImageView
 	{
-		public ImageButton (Context context) : base (context) { }
 		public ImageButton (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 
@@ -344,8 +264,6 @@ namespace Android.Widget
 
 		public virtual int Progress { get; set; }
 		public virtual int Max { get; set; } = 100;
-		public virtual int Min { get; set; }
-		public virtual bool Indeterminate { get; set; }
 		public virtual Drawable IndeterminateDrawable { get; set; } = new ColorDrawable ();
 		public virtual Drawable ProgressDrawable { get; set; }
 	}
@@ -359,9 +277,7 @@ namespace Android.Widget
 		protected AbsSeekBar (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected AbsSeekBar (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base (context, attrs, defStyleAttr, defStyleRes) { }
 
-		public virtual Drawable Thumb { get; set; }
-
-		public virtual void SetThumb (Drawable thumb) => Thumb = thumb;
+		public virtual void SetThumb (Drawable thumb) { }
 	}
 
 	[Register ("android/widget/SeekBar", DoNotGenerateAcw = true)]
@@ -374,8 +290,6 @@ namespace Android.Widget
 		public SeekBar (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base (context, attrs, defStyleAttr, defStyleRes) { }
 
 		public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
-		public event EventHandler<StartTrackingTouchEventArgs> StartTrackingTouch;
-		public event EventHandler<StopTrackingTouchEventArgs> StopTrackingTouch;
 
 		public virtual void SetOnSeekBarChangeListener (IOnSeekBarChangeListener l) { }
 
@@ -389,35 +303,12 @@ namespace Android.Widget
 
 		public partial class ProgressChangedEventArgs : EventArgs
 		{
-			public ProgressChangedEventArgs (SeekBar seekBar, int progress, bool fromUser)
-			{
-				SeekBar = seekBar;
-				Progress = progress;
-				FromUser = fromUser;
-			}
-
-			public SeekBar SeekBar { get; }
-			public int Progress { get; }
-			public bool FromUser { get; }
-		}
-
-		public partial class StartTrackingTouchEventArgs : EventArgs
-		{
-			public StartTrackingTouchEventArgs (SeekBar seekBar) { SeekBar = seekBar; }
-			public SeekBar SeekBar { get; }
-		}
-
-		public partial class StopTrackingTouchEventArgs : EventArgs
-		{
-			public StopTrackingTouchEventArgs (SeekBar seekBar) { SeekBar = seekBar; }
-			public SeekBar SeekBar { get; }
 		}
 	}
 
 	[Register ("android/widget/RatingBar", DoNotGenerateAcw = true)]
 	public partial class RatingBar : AbsSeekBar
 	{
-		public RatingBar (Context context) : base (context) { }
 		public RatingBar (Context context, IAttributeSet attrs) : base (context, attrs) { }
 
 		public virtual float Rating { get; set; }
@@ -426,23 +317,12 @@ namespace Android.Widget
 
 		public partial class RatingBarChangeEventArgs : EventArgs
 		{
-			public RatingBarChangeEventArgs (RatingBar ratingBar, float rating, bool fromUser)
-			{
-				RatingBar = ratingBar;
-				Rating = rating;
-				FromUser = fromUser;
-			}
-
-			public RatingBar RatingBar { get; }
-			public float Rating { get; }
-			public bool FromUser { get; }
 		}
 	}
 
 	[Register ("android/widget/Toolbar", DoNotGenerateAcw = true)]
 	public partial class Toolbar : ViewGroup
 	{
-		public Toolbar (Context context) : base (context) { }
 		public Toolbar (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 
@@ -450,20 +330,13 @@ namespace Android.Widget
 	[Register ("android/widget/Toast", DoNotGenerateAcw = true)]
 	public partial class Toast : Java.Lang.Object
 	{
-		Toast (string text, ToastLength duration)
+		Toast ()
 		{
-			Text = text;
-			Duration = duration;
 		}
 
-		public string Text { get; }
-		public ToastLength Duration { get; }
-
-		public static Toast MakeText (Context context, string text, ToastLength duration) => new Toast (text, duration);
-		public static Toast MakeText (Context context, int resId, ToastLength duration) => new Toast (context?.GetString (resId), duration);
+		public static Toast MakeText (Context context, string text, ToastLength duration) => new Toast ();
 
 		public virtual void Show () { }
-		public virtual void Cancel () { }
 	}
 }
 
@@ -471,28 +344,6 @@ namespace Android.Text
 {
 	public partial class AfterTextChangedEventArgs : EventArgs
 	{
-		public AfterTextChangedEventArgs (IEditable editable)
-		{
-			Editable = editable;
-		}
-
-		public IEditable Editable { get; }
-	}
-
-	public partial class TextChangedEventArgs : EventArgs
-	{
-		public TextChangedEventArgs (System.Collections.Generic.IEnumerable<char> text, int start, int before, int after)
-		{
-			Text = text;
-			Start = start;
-			BeforeCount = before;
-			AfterCount = after;
-		}
-
-		public System.Collections.Generic.IEnumerable<char> Text { get; }
-		public int Start { get; }
-		public int BeforeCount { get; }
-		public int AfterCount { get; }
 	}
 
 	[Register ("android/text/Spanned", "", "Android.Text.ISpannedInvoker")]
@@ -521,11 +372,6 @@ namespace Android.Text
 		}
 	}
 
-	[Register ("android/text/Editable", "", "Android.Text.IEditableInvoker")]
-	public partial interface IEditable : Java.Lang.ICharSequence
-	{
-	}
-
 	[Register ("android/text/Layout", DoNotGenerateAcw = true)]
 	public abstract partial class Layout : Java.Lang.Object
 	{
@@ -537,8 +383,5 @@ namespace Android.Text
 		public virtual int LineCount => 0;
 		public virtual int GetLineStart (int line) => 0;
 		public virtual int GetLineEnd (int line) => 0;
-		public virtual int GetLineBaseline (int line) => 0;
-		public virtual float GetLineWidth (int line) => 0;
-		public virtual float GetLineLeft (int line) => 0;
 	}
 }

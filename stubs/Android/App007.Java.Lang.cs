@@ -19,29 +19,12 @@ namespace Java.Lang
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
 	public partial class Throwable : System.Exception
 	{
-		public Throwable ()
-		{
-		}
-
-		public Throwable (string message)
-			: base (message)
-		{
-		}
-
 		public virtual void PrintStackTrace () => Console.Error.WriteLine (this);
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
 	public partial class Exception : Throwable
 	{
-		public Exception ()
-		{
-		}
-
-		public Exception (string message)
-			: base (message)
-		{
-		}
 	}
 
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]

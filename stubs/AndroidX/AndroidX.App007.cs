@@ -17,7 +17,6 @@ namespace AndroidX.Core.Content
 	public partial class ContextCompat : Java.Lang.Object
 	{
 		public static Drawable GetDrawable (Context context, int id) => context?.Resources.GetDrawable (id, context.Theme);
-		public static int GetColor (Context context, int id) => context?.Resources.GetColor (id, context.Theme) ?? 0;
 	}
 }
 
@@ -47,10 +46,8 @@ namespace AndroidX.AppCompat.App
 	public abstract partial class AppCompatDelegate : Java.Lang.Object
 	{
 		public const int ModeNightNo = 1;
-		public const int ModeNightYes = 2;
-		public const int ModeNightFollowSystem = -1;
 
-		public static int DefaultNightMode { get; set; } = ModeNightFollowSystem;
+		public static int DefaultNightMode { get; set; }
 	}
 
 	[Register ("androidx/appcompat/app/AppCompatActivity", DoNotGenerateAcw = true)]
@@ -113,7 +110,6 @@ namespace AndroidX.AppCompat.Widget
 	[Register ("androidx/appcompat/widget/AppCompatTextView", DoNotGenerateAcw = true)]
 	public partial class AppCompatTextView : TextView
 	{
-		public AppCompatTextView (Context context) : base (context) { }
 		public AppCompatTextView (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 }
@@ -151,35 +147,25 @@ namespace AndroidX.Fragment.App
 		public virtual Context Context => Activity;
 		public View View { get; internal set; }
 		public Android.Content.Res.Resources Resources => Activity?.Resources;
-		public virtual FragmentManager ChildFragmentManager { get; } = new FragmentManager ();
-		public FragmentManager ParentFragmentManager { get; internal set; }
 		public bool IsAdded => Activity != null;
-		public bool IsVisible { get; }
-		public bool IsResumed { get; }
-		public Bundle Arguments { get; set; }
-		public string Tag { get; internal set; }
 
 		public virtual View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
 		public virtual void OnViewCreated (View view, Bundle savedInstanceState) { }
 		public virtual void OnViewStateRestored (Bundle savedInstanceState) { }
 		public virtual void OnCreate (Bundle savedInstanceState) { }
 		public virtual void OnActivityCreated (Bundle savedInstanceState) { }
-		public virtual void OnAttach (Context context) { }
 		public virtual void OnStart () { }
 		public virtual void OnResume () { }
 		public virtual void OnPause () { }
 		public virtual void OnStop () { }
 		public virtual void OnDestroyView () { }
 		public virtual void OnDestroy () { }
-		public virtual void OnDetach () { }
 		public virtual void OnConfigurationChanged (Android.Content.Res.Configuration newConfig) { }
-		public virtual void OnHiddenChanged (bool hidden) { }
 		public virtual void OnSaveInstanceState (Bundle outState) { }
-		public string GetString (int resId) => Resources?.GetString (resId);
 	}
 
 	[Register ("androidx/fragment/app/DialogFragment", DoNotGenerateAcw = true)]
-	public partial class DialogFragment : Fragment, IDialogInterfaceOnCancelListener, IDialogInterfaceOnDismissListener
+	public partial class DialogFragment : Fragment
 	{
 		public DialogFragment ()
 		{
@@ -191,22 +177,9 @@ namespace AndroidX.Fragment.App
 		}
 
 		public virtual Android.App.Dialog Dialog { get; protected set; }
-		public virtual bool Cancelable { get; set; } = true;
-		public int Style { get; private set; }
-		public int Theme { get; private set; }
+		public virtual void SetStyle (int style, int theme) { }
 
-		public virtual void SetStyle (int style, int theme)
-		{
-			Style = style;
-			Theme = theme;
-		}
-
-		public virtual Android.App.Dialog OnCreateDialog (Bundle savedInstanceState) => new Android.App.Dialog (Activity, Theme);
-		public virtual void Dismiss () => Dialog?.Dismiss ();
 		public virtual void DismissAllowingStateLoss () => Dialog?.Dismiss ();
-		public virtual void Show (FragmentManager manager, string tag) { }
-		public virtual void OnCancel (IDialogInterface dialog) { }
-		public virtual void OnDismiss (IDialogInterface dialog) { }
 	}
 
 	// Shows fragments in an activity's containers; with no activity on screen nothing is ever
@@ -252,10 +225,6 @@ namespace AndroidX.ConstraintLayout.Widget
 		public new partial class LayoutParams : MarginLayoutParams
 		{
 			public LayoutParams (int width, int height) : base (width, height) { }
-
-			public float HorizontalBias { get; set; } = 0.5f;
-			public float VerticalBias { get; set; } = 0.5f;
-			public float GuidePercent { get; set; } = -1;
 		}
 	}
 
@@ -264,16 +233,12 @@ namespace AndroidX.ConstraintLayout.Widget
 	[Register ("androidx/constraintlayout/widget/ConstraintSet", DoNotGenerateAcw = true)]
 	public partial class ConstraintSet : Java.Lang.Object
 	{
-		public const int ParentId = 0;
 		public const int Left = 1;
 		public const int Right = 2;
 		public const int Top = 3;
 		public const int Bottom = 4;
-		public const int Baseline = 5;
 		public const int Start = 6;
 		public const int End = 7;
-		public const int MatchConstraint = 0;
-		public const int WrapContent = -2;
 
 		public ConstraintSet ()
 		{
@@ -281,14 +246,12 @@ namespace AndroidX.ConstraintLayout.Widget
 
 		public void Clone (ConstraintLayout constraintLayout) { }
 		public void ApplyTo (ConstraintLayout constraintLayout) { }
-		public void Clear (int viewId) { }
 		public void Clear (int viewId, int anchor) { }
 		public void Connect (int startID, int startSide, int endID, int endSide) { }
 		public void Connect (int startID, int startSide, int endID, int endSide, int margin) { }
 		public void SetMargin (int viewId, int anchor, int value) { }
 		public void SetGuidelinePercent (int guidelineID, float ratio) { }
 		public void SetHorizontalBias (int viewId, float bias) { }
-		public void SetVerticalBias (int viewId, float bias) { }
 		public void ConstrainWidth (int viewId, int width) { }
 		public void ConstrainHeight (int viewId, int height) { }
 	}
@@ -301,26 +264,20 @@ namespace AndroidX.DrawerLayout.Widget
 	{
 		public const int LockModeUnlocked = 0;
 		public const int LockModeLockedClosed = 1;
-		public const int LockModeLockedOpen = 2;
 
 		protected DrawerLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public DrawerLayout (Context context) : base (context) { }
 		public DrawerLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		public DrawerLayout (Context context, IAttributeSet attrs, int defStyle) : base (context, attrs, defStyle) { }
 
-		public const int StateIdle = 0;
 		public const int StateDragging = 1;
-		public const int StateSettling = 2;
-
-		public int LockMode { get; private set; }
 
 		public event EventHandler<DrawerStateChangedEventArgs> DrawerStateChanged;
 
-		public virtual void SetDrawerLockMode (int lockMode) => LockMode = lockMode;
+		public virtual void SetDrawerLockMode (int lockMode) { }
 		public virtual void CloseDrawers () { }
 		public virtual bool IsDrawerOpen (int drawerGravity) => false;
 		public virtual void OpenDrawer (int gravity) { }
-		public virtual void CloseDrawer (int gravity) { }
 
 		public partial class DrawerStateChangedEventArgs : EventArgs
 		{
@@ -339,7 +296,6 @@ namespace AndroidX.CoordinatorLayout.Widget
 	[Register ("androidx/coordinatorlayout/widget/CoordinatorLayout", DoNotGenerateAcw = true)]
 	public partial class CoordinatorLayout : ViewGroup
 	{
-		public CoordinatorLayout (Context context) : base (context) { }
 		public CoordinatorLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 }

@@ -9,7 +9,6 @@ namespace AndroidX.RecyclerView.Widget
 {
 	public partial class RecyclerView
 	{
-		public RecyclerView (Context context) : base (context) { }
 		public RecyclerView (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		public RecyclerView (Context context, IAttributeSet attrs, int defStyle) : base (context, attrs, defStyle) { }
 
@@ -21,12 +20,8 @@ namespace AndroidX.RecyclerView.Widget
 		public virtual LayoutManager GetLayoutManager () => layout;
 		public virtual void SetLayoutManager (LayoutManager layout) => this.layout = layout;
 		public virtual bool HasFixedSize { get; set; }
-		public virtual void AddItemDecoration (ItemDecoration decor) { }
-		public virtual void RemoveItemDecoration (ItemDecoration decor) { }
 		// No child is laid out, so none has a position.
 		public virtual int GetChildLayoutPosition (View child) => -1;
-		public virtual void ScrollToPosition (int position) { }
-		public virtual void SmoothScrollToPosition (int position) { }
 
 		public partial class Adapter
 		{
@@ -39,8 +34,6 @@ namespace AndroidX.RecyclerView.Widget
 			public virtual void OnViewRecycled (Java.Lang.Object holder) { }
 			public void NotifyDataSetChanged () { }
 			public void NotifyItemChanged (int position) { }
-			public void NotifyItemInserted (int position) { }
-			public void NotifyItemRemoved (int position) { }
 		}
 
 		public partial class ViewHolder
@@ -52,9 +45,6 @@ namespace AndroidX.RecyclerView.Widget
 			}
 
 			public View ItemView { get; }
-			public int AdapterPosition => -1;
-			public int LayoutPosition => -1;
-			public int ItemViewType { get; internal set; }
 		}
 
 		public partial class LayoutManager
@@ -102,20 +92,14 @@ namespace AndroidX.RecyclerView.Widget
 
 		public LinearLayoutManager (Context context, int orientation, bool reverseLayout)
 		{
-			Orientation = orientation;
-			ReverseLayout = reverseLayout;
 		}
 
 		public LinearLayoutManager (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes)
 		{
 		}
 
-		public virtual int Orientation { get; set; }
-		public virtual bool ReverseLayout { get; set; }
-
 		// Nothing is laid out, so no item is visible.
 		public virtual int FindLastCompletelyVisibleItemPosition () => -1;
-		public virtual int FindFirstVisibleItemPosition () => -1;
 		public virtual void ScrollToPositionWithOffset (int position, int offset) { }
 	}
 
@@ -125,10 +109,7 @@ namespace AndroidX.RecyclerView.Widget
 		public GridLayoutManager (Context context, int spanCount)
 			: base (context)
 		{
-			SpanCount = spanCount;
 		}
-
-		public virtual int SpanCount { get; set; }
 	}
 
 	public partial class DividerItemDecoration

@@ -20,7 +20,6 @@ namespace FFImageLoading.Views
 	// An ImageView that images are loaded into.
 	public partial class ImageViewAsync : ImageView
 	{
-		public ImageViewAsync (Context context) : base (context) { }
 		public ImageViewAsync (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 }

@@ -71,11 +71,8 @@ namespace Android.Gms.Ads
 		}
 
 		public virtual void OnAdClosed () { }
-		public virtual void OnAdFailedToLoad (int errorCode) { }
-		public virtual void OnAdLeftApplication () { }
 		public virtual void OnAdLoaded () { }
 		public virtual void OnAdOpened () { }
-		public virtual void OnAdClicked () { }
 	}
 
 	[Register ("com/google/android/gms/ads/InterstitialAd", DoNotGenerateAcw = true)]
@@ -96,24 +93,20 @@ namespace Android.Gms.Ads
 	[Register ("com/google/android/gms/ads/AdSize", DoNotGenerateAcw = true)]
 	public sealed partial class AdSize : Java.Lang.Object
 	{
-		AdSize (int width, int height)
+		AdSize ()
 		{
-			Width = width;
-			Height = height;
 		}
 
-		public int Width { get; }
-		public int Height { get; }
+		// Its height is not known without the SDK.
+		public int Height => 0;
 
-		// A banner as wide as asked; its height is not known without the SDK.
-		public static AdSize GetCurrentOrientationAnchoredAdaptiveBannerAdSize (Context context, int width) => new AdSize (width, 0);
+		public static AdSize GetCurrentOrientationAnchoredAdaptiveBannerAdSize (Context context, int width) => new AdSize ();
 	}
 
 	[Register ("com/google/android/gms/ads/AdView", DoNotGenerateAcw = true)]
 	public sealed partial class AdView : ViewGroup
 	{
 		public AdView (Context context) : base (context) { }
-		public AdView (Context context, IAttributeSet attrs) : base (context, attrs) { }
 
 		public AdSize AdSize { get; set; }
 		public string AdUnitId { get; set; }

@@ -10,7 +10,6 @@ namespace Com.Airbnb.Lottie
 	[Register ("com/airbnb/lottie/LottieAnimationView", DoNotGenerateAcw = true)]
 	public partial class LottieAnimationView : ImageView
 	{
-		public LottieAnimationView (Context context) : base (context) { }
 		public LottieAnimationView (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 }

@@ -11,7 +11,6 @@ namespace Google.Android.Material.Navigation
 	[Register ("com/google/android/material/navigation/NavigationView", DoNotGenerateAcw = true)]
 	public partial class NavigationView : FrameLayout
 	{
-		public NavigationView (Context context) : base (context) { }
 		public NavigationView (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 }
@@ -21,7 +20,6 @@ namespace Google.Android.Material.FloatingActionButton
 	[Register ("com/google/android/material/floatingactionbutton/FloatingActionButton", DoNotGenerateAcw = true)]
 	public partial class FloatingActionButton : ImageButton
 	{
-		public FloatingActionButton (Context context) : base (context) { }
 		public FloatingActionButton (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 }
@@ -31,7 +29,6 @@ namespace Google.Android.Material.AppBar
 	[Register ("com/google/android/material/appbar/AppBarLayout", DoNotGenerateAcw = true)]
 	public partial class AppBarLayout : LinearLayout
 	{
-		public AppBarLayout (Context context) : base (context) { }
 		public AppBarLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 }
@@ -41,7 +38,6 @@ namespace Google.Android.Material.BottomNavigation
 	[Register ("com/google/android/material/bottomnavigation/BottomNavigationView", DoNotGenerateAcw = true)]
 	public partial class BottomNavigationView : FrameLayout
 	{
-		public BottomNavigationView (Context context) : base (context) { }
 		public BottomNavigationView (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 }
@@ -51,7 +47,6 @@ namespace Google.Android.Material.Button
 	[Register ("com/google/android/material/button/MaterialButton", DoNotGenerateAcw = true)]
 	public partial class MaterialButton : global::Android.Widget.Button
 	{
-		public MaterialButton (Context context) : base (context) { }
 		public MaterialButton (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 }
@@ -61,7 +56,6 @@ namespace Google.Android.Material.TextField
 	[Register ("com/google/android/material/textfield/TextInputLayout", DoNotGenerateAcw = true)]
 	public partial class TextInputLayout : LinearLayout
 	{
-		public TextInputLayout (Context context) : base (context) { }
 		public TextInputLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 }

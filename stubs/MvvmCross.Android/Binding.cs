@@ -7,24 +7,11 @@ using Android.Views;
 using MvvmCross.Binding.Bindings.Target;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 
-namespace MvvmCross.Binding
-{
-	public enum MvxBindingMode
-	{
-		Default,
-		TwoWay,
-		OneWay,
-		OneTime,
-		OneWayToSource,
-	}
-}
-
 namespace MvvmCross.Binding.Bindings.Target
 {
 	public interface IMvxTargetBinding : IDisposable
 	{
 		Type TargetType { get; }
-		MvxBindingMode DefaultMode { get; }
 		void SetValue (object value);
 	}
 
@@ -39,8 +26,6 @@ namespace MvvmCross.Binding.Bindings.Target
 		protected object Target { get; private set; }
 
 		public abstract Type TargetType { get; }
-
-		public virtual MvxBindingMode DefaultMode => MvxBindingMode.OneWay;
 
 		public abstract void SetValue (object value);
 
@@ -154,36 +139,24 @@ namespace MvvmCross.Binding.BindingContext
 	{
 		public MvxBindingContextStackRegistration (TContext context)
 		{
-			Context = context;
 		}
-
-		public TContext Context { get; }
 
 		public void Dispose ()
 		{
 		}
 	}
 
-	// Bindings described in code: each Bind().For().To() is kept; Apply has no bound views to reach.
+	// Bindings described in code; with no bound views Apply has nothing to reach.
 	public class MvxFluentBindingDescriptionSet<TOwningTarget, TSource>
 		where TOwningTarget : class, IMvxBindingContextOwner
 	{
-		readonly List<object> descriptions = new ();
-
-		public MvxFluentBindingDescriptionSet (TOwningTarget bindingContextOwner)
+		internal MvxFluentBindingDescriptionSet ()
 		{
-			BindingContextOwner = bindingContextOwner;
 		}
-
-		public TOwningTarget BindingContextOwner { get; }
 
 		public MvxFluentBindingDescription<TChildTarget, TSource> Bind<TChildTarget> (TChildTarget childTarget)
 			where TChildTarget : class
-		{
-			var description = new MvxFluentBindingDescription<TChildTarget, TSource> (childTarget);
-			descriptions.Add (description);
-			return description;
-		}
+			=> new MvxFluentBindingDescription<TChildTarget, TSource> ();
 
 		public void Apply ()
 		{
@@ -193,33 +166,20 @@ namespace MvvmCross.Binding.BindingContext
 	public class MvxFluentBindingDescription<TTarget, TSource>
 		where TTarget : class
 	{
-		public MvxFluentBindingDescription (TTarget target)
+		internal MvxFluentBindingDescription ()
 		{
-			Target = target;
 		}
 
-		public TTarget Target { get; }
-		public LambdaExpression TargetProperty { get; private set; }
-		public LambdaExpression SourceProperty { get; private set; }
+		public MvxFluentBindingDescription<TTarget, TSource> For (Expression<Func<TTarget, object>> targetPropertyPath) => this;
 
-		public MvxFluentBindingDescription<TTarget, TSource> For (Expression<Func<TTarget, object>> targetPropertyPath)
-		{
-			TargetProperty = targetPropertyPath;
-			return this;
-		}
-
-		public MvxFluentBindingDescription<TTarget, TSource> To (Expression<Func<TSource, object>> sourcePropertyPath)
-		{
-			SourceProperty = sourcePropertyPath;
-			return this;
-		}
+		public MvxFluentBindingDescription<TTarget, TSource> To (Expression<Func<TSource, object>> sourcePropertyPath) => this;
 	}
 
 	public static class MvxBindingContextOwnerExtensions
 	{
 		public static MvxFluentBindingDescriptionSet<TOwningTarget, TSource> CreateBindingSet<TOwningTarget, TSource> (this TOwningTarget self)
 			where TOwningTarget : class, IMvxBindingContextOwner
-			=> new MvxFluentBindingDescriptionSet<TOwningTarget, TSource> (self);
+			=> new MvxFluentBindingDescriptionSet<TOwningTarget, TSource> ();
 	}
 }
 
@@ -243,14 +203,10 @@ namespace MvvmCross.Platforms.Android.Binding.BindingContext
 	// there is nothing to inflate.
 	public class MvxAndroidBindingContext : MvxBindingContext, IMvxAndroidBindingContext
 	{
-		public MvxAndroidBindingContext (Context droidContext, IMvxLayoutInflaterHolder layoutInflaterHolder, object source = null)
+		public MvxAndroidBindingContext (Context droidContext, IMvxLayoutInflaterHolder layoutInflaterHolder)
 		{
-			DroidContext = droidContext;
 			LayoutInflaterHolder = layoutInflaterHolder;
-			DataContext = source;
 		}
-
-		protected Context DroidContext { get; }
 
 		public IMvxLayoutInflaterHolder LayoutInflaterHolder { get; }
 

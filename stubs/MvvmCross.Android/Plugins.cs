@@ -14,10 +14,8 @@ namespace MvvmCross.Plugin.Visibility
 
 namespace MvvmCross.Plugin.Color.Platforms.Android
 {
-	// Turns a colour into the Android one.
+	// The app imports the namespace and uses nothing from it; this type holds it.
 	public static class MvxAndroidColorExtensions
 	{
-		public static global::Android.Graphics.Color ToNativeColor (this System.Drawing.Color color)
-			=> new global::Android.Graphics.Color (color.A, color.R, color.G, color.B);
 	}
 }

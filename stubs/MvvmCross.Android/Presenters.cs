@@ -32,26 +32,7 @@ namespace MvvmCross.Platforms.Android.Presenters.Attributes
 			int transitionDuration = int.MinValue,
 			MvxPopBackStack popBackStack = MvxPopBackStack.Auto)
 		{
-			ActivityHostViewModelType = activityHostViewModelType;
-			FragmentContentId = fragmentContentId;
-			AddToBackStack = addToBackStack;
-			EnterAnimation = enterAnimation;
-			ExitAnimation = exitAnimation;
-			PopEnterAnimation = popEnterAnimation;
-			PopExitAnimation = popExitAnimation;
-			TransitionDuration = transitionDuration;
-			PopBackStack = popBackStack;
 		}
-
-		public Type ActivityHostViewModelType { get; set; }
-		public int FragmentContentId { get; set; }
-		public bool AddToBackStack { get; set; }
-		public int EnterAnimation { get; set; }
-		public int ExitAnimation { get; set; }
-		public int PopEnterAnimation { get; set; }
-		public int PopExitAnimation { get; set; }
-		public int TransitionDuration { get; set; }
-		public MvxPopBackStack PopBackStack { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true)]
@@ -75,10 +56,7 @@ namespace MvvmCross.Platforms.Android.Presenters
 	{
 		public MvxAndroidViewPresenter (IEnumerable<Assembly> androidViewAssemblies)
 		{
-			AndroidViewAssemblies = androidViewAssemblies;
 		}
-
-		protected IEnumerable<Assembly> AndroidViewAssemblies { get; }
 
 		protected virtual FragmentManager CurrentFragmentManager => null;
 

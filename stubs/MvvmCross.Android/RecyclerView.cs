@@ -27,11 +27,6 @@ namespace MvvmCross.DroidX.RecyclerView.ItemTemplates
 		{
 		}
 
-		public MvxDefaultTemplateSelector (int itemTemplateId)
-		{
-			ItemTemplateId = itemTemplateId;
-		}
-
 		public int ItemTemplateId { get; set; }
 
 		public int GetItemViewType (object forItemObject) => 0;
@@ -47,15 +42,12 @@ namespace MvvmCross.DroidX.RecyclerView
 		IEnumerable ItemsSource { get; set; }
 		IMvxTemplateSelector ItemTemplateSelector { get; set; }
 		ICommand ItemClick { get; set; }
-		ICommand ItemLongClick { get; set; }
 		object GetItem (int viewPosition);
 	}
 
 	public class MvxRecyclerView : AndroidX.RecyclerView.Widget.RecyclerView
 	{
-		protected MvxRecyclerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public MvxRecyclerView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public MvxRecyclerView (Context context, IAttributeSet attrs, int defStyle) : base (context, attrs, defStyle) { }
 
 		IMvxRecyclerAdapter adapter;
 
@@ -81,11 +73,6 @@ namespace MvvmCross.DroidX.RecyclerView
 			get => Adapter?.ItemClick;
 			set { if (Adapter != null) Adapter.ItemClick = value; }
 		}
-
-		public ICommand ItemLongClick {
-			get => Adapter?.ItemLongClick;
-			set { if (Adapter != null) Adapter.ItemLongClick = value; }
-		}
 	}
 
 	// A list adapter: its items come from ItemsSource; a holder is made with the layout that
@@ -107,7 +94,6 @@ namespace MvvmCross.DroidX.RecyclerView
 		public virtual IEnumerable ItemsSource { get; set; }
 		public virtual IMvxTemplateSelector ItemTemplateSelector { get; set; } = new MvxDefaultTemplateSelector ();
 		public ICommand ItemClick { get; set; }
-		public ICommand ItemLongClick { get; set; }
 
 		public override int ItemCount {
 			get {
@@ -155,12 +141,14 @@ namespace MvvmCross.DroidX.RecyclerView
 		}
 	}
 
-	public class MvxRecyclerViewHolder : AndroidX.RecyclerView.Widget.RecyclerView.ViewHolder, IMvxBindingContextOwner
+	public class MvxRecyclerViewHolder : AndroidX.RecyclerView.Widget.RecyclerView.ViewHolder
 	{
+		readonly IMvxBindingContext bindingContext;
+
 		public MvxRecyclerViewHolder (View itemView, IMvxAndroidBindingContext context)
 			: base (itemView)
 		{
-			BindingContext = context;
+			bindingContext = context;
 		}
 
 		protected MvxRecyclerViewHolder (IntPtr handle, JniHandleOwnership ownership)
@@ -168,13 +156,12 @@ namespace MvvmCross.DroidX.RecyclerView
 		{
 		}
 
-		public IMvxBindingContext BindingContext { get; set; }
-
 		public int Id { get; set; }
 
+		// The item the holder shows, kept by its binding context.
 		public object DataContext {
-			get => BindingContext?.DataContext;
-			set { if (BindingContext != null) BindingContext.DataContext = value; }
+			get => bindingContext?.DataContext;
+			set { if (bindingContext != null) bindingContext.DataContext = value; }
 		}
 
 		public virtual void OnAttachedToWindow () { }

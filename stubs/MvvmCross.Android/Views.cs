@@ -10,33 +10,14 @@ using MvvmCross.ViewModels;
 
 namespace MvvmCross.Platforms.Android.Views
 {
-	public abstract class MvxActivity : AppCompatActivity, IMvxBindingContextOwner
+	public abstract class MvxActivity : AppCompatActivity
 	{
-		protected MvxActivity ()
-		{
-		}
-
-		protected MvxActivity (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
-
 		public IMvxViewModel ViewModel { get; set; }
-		public IMvxBindingContext BindingContext { get; set; }
 	}
 
 	public abstract class MvxAppCompatActivity<TViewModel> : MvxActivity
 		where TViewModel : class, IMvxViewModel
 	{
-		protected MvxAppCompatActivity ()
-		{
-		}
-
-		protected MvxAppCompatActivity (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
-
 		public new TViewModel ViewModel {
 			get => (TViewModel) base.ViewModel;
 			set => base.ViewModel = value;
@@ -46,14 +27,6 @@ namespace MvvmCross.Platforms.Android.Views
 	// The first activity: on a phone it runs the setup and then the app start.
 	public abstract class MvxSplashScreenActivity : MvxActivity
 	{
-		protected MvxSplashScreenActivity ()
-		{
-		}
-
-		protected MvxSplashScreenActivity (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 }
 
@@ -61,39 +34,12 @@ namespace MvvmCross.Platforms.Android.Views.Fragments
 {
 	public class MvxFragment : Fragment, IMvxBindingContextOwner
 	{
-		public MvxFragment ()
-		{
-		}
-
-		protected MvxFragment (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
-
 		public IMvxViewModel ViewModel { get; set; }
 		public IMvxAndroidBindingContext BindingContext { get; set; }
 
 		IMvxBindingContext IMvxBindingContextOwner.BindingContext {
 			get => BindingContext;
 			set => BindingContext = (IMvxAndroidBindingContext) value;
-		}
-	}
-
-	public class MvxFragment<TViewModel> : MvxFragment
-		where TViewModel : class, IMvxViewModel
-	{
-		public MvxFragment ()
-		{
-		}
-
-		protected MvxFragment (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
-
-		public new TViewModel ViewModel {
-			get => (TViewModel) base.ViewModel;
-			set => base.ViewModel = value;
 		}
 	}
 

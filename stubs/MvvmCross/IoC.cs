@@ -15,6 +15,9 @@ namespace MvvmCross
 
         public static TService Resolve<TService>() where TService : class => IoCProvider.Resolve<TService>();
 
+        public static void RegisterSingleton<TInterface>(TInterface theObject) where TInterface : class
+            => IoCProvider.RegisterSingleton(theObject);
+
         private static IMvxIoCProvider CreateIoCProvider()
         {
             var container = new MvxIoCContainer();

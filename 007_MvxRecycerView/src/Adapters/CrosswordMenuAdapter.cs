@@ -13,6 +13,7 @@ using R = MvxRecycerView.DroidResource;
 using Core.ViewModels.Crossword;
 using Core.Helpers;
 using AndroidX.Core.Content;
+using AndroidX.Core.Content.Resources;
 
 using Object = Java.Lang.Object;
 

@@ -23,6 +23,14 @@ namespace MvxRecycerView.CustomElements
         {
         }
 
+        /// <summary>
+        /// Like the three-argument form, which takes the display size, but with a width of the
+        /// caller's choosing.
+        /// </summary>
+        public CrosswordKeyboard(Context context, int xmlLayoutResId, int modeId, int width) : base(context, xmlLayoutResId, modeId, width, context.Resources.DisplayMetrics.HeightPixels)
+        {
+        }
+
         public CrosswordKeyboard(Context context, int xmlLayoutResId, int modeId, int width, int height) : base(context, xmlLayoutResId, modeId, width, height)
         {
         }

@@ -6,6 +6,7 @@ using Android.Views;
 using Android.Widget;
 
 using AndroidX.Core.Content;
+using AndroidX.Core.Content.Resources;
 using System;
 
 using StringConstants = MvxRecycerView.Constants.StringConstantsDroid;

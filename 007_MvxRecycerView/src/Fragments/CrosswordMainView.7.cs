@@ -389,10 +389,10 @@ namespace MvxRecycerView.Fragments
                             }
                             else
                             {
-                                var word = crosswordView?.GetWord((int) ViewModel.CurrentQuestion.WordPosition, ViewModel.CurrentQuestion.Number);
-                                if (word != null && !word.Completed)
+                                var questionWord = crosswordView?.GetWord((int) ViewModel.CurrentQuestion.WordPosition, ViewModel.CurrentQuestion.Number);
+                                if (questionWord != null && !questionWord.Completed)
                                 {
-                                    crosswordView?.SelectWord(word);
+                                    crosswordView?.SelectWord(questionWord);
                                 }
                             }
                         }

@@ -594,7 +594,7 @@ namespace MvxRecycerView.Fragments
         /// </summary>
         void SetWordQuickDuel(DuelQuickModel duel)
         {
-            Word tapedWord = null;
+            Org.Quanelio.Ararat.Core.Crossword.Word tapedWord = null;
             if (duel.Orientation == WordPosition.Horizontal)
             {
                 try

@@ -484,7 +484,7 @@ namespace MvxRecycerView.Fragments
 
             base.OnViewStateRestored(savedInstanceState);
             // savedInstanceState is null on a first start, so nothing is restored then.
-            var word = (Word)savedInstanceState?.GetParcelable("active_word");
+            var word = (Org.Quanelio.Ararat.Core.Crossword.Word)savedInstanceState?.GetParcelable("active_word");
             if (word is not null)
             {
                 // The word is selected 800 ms after the state is restored, not right away.

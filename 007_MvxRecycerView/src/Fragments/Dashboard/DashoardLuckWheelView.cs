@@ -216,7 +216,7 @@ namespace MvxRecycerView.Fragments.Dashboard
                 // Offline only shows a warning. ShowAdv still runs below with the value.
                 if (!ViewModel.connectivityService.IsConnected)
                 {
-                    ViewModel.DialogService.ShowErrorText("Пожалуйста проверьте подключение к Интернету", isSafe: true);
+                    ViewModel.DialogService.ShowErrorText("Пожалуйста проверьте подключение к Интернету", canceledOnTouchOutside: true);
                 }
 
                 // Maps the slice type to an amount, for example Twenty gives 20. Adv maps to -1,

@@ -326,6 +326,8 @@ namespace Core.Models.APIModel
 
         public List<QuestionModel> ApiQuestions { get; set; }
 
+        public List<string> Images { get; set; } = new List<string>();
+
         public List<CoreStandart2.Models.APIModel.CellCooridinate> CellCooridinatesEston { get; set; }
 
         public List<CrosswordPuzzleModel> PuzzleGridModel { get; set; }

@@ -41,5 +41,7 @@ namespace Core.ViewModels.Common
             get => _isActive;
             set => SetProperty(ref _isActive, value);
         }
+
+        public bool PictogramSelected { get; set; }
     }
 }

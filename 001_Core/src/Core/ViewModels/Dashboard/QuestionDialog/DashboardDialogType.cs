@@ -15,6 +15,12 @@ namespace Core.ViewModels.Dashboard.QuestionDialog
 
         WithCancleBtn = 4,
 
-        Adv = 5
+        Adv = 5,
+
+        Error = 6,
+
+        Warning = 7,
+
+        Success = 8
     }
 }

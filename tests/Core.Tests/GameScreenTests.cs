@@ -1,0 +1,203 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Core.API.Interfaces;
+using Core.Helpers;
+using Core.Models.APIModel;
+using Core.Models.Enums;
+using Core.ViewModels.Crossword;
+using Core.ViewModels.Crossword.Dialog;
+using Core.ViewModels.Dashboard;
+using CoreStandart2.ViewModels.Crossword;
+using CoreStandart2.ViewModels.Dashboard.Dialog;
+using CrosswordHost;
+using MvvmCross;
+using Xunit;
+
+namespace Core.Tests
+{
+    /// <summary>
+    /// The game screens played in the host as a user does: the dashboard, the chooser and the
+    /// menu download a pack from the server stand-in and open the puzzle, then its screen is
+    /// played. What is saved is read back after a restart of the host.
+    /// </summary>
+    [Collection("App")]
+    public class GameScreenTests : IClassFixture<PackServerFixture>
+    {
+        // кр-лег_001.txt, "Кроссворд 1": clue -> answer.
+        private static readonly Dictionary<string, string> Answers = new Dictionary<string, string>
+        {
+            ["Морской вал"] = "ВОЛНА",
+            ["Время года после зимы"] = "ВЕСНА",
+            ["Самый твёрдый драгоценный камень"] = "АЛМАЗ",
+            ["«..., откройся!» — волшебные слова из сказки про Али-Бабу"] = "СЕЗАМ",
+            ["Большая полосатая ягода"] = "АРБУЗ",
+        };
+
+        private Host _host;
+
+        public GameScreenTests(PackServerFixture server)
+        {
+            Environment.SetEnvironmentVariable("CROSSWORD_DATA_DIR", Directory.CreateTempSubdirectory("crossword-game-").FullName);
+            Environment.SetEnvironmentVariable("CROSSWORD_SERVER_URL", server.Url);
+        }
+
+        [Fact]
+        public async Task CrosswordPlayedToTheEndIsSavedCompletedAndCounted()
+        {
+            var game = await OpenCrossword();
+            var solvedBefore = Settings.SolvedAnonimUserCrossword;
+
+            while (!game.CrosswordSolved)
+            {
+                game.SelectNextGermanWord();
+                var answer = Answers[game.CurrentQuestion.Text];
+                foreach (var letter in game.SelectedWord.Where(c => !c.Solved).ToList())
+                    game.AddCharacterToWord(answer[letter.Postion].ToString());
+                await game.ConfirmWord.ExecuteAsync();
+                Assert.True(game.CurrentQuestion.Completed);
+            }
+
+            Assert.Equal(solvedBefore + 1, Settings.SolvedAnonimUserCrossword);
+            Assert.All(game.HorizontalQuestionListWord, w => Assert.True(w.Completed));
+            Assert.Contains("осьминога", game.Facts);
+            // The prize facts are shown (and confirmed), then the menu drops the finished puzzle.
+            await _host.Execute("FinishCommand");
+            Assert.Equal(game.Facts, ((DashboardAttentionDialogViewModel)_host.Current).Text);
+            var menu = await Screen<DashboardMenuViewModel>();
+            await Until(() => Task.FromResult(menu.Crosswords.Count == 2));
+            Assert.Equal("Кроссворд 2", menu.Crosswords[0].name);
+            var saved = await ReloadAfterRestart(PuzzleType.CrosswordEasy);
+            Assert.True(saved.isCompleted);
+            Assert.All(Enumerable.Range(0, 5).SelectMany(i => Enumerable.Range(0, 5).Select(j => (i, j))).Where(c => saved.answersArray[c.i][c.j] != '.'),
+                c => Assert.True(saved.progress[c.i, c.j]));
+        }
+
+        [Fact]
+        public async Task WrongWordIsNotAccepted()
+        {
+            var game = await OpenCrossword();
+            var refused = false;
+            game.WordIsNotConfirmed += () => refused = true;
+
+            game.SelectNextGermanWord();
+            foreach (var letter in "ВОЛНЫ")
+                game.AddCharacterToWord(letter.ToString());
+            await game.ConfirmWord.ExecuteAsync();
+
+            Assert.True(refused);
+            Assert.False(game.CurrentQuestion.Completed);
+            Assert.DoesNotContain(game.SelectedWord, c => c.Solved);
+            var saved = await ReloadAfterRestart(PuzzleType.CrosswordEasy);
+            Assert.False(saved.isCompleted);
+            Assert.DoesNotContain(Enumerable.Range(0, 5), j => saved.progress[0, j]);
+        }
+
+        [Fact]
+        public async Task LetterHintTakesOneHintAndOpensTheLetter()
+        {
+            var game = await OpenCrossword();
+            game.SelectNextGermanWord();
+            var hints = Settings.HintCount;
+
+            await _host.Execute("GoToHint");
+            Assert.IsType<CrosswordHintDialogViewModel>(_host.Current);
+            await Until(async () => { await _host.Execute("OpenLetter"); return _host.Current == game; });
+            await Until(() => Task.FromResult(game.SelectedWord[0].Solved));
+
+            Assert.Equal(hints - 1, Settings.HintCount);
+            Assert.Equal(hints - 1, game.HintCount);
+            Assert.Equal("В", game.SelectedWord[0].Value);
+            Assert.DoesNotContain(game.SelectedWord.Skip(1), c => c.Solved);
+        }
+
+        [Fact]
+        public async Task RebusAnsweredCountsAndShowsTheNext()
+        {
+            await StartHost();
+            await _host.Execute("ShowRebusCommand");
+            var rebus = await Screen<RebusViewModel>();
+            await Until(() => Task.FromResult(rebus.CurrentRebus != null));
+            Assert.Equal("ЗАМОК", rebus.CurrentRebus.Name);
+            var solvedBefore = Settings.ReusesSolvedCount;
+
+            await _host.Execute("Answer = замок");
+            await _host.Execute("CheckAnswer");
+            await Until(() => Task.FromResult(rebus.CurrentRebus?.Name != "ЗАМОК"));
+
+            Assert.Equal(solvedBefore + 1, Settings.ReusesSolvedCount);
+            Assert.Equal("СОБАКА", rebus.CurrentRebus.Name);
+            Assert.Equal(string.Empty, rebus.Answer);
+        }
+
+        #region Helpers
+
+        private async Task StartHost()
+        {
+            _host = await Host.Start(TextWriter.Null);
+            await Screen<DashboardMainViewModel>();
+        }
+
+        /// <summary>
+        /// Dashboard, crosswords, the first kind (CrosswordEasy), its empty tile (downloads pack
+        /// 001), then its first puzzle.
+        /// </summary>
+        private async Task<CrosswordMainViewModel> OpenCrossword()
+        {
+            await StartHost();
+            // The first start re-arms the one-time tutorial (timed, then the settings); it was seen.
+            Settings.ShowCrosswordEasyPopupAdb = false;
+            await _host.Execute("ShowCrosswordOfflineCommand");
+            await _host.Execute("GoToPuzzle 0");
+            var menu = await Screen<DashboardMenuViewModel>();
+            await Until(() => Task.FromResult(!menu.Loading && menu.Crosswords.Count == 1));
+            await _host.Execute("SelectCrossword 0");
+            await Until(async () => (await Screen<DashboardMenuViewModel>()).Crosswords.Count == 3 && !menu.Loading);
+            await _host.Execute("SelectCrossword 0");
+            var game = await Screen<CrosswordMainViewModel>();
+            Assert.Equal("Кроссворд 1", game.CrosswordModel.name);
+            return game;
+        }
+
+        /// <summary>
+        /// The host started again on the same data, and the pack read back through PuzzlesService.
+        /// </summary>
+        private async Task<CrosswordModel> ReloadAfterRestart(PuzzleType type)
+        {
+            await StartHost();
+            var pack = await Mvx.IoCProvider.Resolve<IPuzzlesService>().GetPackageCrosswordsAsync(false, null, null, false, type, false);
+            return pack.crosswords[0];
+        }
+
+        /// <summary>
+        /// Waits for the screen, confirming the notices (DashboardAttentionDialogViewModel) shown
+        /// on the way, as a user taps them away.
+        /// </summary>
+        private async Task<T> Screen<T>() where T : class
+        {
+            T screen = null;
+            await Until(async () =>
+            {
+                if (_host.Current is DashboardAttentionDialogViewModel && typeof(T) != typeof(DashboardAttentionDialogViewModel))
+                    await _host.Execute("Confirm");
+                return (screen = _host.Current as T) != null;
+            });
+            return screen;
+        }
+
+        private static async Task Until(Func<Task<bool>> done)
+        {
+            for (var i = 0; i < 100; i++)
+            {
+                if (await done())
+                    return;
+                await Task.Delay(100);
+            }
+            throw new TimeoutException("the screen did not get there");
+        }
+
+        #endregion
+    }
+}
