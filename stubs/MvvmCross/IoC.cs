@@ -175,3 +175,11 @@ namespace MvvmCross.IoC
         }
     }
 }
+
+namespace MvvmCross.IoC
+{
+    // Named by the Android app's linker list only; the container injects through constructors.
+    public class MvxPropertyInjector
+    {
+    }
+}

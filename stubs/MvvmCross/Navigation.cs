@@ -71,8 +71,21 @@ namespace MvvmCross.Navigation
     /// Initialize, and hands it to the registered IMvxViewPresenter. A Navigate that expects a
     /// result completes when Close(viewModel, result) is called for that view model.
     /// </summary>
+    // Named by the Android app's linker list only; views are built through the container here.
+    public interface IMvxNavigationCache
+    {
+    }
+
     public class MvxNavigationService : IMvxNavigationService
     {
+        public MvxNavigationService()
+        {
+        }
+
+        public MvxNavigationService(IMvxNavigationCache navigationCache, IMvxViewModelLoader viewModelLoader)
+        {
+        }
+
         public async Task<bool> Navigate<TViewModel>(IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
             where TViewModel : IMvxViewModel
         {
@@ -126,5 +139,13 @@ namespace MvvmCross.Navigation
 
         private static Task<bool> Show(IMvxViewModel viewModel, IMvxBundle presentationBundle)
             => Presenter.Show(new MvxViewModelInstanceRequest(viewModel) { PresentationValues = presentationBundle?.Data });
+    }
+}
+
+namespace MvvmCross.ViewModels
+{
+    // Named by the Android app's linker list only; the navigation service loads view models itself.
+    public interface IMvxViewModelLoader
+    {
     }
 }

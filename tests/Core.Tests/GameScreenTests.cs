@@ -55,7 +55,7 @@ namespace Core.Tests
                 game.SelectNextGermanWord();
                 var answer = Answers[game.CurrentQuestion.Text];
                 foreach (var letter in game.SelectedWord.Where(c => !c.Solved).ToList())
-                    game.AddCharacterToWord(answer[letter.Postion].ToString());
+                    game.AddCharacterToWord(answer[letter.Postion]);
                 await game.ConfirmWord.ExecuteAsync();
                 Assert.True(game.CurrentQuestion.Completed);
             }
@@ -84,7 +84,7 @@ namespace Core.Tests
 
             game.SelectNextGermanWord();
             foreach (var letter in "ВОЛНЫ")
-                game.AddCharacterToWord(letter.ToString());
+                game.AddCharacterToWord(letter);
             await game.ConfirmWord.ExecuteAsync();
 
             Assert.True(refused);

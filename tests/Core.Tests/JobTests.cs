@@ -28,13 +28,16 @@ namespace Core.Tests
     [Collection("App")]
     public class JobTests : IClassFixture<PackServerFixture>
     {
+        // The host writes from other threads too; reads take the writer's lock.
         private readonly StringWriter _log = new StringWriter();
+        private readonly TextWriter _out;
         private Host _host;
 
         public JobTests(PackServerFixture server)
         {
             Environment.SetEnvironmentVariable("CROSSWORD_DATA_DIR", Directory.CreateTempSubdirectory("crossword-jobs-").FullName);
             Environment.SetEnvironmentVariable("CROSSWORD_SERVER_URL", server.Url);
+            _out = TextWriter.Synchronized(_log);
         }
 
         #region Jobs
@@ -192,19 +195,26 @@ namespace Core.Tests
             Settings.FirstAppStart = false;
             Settings.ItIsnewUser = true;
             Settings.LastAppVersion = CrossLatestVersion.Current.InstalledVersionNumber;
-            _host = await Host.Start(_log);
-            return Assert.IsType<DashboardMainViewModel>(_host.Current);
+            _host = await Host.Start(_out);
+            await Until(() => _host.Current is DashboardMainViewModel);
+            return (DashboardMainViewModel)_host.Current;
         }
 
         /// <summary>
-        /// Runs a line on the current screen; it must not fail, and T is the screen after it.
+        /// Runs a line on the current screen; it must not fail, and T is the screen it leads to.
         /// </summary>
         private async Task<T> Do<T>(string line)
         {
-            var seen = _log.ToString().Length;
+            var seen = Log().Length;
             await _host.Execute(line);
-            Assert.DoesNotMatch(new Regex("^! .*", RegexOptions.Multiline), _log.ToString().Substring(seen));
-            return Assert.IsType<T>(_host.Current);
+            await Until(() => _host.Current is T);
+            Assert.DoesNotMatch(new Regex("^! .*", RegexOptions.Multiline), Log().Substring(seen));
+            return (T)(object)_host.Current;
+        }
+
+        private string Log()
+        {
+            lock (_out) return _log.ToString();
         }
 
         private async Task<TrueOrLieViewModel> OpenTrueOrLie(string question)

@@ -341,8 +341,9 @@ namespace Core.ViewModels.Crossword
         /// Types a letter into the active cell of the selected word (a solved cell keeps its
         /// letter, so the next free one takes it) and moves on to the next free cell.
         /// </summary>
-        public void AddCharacterToWord(string character)
+        public void AddCharacterToWord(char letter)
         {
+            var character = letter.ToString();
             if (SelectedWord == null || SelectedWord.Count == 0)
             {
                 return;
