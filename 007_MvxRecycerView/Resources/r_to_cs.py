@@ -12,7 +12,7 @@ import os
 import re
 import sys
 
-CLASS_NAMES = {"anim": "Animation", "attr": "Attribute", "bool": "Boolean", "dimen": "Dimension"}
+CLASS_NAMES = {"anim": "Animation", "attr": "Attribute", "dimen": "Dimension"}
 
 
 def file_names(res_dir):

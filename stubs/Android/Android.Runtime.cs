@@ -10,8 +10,6 @@ namespace Android.Runtime
 	{
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
-		DoNotRegister = 16,
 	}
 
 	public partial interface IJavaObject : IDisposable

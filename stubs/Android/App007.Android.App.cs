@@ -12,9 +12,6 @@ namespace Android.App
 	[AttributeUsage (AttributeTargets.Assembly | AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
 	public sealed partial class ApplicationAttribute : Attribute
 	{
-		public string Label { get; set; }
-		public string Icon { get; set; }
-		public string Theme { get; set; }
 	}
 
 	// Puts an <activity> element for the class into AndroidManifest.xml.
@@ -66,7 +63,6 @@ namespace Android.App
 		public virtual IWindowManager WindowManager { get; }
 
 		public void RunOnUiThread (Action action) => action ();
-		public virtual View FindViewById (int id) => null;
 		public T FindViewById<T> (int id) where T : View => null;
 		public virtual void SetContentView (int layoutResID) { }
 
@@ -116,9 +112,7 @@ namespace Android.App
 		public virtual void SetTitle (string title) { }
 		public virtual void SetCanceledOnTouchOutside (bool cancel) { }
 		public virtual void SetOnShowListener (IDialogInterfaceOnShowListener listener) { }
-		public virtual void SetContentView (int layoutResID) { }
 		public virtual View FindViewById (int id) => null;
-		public T FindViewById<T> (int id) where T : View => null;
 	}
 
 	[Register ("android/app/AlertDialog", DoNotGenerateAcw = true)]

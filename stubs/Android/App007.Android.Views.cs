@@ -218,11 +218,6 @@ namespace Android.Views
 				Height = height;
 			}
 
-			public LayoutParams (Context c, IAttributeSet attrs)
-				: this (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-			{
-			}
-
 			public int Width { get; set; }
 			public int Height { get; set; }
 		}
@@ -232,11 +227,6 @@ namespace Android.Views
 		{
 			public MarginLayoutParams (int width, int height)
 				: base (width, height)
-			{
-			}
-
-			public MarginLayoutParams (Context c, IAttributeSet attrs)
-				: base (c, attrs)
 			{
 			}
 

@@ -44,7 +44,6 @@ namespace Android.Widget
 		[Register ("android/widget/LinearLayout$LayoutParams", DoNotGenerateAcw = true)]
 		public new partial class LayoutParams : MarginLayoutParams
 		{
-			public LayoutParams (int width, int height) : base (width, height) { }
 			public LayoutParams (int width, int height, float weight) : base (width, height) { }
 		}
 	}
@@ -380,7 +379,6 @@ namespace Android.Text
 		{
 		}
 
-		public virtual int LineCount => 0;
 		public virtual int GetLineStart (int line) => 0;
 		public virtual int GetLineEnd (int line) => 0;
 	}

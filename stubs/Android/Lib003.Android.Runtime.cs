@@ -16,7 +16,6 @@ namespace Android.Runtime
 	public partial class JavaSet
 	{
 		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
-		public static IntPtr ToLocalJniHandle (ICollection items) => IntPtr.Zero;
 	}
 
 	public partial class JavaSet<T>

@@ -219,7 +219,6 @@ namespace AndroidX.ConstraintLayout.Widget
 		public ConstraintLayout (Context context) : base (context) { }
 		public ConstraintLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		public ConstraintLayout (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
-		public ConstraintLayout (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base (context, attrs, defStyleAttr, defStyleRes) { }
 
 		[Register ("androidx/constraintlayout/widget/ConstraintLayout$LayoutParams", DoNotGenerateAcw = true)]
 		public new partial class LayoutParams : MarginLayoutParams

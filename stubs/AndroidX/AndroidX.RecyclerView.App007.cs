@@ -10,7 +10,6 @@ namespace AndroidX.RecyclerView.Widget
 	public partial class RecyclerView
 	{
 		public RecyclerView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public RecyclerView (Context context, IAttributeSet attrs, int defStyle) : base (context, attrs, defStyle) { }
 
 		Adapter adapter;
 		LayoutManager layout;

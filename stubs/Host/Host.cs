@@ -70,7 +70,11 @@ namespace CrosswordHost
 
         #region Start
 
-        public static async Task<Host> Start(TextWriter output = null)
+        /// <summary>
+        /// The phone's setup, without the app start: the data folder, the code pages, what the
+        /// platform and Setup.InitializeFirstChance register, and the App, initialized.
+        /// </summary>
+        public static Host Setup(TextWriter output = null)
         {
             // Akavache and Preferences keep their files in one folder.
             if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("CROSSWORD_DATA_DIR")))
@@ -94,7 +98,13 @@ namespace CrosswordHost
             var app = new App();
             ioc.RegisterSingleton<IMvxApplication>(app);
             app.Initialize();
-            await host.Run(() => ioc.Resolve<IMvxAppStart>().StartAsync());
+            return host;
+        }
+
+        public static async Task<Host> Start(TextWriter output = null)
+        {
+            var host = Setup(output);
+            await host.Run(() => Mvx.IoCProvider.Resolve<IMvxAppStart>().StartAsync());
 
             // What the dashboard activity does on start.
             var activity = host.Screens.OfType<DashboardAcitvityViewModel>().FirstOrDefault();
@@ -184,9 +194,10 @@ namespace CrosswordHost
             lock (_gate)
             {
                 var dialog = _dialog;
-                if (owner == null || dialog?.Owner == owner)
-                    _dialog = null;
-                return owner == null || dialog?.Owner == owner ? dialog : null;
+                if (owner != null && dialog?.Owner != owner)
+                    return null;
+                _dialog = null;
+                return dialog;
             }
         }
 

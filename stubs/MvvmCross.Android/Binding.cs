@@ -242,9 +242,8 @@ namespace MvvmCross.Platforms.Android.Binding.Target
 
 namespace MvvmCross.Platforms.Android.Binding.Views
 {
-	// Makes the views named in layouts.
+	// The app imports the namespace and uses nothing from it; this type holds it.
 	public interface IMvxAndroidViewFactory
 	{
-		View CreateView (View parent, string name, Context context, global::Android.Util.IAttributeSet attrs);
 	}
 }

@@ -10,10 +10,9 @@ using MvvmCross.ViewModels;
 
 namespace MvvmCross.Platforms.Android
 {
-	// The activity on top of the app's task.
+	// The app imports the namespace and uses nothing from it; this type holds it.
 	public interface IMvxAndroidCurrentTopActivity
 	{
-		Activity Activity { get; }
 	}
 }
 

@@ -14,8 +14,6 @@ namespace MvvmCross.Platforms.Android.Presenters.Attributes
 	public enum MvxPopBackStack
 	{
 		Auto,
-		Inclusive,
-		None,
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true)]

@@ -15,8 +15,6 @@ namespace MvvmCross.ViewModels
 
     public interface IMvxAppStart
     {
-        void Start(object hint = null);
-
         Task StartAsync(object hint = null);
     }
 
@@ -57,8 +55,6 @@ namespace MvvmCross.ViewModels
         {
             NavigationService = navigationService;
         }
-
-        public void Start(object hint = null) => _ = StartAsync(hint);
 
         public Task StartAsync(object hint = null) => NavigateToFirstViewModel(hint);
 

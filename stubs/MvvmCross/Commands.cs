@@ -66,24 +66,18 @@ namespace MvvmCross.Commands
     }
 
     /// <summary>
-    /// Unless concurrent executions are allowed, an Execute that arrives while the previous one
-    /// is still running is ignored, and CanExecute is false meanwhile.
+    /// An Execute that arrives while the previous one is still running is ignored, and
+    /// CanExecute is false meanwhile.
     /// </summary>
     public abstract class MvxAsyncCommandBase : MvxCommandBase
     {
-        private readonly bool _allowConcurrentExecutions;
         private int _running;
 
-        protected MvxAsyncCommandBase(bool allowConcurrentExecutions)
-        {
-            _allowConcurrentExecutions = allowConcurrentExecutions;
-        }
-
-        protected bool CanRun => _allowConcurrentExecutions || Volatile.Read(ref _running) == 0;
+        public bool CanExecute(object parameter) => Volatile.Read(ref _running) == 0;
 
         protected async Task Run(Func<Task> execute)
         {
-            if (Interlocked.Increment(ref _running) > 1 && !_allowConcurrentExecutions)
+            if (Interlocked.Increment(ref _running) > 1)
             {
                 Interlocked.Decrement(ref _running);
                 return;
@@ -105,16 +99,11 @@ namespace MvvmCross.Commands
     public class MvxAsyncCommand : MvxAsyncCommandBase, IMvxAsyncCommand
     {
         private readonly Func<Task> _execute;
-        private readonly Func<bool> _canExecute;
 
-        public MvxAsyncCommand(Func<Task> execute, Func<bool> canExecute = null, bool allowConcurrentExecutions = false)
-            : base(allowConcurrentExecutions)
+        public MvxAsyncCommand(Func<Task> execute)
         {
             _execute = execute;
-            _canExecute = canExecute;
         }
-
-        public bool CanExecute(object parameter) => CanRun && (_canExecute?.Invoke() ?? true);
 
         public async void Execute(object parameter) => await ExecuteAsync(parameter);
 
@@ -126,16 +115,11 @@ namespace MvvmCross.Commands
     public class MvxAsyncCommand<T> : MvxAsyncCommandBase, IMvxAsyncCommand<T>
     {
         private readonly Func<T, Task> _execute;
-        private readonly Func<T, bool> _canExecute;
 
-        public MvxAsyncCommand(Func<T, Task> execute, Func<T, bool> canExecute = null, bool allowConcurrentExecutions = false)
-            : base(allowConcurrentExecutions)
+        public MvxAsyncCommand(Func<T, Task> execute)
         {
             _execute = execute;
-            _canExecute = canExecute;
         }
-
-        public bool CanExecute(object parameter) => CanRun && (_canExecute?.Invoke(MvxCast.To<T>(parameter)) ?? true);
 
         public async void Execute(object parameter) => await ExecuteAsync(MvxCast.To<T>(parameter));
 

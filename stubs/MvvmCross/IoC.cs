@@ -9,16 +9,18 @@ namespace MvvmCross
 {
     public static class Mvx
     {
-        private static readonly Lazy<IMvxIoCProvider> _ioCProvider = new Lazy<IMvxIoCProvider>(CreateIoCProvider);
+        private static readonly Lazy<MvxIoCContainer> _ioCProvider = new Lazy<MvxIoCContainer>(CreateIoCProvider);
 
         public static IMvxIoCProvider IoCProvider => _ioCProvider.Value;
+
+        internal static MvxIoCContainer Container => _ioCProvider.Value;
 
         public static TService Resolve<TService>() where TService : class => IoCProvider.Resolve<TService>();
 
         public static void RegisterSingleton<TInterface>(TInterface theObject) where TInterface : class
             => IoCProvider.RegisterSingleton(theObject);
 
-        private static IMvxIoCProvider CreateIoCProvider()
+        private static MvxIoCContainer CreateIoCProvider()
         {
             var container = new MvxIoCContainer();
             // On a phone the platform setup registers the navigation service before the app runs;
@@ -132,8 +134,7 @@ namespace MvvmCross.IoC
             where TInterface : class
             where TType : class, TInterface
         {
-            var container = (MvxIoCContainer)ioc;
-            container.Register(typeof(TInterface), container.LazySingleton(typeof(TType)));
+            Mvx.Container.Register(typeof(TInterface), Mvx.Container.LazySingleton(typeof(TType)));
         }
     }
 
@@ -150,13 +151,12 @@ namespace MvvmCross.IoC
         /// </summary>
         public static void RegisterAsLazySingleton(this IEnumerable<ServiceTypeAndImplementationTypePair> pairs)
         {
-            var container = (MvxIoCContainer)Mvx.IoCProvider;
             foreach (var pair in pairs)
             {
-                var singleton = container.LazySingleton(pair.ImplementationType);
+                var singleton = Mvx.Container.LazySingleton(pair.ImplementationType);
                 foreach (var serviceType in pair.ServiceTypes)
                 {
-                    container.Register(serviceType, singleton);
+                    Mvx.Container.Register(serviceType, singleton);
                 }
             }
         }

@@ -5,34 +5,26 @@ using System.Linq;
 
 namespace MvvmCross.Plugin.Messenger
 {
-    public enum MvxReference
-    {
-        Weak,
-        Strong
-    }
-
     public abstract class MvxMessage
     {
+        // The sender is taken for the constructor's shape; nothing reads it.
         protected MvxMessage(object sender)
         {
-            Sender = sender;
         }
-
-        public object Sender { get; }
     }
 
     public interface IMvxMessenger
     {
-        MvxSubscriptionToken Subscribe<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak, string tag = null)
+        MvxSubscriptionToken Subscribe<TMessage>(Action<TMessage> deliveryAction)
             where TMessage : MvxMessage;
 
         void Publish<TMessage>(TMessage message) where TMessage : MvxMessage;
     }
 
     /// <summary>
-    /// A subscription lasts until its token is disposed. With a weak reference the hub itself
-    /// holds the delivery action only weakly and the token holds it strongly, so a subscription
-    /// whose token is dropped without Dispose ends once the token is collected.
+    /// A subscription lasts until its token is disposed. The hub itself holds the delivery action
+    /// only weakly and the token holds it strongly, so a subscription whose token is dropped
+    /// without Dispose ends once the token is collected.
     /// </summary>
     public sealed class MvxSubscriptionToken : IDisposable
     {
@@ -54,17 +46,17 @@ namespace MvvmCross.Plugin.Messenger
     /// </summary>
     public class MvxMessengerHub : IMvxMessenger
     {
-        private readonly Dictionary<Type, List<Subscription>> _subscriptions = new Dictionary<Type, List<Subscription>>();
+        private readonly Dictionary<Type, List<WeakReference>> _subscriptions = new Dictionary<Type, List<WeakReference>>();
 
-        public MvxSubscriptionToken Subscribe<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak, string tag = null)
+        public MvxSubscriptionToken Subscribe<TMessage>(Action<TMessage> deliveryAction)
             where TMessage : MvxMessage
         {
-            var subscription = new Subscription(deliveryAction, reference);
+            var subscription = new WeakReference(deliveryAction);
             lock (_subscriptions)
             {
                 if (!_subscriptions.TryGetValue(typeof(TMessage), out var list))
                 {
-                    _subscriptions[typeof(TMessage)] = list = new List<Subscription>();
+                    _subscriptions[typeof(TMessage)] = list = new List<WeakReference>();
                 }
 
                 list.Add(subscription);
@@ -75,7 +67,7 @@ namespace MvvmCross.Plugin.Messenger
 
         public void Publish<TMessage>(TMessage message) where TMessage : MvxMessage
         {
-            List<Subscription> subscriptions;
+            List<Action<TMessage>> deliveryActions;
             lock (_subscriptions)
             {
                 if (!_subscriptions.TryGetValue(typeof(TMessage), out var list))
@@ -83,17 +75,17 @@ namespace MvvmCross.Plugin.Messenger
                     return;
                 }
 
-                list.RemoveAll(s => s.DeliveryAction == null);
-                subscriptions = list.ToList();
+                list.RemoveAll(s => s.Target == null);
+                deliveryActions = list.Select(s => s.Target).OfType<Action<TMessage>>().ToList();
             }
 
-            foreach (var subscription in subscriptions)
+            foreach (var deliveryAction in deliveryActions)
             {
-                (subscription.DeliveryAction as Action<TMessage>)?.Invoke(message);
+                deliveryAction(message);
             }
         }
 
-        private void Remove(Type messageType, Subscription subscription)
+        private void Remove(Type messageType, WeakReference subscription)
         {
             lock (_subscriptions)
             {
@@ -102,26 +94,6 @@ namespace MvvmCross.Plugin.Messenger
                     list.Remove(subscription);
                 }
             }
-        }
-
-        private sealed class Subscription
-        {
-            private readonly Delegate _strong;
-            private readonly WeakReference _weak;
-
-            public Subscription(Delegate deliveryAction, MvxReference reference)
-            {
-                if (reference == MvxReference.Strong)
-                {
-                    _strong = deliveryAction;
-                }
-                else
-                {
-                    _weak = new WeakReference(deliveryAction);
-                }
-            }
-
-            public Delegate DeliveryAction => _strong ?? (Delegate)_weak.Target;
         }
     }
 }

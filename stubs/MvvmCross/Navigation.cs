@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
-using MvvmCross.IoC;
 using MvvmCross.ViewModels;
 using MvvmCross.Views.Presenters;
 
@@ -11,8 +10,6 @@ namespace MvvmCross.ViewModels
 {
     public class MvxViewModelRequest
     {
-        public Type ViewModelType { get; set; }
-
         /// <summary>
         /// The Data of the presentation bundle given to Navigate, or null when none was given.
         /// </summary>
@@ -24,10 +21,9 @@ namespace MvvmCross.ViewModels
         public MvxViewModelInstanceRequest(IMvxViewModel viewModelInstance)
         {
             ViewModelInstance = viewModelInstance;
-            ViewModelType = viewModelInstance.GetType();
         }
 
-        public IMvxViewModel ViewModelInstance { get; set; }
+        public IMvxViewModel ViewModelInstance { get; }
     }
 }
 
@@ -88,21 +84,13 @@ namespace MvvmCross.Navigation
 
         public async Task<bool> Navigate<TViewModel>(IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
             where TViewModel : IMvxViewModel
-        {
-            var viewModel = Construct<TViewModel>();
-            viewModel.Prepare();
-            await viewModel.Initialize();
-            return await Show(viewModel, presentationBundle);
-        }
+            => await Show(Construct<TViewModel>(), null, presentationBundle);
 
         public async Task<bool> Navigate<TViewModel, TParameter>(TParameter param, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
             where TViewModel : IMvxViewModel<TParameter>
         {
             var viewModel = Construct<TViewModel>();
-            viewModel.Prepare();
-            viewModel.Prepare(param);
-            await viewModel.Initialize();
-            return await Show(viewModel, presentationBundle);
+            return await Show(viewModel, () => viewModel.Prepare(param), presentationBundle);
         }
 
         public async Task<TResult> Navigate<TViewModel, TParameter, TResult>(TParameter param, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
@@ -113,10 +101,7 @@ namespace MvvmCross.Navigation
             // before the caller goes on with the result.
             var closeCompletionSource = new TaskCompletionSource<object>(TaskCreationOptions.RunContinuationsAsynchronously);
             viewModel.CloseCompletionSource = closeCompletionSource;
-            viewModel.Prepare();
-            viewModel.Prepare(param);
-            await viewModel.Initialize();
-            await Show(viewModel, presentationBundle);
+            await Show(viewModel, () => viewModel.Prepare(param), presentationBundle);
 
             var result = await closeCompletionSource.Task;
             return result == null ? default : (TResult)result;
@@ -135,10 +120,16 @@ namespace MvvmCross.Navigation
         private static IMvxViewPresenter Presenter => Mvx.IoCProvider.Resolve<IMvxViewPresenter>();
 
         private static TViewModel Construct<TViewModel>()
-            => (TViewModel)((MvxIoCContainer)Mvx.IoCProvider).IoCConstruct(typeof(TViewModel));
+            => (TViewModel)Mvx.Container.IoCConstruct(typeof(TViewModel));
 
-        private static Task<bool> Show(IMvxViewModel viewModel, IMvxBundle presentationBundle)
-            => Presenter.Show(new MvxViewModelInstanceRequest(viewModel) { PresentationValues = presentationBundle?.Data });
+        // Prepare, then Prepare(param) when there is one, Initialize, and the presenter's Show.
+        private static async Task<bool> Show(IMvxViewModel viewModel, Action prepareParameter, IMvxBundle presentationBundle)
+        {
+            viewModel.Prepare();
+            prepareParameter?.Invoke();
+            await viewModel.Initialize();
+            return await Presenter.Show(new MvxViewModelInstanceRequest(viewModel) { PresentationValues = presentationBundle?.Data });
+        }
     }
 }
 

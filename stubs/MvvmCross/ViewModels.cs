@@ -8,32 +8,20 @@ using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using MvvmCross.Base;
-using MvvmCross.IoC;
 
 namespace MvvmCross.Base
 {
     /// <summary>
-    /// A host that has a UI thread registers one of these in Mvx.IoCProvider; without it the
-    /// actions run inline on the calling thread.
+    /// There is no UI thread here: the action runs inline on the calling thread. A masked
+    /// exception is written to standard error instead of reaching the caller.
     /// </summary>
-    public interface IMvxMainThreadAsyncDispatcher
-    {
-        Task ExecuteOnMainThreadAsync(Action action, bool maskExceptions = true);
-    }
-
     public abstract class MvxMainThreadDispatchingObject
     {
-        protected void InvokeOnMainThread(Action action, bool maskExceptions = true)
-            => _ = InvokeOnMainThreadAsync(action, maskExceptions);
+        protected void InvokeOnMainThread(Action action)
+            => _ = InvokeOnMainThreadAsync(action);
 
         protected Task InvokeOnMainThreadAsync(Action action, bool maskExceptions = true)
         {
-            var container = (MvxIoCContainer)Mvx.IoCProvider;
-            if (container.CanResolve(typeof(IMvxMainThreadAsyncDispatcher)))
-            {
-                return container.Resolve<IMvxMainThreadAsyncDispatcher>().ExecuteOnMainThreadAsync(action, maskExceptions);
-            }
-
             try
             {
                 action();

@@ -10,8 +10,6 @@ namespace Xamarin.Essentials
 
     public class ConnectivityChangedEventArgs : EventArgs
     {
-        public ConnectivityChangedEventArgs(NetworkAccess access) => NetworkAccess = access;
-
         public NetworkAccess NetworkAccess { get; }
     }
 

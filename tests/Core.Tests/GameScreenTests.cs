@@ -15,6 +15,7 @@ using CoreStandart2.ViewModels.Dashboard.Dialog;
 using CrosswordHost;
 using MvvmCross;
 using Xunit;
+using static Core.Tests.Poll;
 
 namespace Core.Tests
 {
@@ -67,7 +68,7 @@ namespace Core.Tests
             await _host.Execute("FinishCommand");
             Assert.Equal(game.Facts, ((DashboardAttentionDialogViewModel)_host.Current).Text);
             var menu = await Screen<DashboardMenuViewModel>();
-            await Until(() => Task.FromResult(menu.Crosswords.Count == 2));
+            await Until(() => menu.Crosswords.Count == 2);
             Assert.Equal("Кроссворд 2", menu.Crosswords[0].name);
             var saved = await ReloadAfterRestart(PuzzleType.CrosswordEasy);
             Assert.True(saved.isCompleted);
@@ -105,7 +106,7 @@ namespace Core.Tests
             await _host.Execute("GoToHint");
             Assert.IsType<CrosswordHintDialogViewModel>(_host.Current);
             await Until(async () => { await _host.Execute("OpenLetter"); return _host.Current == game; });
-            await Until(() => Task.FromResult(game.SelectedWord[0].Solved));
+            await Until(() => game.SelectedWord[0].Solved);
 
             Assert.Equal(hints - 1, Settings.HintCount);
             Assert.Equal(hints - 1, game.HintCount);
@@ -119,13 +120,13 @@ namespace Core.Tests
             await StartHost();
             await _host.Execute("ShowRebusCommand");
             var rebus = await Screen<RebusViewModel>();
-            await Until(() => Task.FromResult(rebus.CurrentRebus != null));
+            await Until(() => rebus.CurrentRebus != null);
             Assert.Equal("ЗАМОК", rebus.CurrentRebus.Name);
             var solvedBefore = Settings.ReusesSolvedCount;
 
             await _host.Execute("Answer = замок");
             await _host.Execute("CheckAnswer");
-            await Until(() => Task.FromResult(rebus.CurrentRebus?.Name != "ЗАМОК"));
+            await Until(() => rebus.CurrentRebus?.Name != "ЗАМОК");
 
             Assert.Equal(solvedBefore + 1, Settings.ReusesSolvedCount);
             Assert.Equal("СОБАКА", rebus.CurrentRebus.Name);
@@ -152,7 +153,7 @@ namespace Core.Tests
             await _host.Execute("ShowCrosswordOfflineCommand");
             await _host.Execute("GoToPuzzle 0");
             var menu = await Screen<DashboardMenuViewModel>();
-            await Until(() => Task.FromResult(!menu.Loading && menu.Crosswords.Count == 1));
+            await Until(() => !menu.Loading && menu.Crosswords.Count == 1);
             await _host.Execute("SelectCrossword 0");
             await Until(async () => (await Screen<DashboardMenuViewModel>()).Crosswords.Count == 3 && !menu.Loading);
             await _host.Execute("SelectCrossword 0");
@@ -185,17 +186,6 @@ namespace Core.Tests
                 return (screen = _host.Current as T) != null;
             });
             return screen;
-        }
-
-        private static async Task Until(Func<Task<bool>> done)
-        {
-            for (var i = 0; i < 100; i++)
-            {
-                if (await done())
-                    return;
-                await Task.Delay(100);
-            }
-            throw new TimeoutException("the screen did not get there");
         }
 
         #endregion

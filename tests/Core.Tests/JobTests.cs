@@ -18,6 +18,7 @@ using CrosswordHost;
 using MvvmCross;
 using Plugin.LatestVersion;
 using Xunit;
+using static Core.Tests.Poll;
 
 namespace Core.Tests
 {
@@ -223,13 +224,6 @@ namespace Core.Tests
             var game = await Do<TrueOrLieViewModel>("GoToPuzzle PuzzleTypes[0]");
             await Until(() => game.Question == question);
             return game;
-        }
-
-        private static async Task Until(Func<bool> done)
-        {
-            for (var i = 0; i < 100 && !done(); i++)
-                await Task.Delay(100);
-            Assert.True(done());
         }
 
         #endregion

@@ -5,26 +5,20 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
-using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Core.API.Interfaces;
 using Core.Helpers;
 using Core.Models.Enums;
-using CoreStandart2;
-using CoreStandart2.Infastructure.Abstraction;
+using CrosswordHost;
 using MvvmCross;
-using MvvmCross.Base;
-using MvvmCross.Logging;
-using MvvmCross.Plugin.Json;
-using MvxRecycerView.Infrastructure.Implementation;
 using Xunit;
 
 namespace Core.Tests
 {
     /// <summary>
     /// Runs the server stand-in (Server.dll, built beside the tests) on a free loopback port, and
-    /// registers the app's services the way the host does before App.Initialize.
+    /// sets the app up as the host does, without starting it.
     /// </summary>
     public sealed class PackServerFixture : IDisposable
     {
@@ -62,12 +56,7 @@ namespace Core.Tests
             }
 
             Environment.SetEnvironmentVariable("CROSSWORD_DATA_DIR", _dataDir);
-            Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
-            // What the platform setup registers before the app's Initialize resolves its services.
-            Mvx.IoCProvider.RegisterSingleton<IMvxJsonConverter>(new MvxJsonConverter());
-            Mvx.IoCProvider.RegisterSingleton<IMvxLog>(new MvxConsoleLog());
-            Mvx.IoCProvider.RegisterType<IPlatformSpecific, PlatformSpecific>();
-            new App().Initialize();
+            Host.Setup(TextWriter.Null);
         }
 
         public void Dispose()

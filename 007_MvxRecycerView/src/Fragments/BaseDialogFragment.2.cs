@@ -56,14 +56,14 @@ namespace MvxRecycerView.Fragments
         }
 
         /// <summary>
-        /// Follows the chosen orientation: a Portrait setting
+        /// Switches the screen to the opposite of the stored orientation: a LandScape setting
         /// requests portrait, anything else landscape.
         /// </summary>
         protected void ChangeOrientation(ApplicationSetting setting)
         {
             if (setting == null)
                 return;
-            if (setting.OrientationProgram == OrientationProgram.Portrait)
+            if (setting.OrientationProgram == OrientationProgram.LandscapeLeft || setting.OrientationProgram == OrientationProgram.LandscapeRight)
                 Activity.RequestedOrientation = ScreenOrientation.Portrait;
             else
                 Activity.RequestedOrientation = ScreenOrientation.Landscape;

@@ -43,14 +43,14 @@ namespace MvxRecycerView.Fragments
         }
 
 		/// <summary>
-		/// Follows the chosen orientation: a Portrait setting requests portrait, anything else
+		/// Requests the opposite of the stored orientation: LandScape gives portrait, anything else
 		/// landscape.
 		/// </summary>
 		protected virtual void ChangeOrientation(ApplicationSetting setting)
 		{
 			if (setting == null)
 				return;
-			if (setting.OrientationProgram == OrientationProgram.Portrait)
+			if (setting.OrientationProgram == OrientationProgram.LandscapeLeft || setting.OrientationProgram == OrientationProgram.LandscapeRight)
 				Activity.RequestedOrientation = ScreenOrientation.Portrait;
 			else
 				Activity.RequestedOrientation = ScreenOrientation.Landscape;

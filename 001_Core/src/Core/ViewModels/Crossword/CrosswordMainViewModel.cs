@@ -355,11 +355,7 @@ namespace Core.ViewModels.Crossword
                 return;
             }
             target.Value = character;
-            var cell = GetCell(_activeWord, target.Postion);
-            if (cell != null)
-            {
-                SetTemporaryWord(character, cell.Row, cell.Column);
-            }
+            SetTemporaryLetter(target.Postion, character);
             var next = SelectedWord.Skip(target.Postion + 1).FirstOrDefault(c => !c.Solved);
             SetActivePosition(next?.Postion ?? target.Postion);
         }
@@ -381,11 +377,7 @@ namespace Core.ViewModels.Crossword
                 return;
             }
             target.Value = null;
-            var cell = GetCell(_activeWord, target.Postion);
-            if (cell != null)
-            {
-                SetTemporaryWord(null, cell.Row, cell.Column);
-            }
+            SetTemporaryLetter(target.Postion, null);
             SetActivePosition(target.Postion);
         }
 
@@ -434,18 +426,18 @@ namespace Core.ViewModels.Crossword
             {
                 return;
             }
-            var cells = word.Cells ?? FindWord(word.Number, word.WordPosition)?.Cells;
+            var current = FindWord(word.Number, word.WordPosition);
+            var cells = word.Cells ?? current?.Cells;
             var wholeWord = allposition || position == -1;
             if (cells == null || cells.Count == 0)
             {
                 // Honeycomb words have no cells here; a whole word is still counted as solved.
-                var cellless = FindWord(word.Number, word.WordPosition);
-                if (wholeWord && cellless != null && !cellless.Completed)
+                if (wholeWord && current != null && !current.Completed)
                 {
-                    cellless.Completed = true;
+                    current.Completed = true;
                     if (notifyMenu)
                     {
-                        NotificationLeftAndRightMenuCompletedWord(cellless.Number, cellless.WordPosition);
+                        NotificationLeftAndRightMenuCompletedWord(current.Number, current.WordPosition);
                     }
                     await CheckIfCrosswordSolved();
                 }
@@ -453,7 +445,6 @@ namespace Core.ViewModels.Crossword
             }
             var solvedCells = wholeWord ? cells : new List<TempCell> { cells[position] };
             // A whole fillword word is saved with its clue, which is then marked found.
-            var current = FindWord(word.Number, word.WordPosition);
             var question = CrosswordModel.IsFillword && wholeWord && current != null ? _answers[current] : null;
             await SaveSolvedCells(solvedCells, question, notifyMenu);
         }
@@ -483,19 +474,7 @@ namespace Core.ViewModels.Crossword
             {
                 CrosswordModel.HighlitedItems[cell.Row][cell.Column] = true;
             }
-            await semaphoreSlim.WaitAsync();
-            try
-            {
-                currentPackageModel = await CrosswordService.UpdateDelightedAsync(currentPackageModel, CrosswordModel.positionOnPackage, cells, lines).FirstAsync();
-            }
-            catch (Exception e)
-            {
-                Crashes.TrackError(new Exception($"{e.Message}CROSSWORD DELIGHTED"));
-            }
-            finally
-            {
-                semaphoreSlim.Release();
-            }
+            await SavePackage(() => CrosswordService.UpdateDelightedAsync(currentPackageModel, CrosswordModel.positionOnPackage, cells, lines), "CROSSWORD DELIGHTED");
         }
 
         /// <summary>
@@ -518,19 +497,7 @@ namespace Core.ViewModels.Crossword
                 }
             }
             CrosswordService.UpdateModelWithTempValues(CrosswordModel, CrosswordModel.TempValues, highlited);
-            await semaphoreSlim.WaitAsync();
-            try
-            {
-                currentPackageModel = await CrosswordService.UpdateTemporaryAnswers(currentPackageModel, CrosswordModel.positionOnPackage, CrosswordModel).FirstAsync();
-            }
-            catch (Exception e)
-            {
-                Crashes.TrackError(new Exception($"{e.Message}CROSSWORD TEMPORARY"));
-            }
-            finally
-            {
-                semaphoreSlim.Release();
-            }
+            await SavePackage(() => CrosswordService.UpdateTemporaryAnswers(currentPackageModel, CrosswordModel.positionOnPackage, CrosswordModel), "CROSSWORD TEMPORARY");
         }
 
         /// <summary>
@@ -546,19 +513,7 @@ namespace Core.ViewModels.Crossword
             CrosswordModel.isCompleted = true;
             Core.Helpers.Settings.SolvedAnonimUserCrossword++;
             CountSolvedCrosswords = Core.Helpers.Settings.SolvedAnonimUserCrossword;
-            await semaphoreSlim.WaitAsync();
-            try
-            {
-                currentPackageModel = await CrosswordService.CompleteCrossword(currentPackageModel, CrosswordModel.positionOnPackage).FirstAsync();
-            }
-            catch (Exception e)
-            {
-                Crashes.TrackError(new Exception($"{e.Message}CROSSWORD FINISH"));
-            }
-            finally
-            {
-                semaphoreSlim.Release();
-            }
+            await SavePackage(() => CrosswordService.CompleteCrossword(currentPackageModel, CrosswordModel.positionOnPackage), "CROSSWORD FINISH");
             await CompleteCrosswordSendOnServer();
         }
 
@@ -737,6 +692,18 @@ namespace Core.ViewModels.Crossword
                 return null;
             }
             return word.Cells[position];
+        }
+
+        /// <summary>
+        /// Stores value as the typed letter of the grid cell at position of the active word.
+        /// </summary>
+        private void SetTemporaryLetter(int position, string value)
+        {
+            var cell = GetCell(_activeWord, position);
+            if (cell != null)
+            {
+                SetTemporaryWord(value, cell.Row, cell.Column);
+            }
         }
 
         private bool IsCellSolved(TempCell cell)
@@ -926,19 +893,7 @@ namespace Core.ViewModels.Crossword
             }
             // Raises the progress change for the puzzle list.
             CrosswordModel.progress = CrosswordModel.progress;
-            await semaphoreSlim.WaitAsync();
-            try
-            {
-                currentPackageModel = await CrosswordService.UpdateAnswerAsync(currentPackageModel, CrosswordModel.positionOnPackage, cells, question).FirstAsync();
-            }
-            catch (Exception e)
-            {
-                Crashes.TrackError(new Exception($"{e.Message}CROSSWORD ANSWER"));
-            }
-            finally
-            {
-                semaphoreSlim.Release();
-            }
+            await SavePackage(() => CrosswordService.UpdateAnswerAsync(currentPackageModel, CrosswordModel.positionOnPackage, cells, question), "CROSSWORD ANSWER");
             foreach (var word in _answers.Keys.Where(c => !c.Completed && c.Cells != null && c.Cells.Count > 0 && c.Cells.All(IsCellSolved)).ToList())
             {
                 word.Completed = true;
@@ -948,6 +903,27 @@ namespace Core.ViewModels.Crossword
                 }
             }
             await CheckIfCrosswordSolved();
+        }
+
+        /// <summary>
+        /// Runs one save of the package after the saves before it; the saved package replaces the
+        /// current one, and a failure is reported with marker and leaves it as it was.
+        /// </summary>
+        private async Task SavePackage(Func<IObservable<PackageModel>> save, string marker)
+        {
+            await semaphoreSlim.WaitAsync();
+            try
+            {
+                currentPackageModel = await save().FirstAsync();
+            }
+            catch (Exception e)
+            {
+                Crashes.TrackError(new Exception($"{e.Message}{marker}"));
+            }
+            finally
+            {
+                semaphoreSlim.Release();
+            }
         }
 
         private async Task CheckIfCrosswordSolved()
@@ -984,11 +960,7 @@ namespace Core.ViewModels.Crossword
                 WordIsNotConfirmed?.Invoke();
                 return;
             }
-            foreach (var item in SelectedWord)
-            {
-                item.Value = item.Answer;
-                item.Solved = true;
-            }
+            SolveWordGentalmanDuel();
             await UpdateQuestionStatus(_activeWord, -1, true, true);
         }
 
@@ -1027,11 +999,7 @@ namespace Core.ViewModels.Crossword
                 }
                 letter.Value = letter.Answer;
                 letter.Solved = true;
-                var cell = GetCell(_activeWord, letter.Postion);
-                if (cell != null)
-                {
-                    SetTemporaryWord(letter.Answer, cell.Row, cell.Column);
-                }
+                SetTemporaryLetter(letter.Postion, letter.Answer);
                 SolveLetter?.Invoke(letter.Postion);
                 await UpdateQuestionStatus(_activeWord, letter.Postion, false, true);
                 SelectFirstFreePosition(letter.Postion);
@@ -1046,11 +1014,7 @@ namespace Core.ViewModels.Crossword
                 {
                     letter.Value = letter.Answer;
                     letter.Solved = true;
-                    var cell = GetCell(_activeWord, letter.Postion);
-                    if (cell != null)
-                    {
-                        SetTemporaryWord(letter.Answer, cell.Row, cell.Column);
-                    }
+                    SetTemporaryLetter(letter.Postion, letter.Answer);
                 }
                 await UpdateQuestionStatus(_activeWord, -1, true, true);
                 if (!CrosswordSolved && !VerticalOrientationNextPrevbuttons)
@@ -1070,20 +1034,6 @@ namespace Core.ViewModels.Crossword
                 await SaveDelightedAnswers(cells);
             }
             ResetHintsCount();
-        }
-
-        private async Task<bool> PayHints(int count)
-        {
-            try
-            {
-                await AuthService.SubtractHelpCount(count).FirstAsync();
-                return true;
-            }
-            catch (Exception e)
-            {
-                await DialogService.ShowErrorText(e.Message);
-                return false;
-            }
         }
 
         private async Task StartChooseQuestionTimer()

@@ -14,6 +14,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
@@ -1162,6 +1163,24 @@ namespace CoreStandart2.ViewModels.Crossword
         public void ResetHintsCount()
         {
             HintCount = AuthService.GetHelpCount();
+        }
+
+        /// <summary>
+        /// Takes count hints from the account; when that fails (too few hints) the error is shown
+        /// and false returned.
+        /// </summary>
+        protected async Task<bool> PayHints(int count)
+        {
+            try
+            {
+                await AuthService.SubtractHelpCount(count).FirstAsync();
+                return true;
+            }
+            catch (Exception e)
+            {
+                await DialogService.ShowErrorText(e.Message);
+                return false;
+            }
         }
 
         protected async Task ShowAdbAndClosePage()

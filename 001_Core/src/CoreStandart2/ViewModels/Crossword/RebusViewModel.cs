@@ -128,8 +128,6 @@ namespace CoreStandart2.ViewModels.Crossword
 
         public override Task Initialize()
         {
-            EndlessHints = Core.Helpers.Settings.DisableAdvEndlessHints;
-
             // Not awaited; the page finishes initializing while the set loads.
             LoadData(false);
 
@@ -154,15 +152,8 @@ namespace CoreStandart2.ViewModels.Crossword
             // and is taken here.
             if (res.Item1 == SolveCrosswordType.ShowRebusesLetters)
             {
-                try
-                {
-                    await AuthService.SubtractHelpCount(res.Item2 * -1).FirstAsync();
-                }
-                catch (Exception e)
-                {
-                    await DialogService.ShowErrorText(e.Message);
+                if (!await PayHints(res.Item2 * -1))
                     return;
-                }
                 await OpenLetter(false);
             }
             // The whole word is paid in the dialog already.
