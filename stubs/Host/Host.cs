@@ -13,9 +13,14 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Core.Infastructure;
 using Core.Infastructure.Abstraction;
+using Core.ViewModels.Crossword.Dialog;
 using Core.ViewModels.Dashboard;
+using Core.ViewModels.Dashboard.Dialog;
+using Core.ViewModels.Dashboard.QuestionDialog;
 using CoreStandart2;
 using CoreStandart2.Infastructure.Abstraction;
+using CoreStandart2.ViewModels.Dashboard;
+using CoreStandart2.ViewModels.Dashboard.Dialog;
 using CrosswordHost.Platform;
 using MvvmCross;
 using MvvmCross.Base;
@@ -42,8 +47,18 @@ namespace CrosswordHost
             "  close             closes the current screen (the back key); help; end of input ends the program\n" +
             "  while a dialog waits, the next line answers it: ok/yes/empty for OK, anything else for cancel";
 
-        private static readonly TimeSpan ActionTimeout = TimeSpan.FromSeconds(30);
+        // Longer than the games' one-second result pause, short enough for a tap that waits on an in-screen popup.
+        private static readonly TimeSpan QuietAfterTap = TimeSpan.FromSeconds(1.5);
         private const int QuietMilliseconds = 200;
+
+        // What 007's views show as dialogs ([MvxDialogFragmentPresentation]), and the hint dialog,
+        // which has no view there; the others are pages (fragments), but for the activity.
+        private static readonly Type[] Dialogs =
+        {
+            typeof(SettingBaseDialogViewModel), typeof(DashboardDialogBasicViewModel), typeof(DashboardNewsViewModel),
+            typeof(ChangeCounterViewModel), typeof(DialogChooseGameQuestionViewModel), typeof(DashboardChooseWheelViewModel),
+            typeof(DashboardChooseGameViewModel), typeof(CrosswordHintDialogViewModel)
+        };
 
         private readonly List<IMvxViewModel> _screens = new List<IMvxViewModel>();
         private readonly object _gate = new object();
@@ -80,6 +95,10 @@ namespace CrosswordHost
             if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("CROSSWORD_DATA_DIR")))
                 Environment.SetEnvironmentVariable("CROSSWORD_DATA_DIR",
                     Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Crossword"));
+            // The app's own files folder (MyDocuments and LocalApplicationData on a phone) is inside it.
+            var files = Directory.CreateDirectory(Path.Combine(Environment.GetEnvironmentVariable("CROSSWORD_DATA_DIR"), "files")).FullName;
+            Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", files);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", files);
             // A phone has the code-page encodings (the packs' zip names are CP866).
             Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
 
@@ -133,18 +152,34 @@ namespace CrosswordHost
             return Task.FromResult(true);
         }
 
+        /// <summary>
+        /// As on the phone, the top page closing uncovers the page under it, which appears again;
+        /// a dialog closing uncovers nothing new.
+        /// </summary>
         public Task<bool> Close(IMvxViewModel viewModel)
         {
+            IMvxViewModel uncovered = null;
             lock (_gate)
-                if (!_screens.Remove(viewModel))
+            {
+                var index = _screens.IndexOf(viewModel);
+                if (index < 0)
                     return Task.FromResult(false);
+                if (IsPage(viewModel) && !_screens.Skip(index + 1).Any(IsPage))
+                    uncovered = _screens.Take(index).LastOrDefault(IsPage);
+                _screens.RemoveAt(index);
+            }
             Print($"<- {viewModel.GetType().Name}");
             viewModel.ViewDisappearing();
             viewModel.ViewDisappeared();
             viewModel.ViewDestroy(true);
+            uncovered?.ViewAppearing();
+            uncovered?.ViewAppeared();
             Changed();
             return Task.FromResult(true);
         }
+
+        private static bool IsPage(IMvxViewModel viewModel)
+            => !(viewModel is DashboardAcitvityViewModel) && !Dialogs.Any(type => type.IsInstanceOfType(viewModel));
 
         #endregion
 
@@ -230,8 +265,8 @@ namespace CrosswordHost
         }
 
         /// <summary>
-        /// Runs an action as a tap does: waits until it ends or opens a screen or a dialog (it then
-        /// waits on the user), then until screens stop changing. A failure is printed, whenever it
+        /// Runs an action as a tap does: waits until it ends, opens a screen or a dialog, or the
+        /// screens stay quiet a while (it then waits on the user), then until screens stop changing. A failure is printed, whenever it
         /// comes.
         /// </summary>
         public async Task Run(Func<Task> action)
@@ -247,7 +282,7 @@ namespace CrosswordHost
                 task = Task.FromException(e);
             }
 
-            await Task.WhenAny(task, changed, Task.Delay(ActionTimeout));
+            await Task.WhenAny(task, changed, Task.Delay(QuietAfterTap));
             for (var i = 0; i < 50; i++)
             {
                 changed = NextChange();

@@ -122,6 +122,9 @@ namespace Core.Tests
             var rebus = await Screen<RebusViewModel>();
             await Until(() => rebus.CurrentRebus != null);
             Assert.Equal("ЗАМОК", rebus.CurrentRebus.Name);
+            // Its picture is unpacked in the app's own files, inside the data folder.
+            Assert.StartsWith(Environment.GetEnvironmentVariable("CROSSWORD_DATA_DIR"), rebus.ImagePath);
+            Assert.True(File.Exists(rebus.ImagePath));
             var solvedBefore = Settings.ReusesSolvedCount;
 
             await _host.Execute("Answer = замок");

@@ -105,7 +105,7 @@ namespace Core.Tests
         }
 
         [Fact]
-        public async Task SettingsConfirmStoresTheChosenFontSoundAndOrientation()
+        public async Task SettingsConfirmStoresTheChosenFontSoundOrientationAndCrosswordToggles()
         {
             await Start();
 
@@ -113,10 +113,12 @@ namespace Core.Tests
             await Do<SettingDefaultViewModel>("ProgressValueChanged 3");
             await Do<SettingDefaultViewModel>("SelectSoundStatusInt 0");
             await Do<SettingDefaultViewModel>("SelectOrientation LandscapeRight");
+            await Do<SettingDefaultViewModel>("AutomationZoom = false");
+            await Do<SettingDefaultViewModel>("AutomationChangeWord = false");
             await Do<DashboardMainViewModel>("Confirm");
 
-            Assert.Equal((FontSize.RatherSmall, (SoundStatus)0, OrientationProgram.LandscapeRight),
-                (Settings.FontSize, Settings.SoundStatus, Settings.Orientation));
+            Assert.Equal((FontSize.RatherSmall, (SoundStatus)0, OrientationProgram.LandscapeRight, false, false),
+                (Settings.FontSize, Settings.SoundStatus, Settings.Orientation, Settings.AutomationZoom, Settings.AutomationChangeWord));
         }
 
         [Fact]

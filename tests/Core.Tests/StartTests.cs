@@ -46,6 +46,16 @@ namespace Core.Tests
             Assert.Equal(7, dashboard.HintCount);
             Assert.Equal(3, dashboard.CountSolvedCrosswords);
             Assert.Contains("HintCount = 7", host.Describe(dashboard));
+
+            // Past the upgrade notice, the counters changed and a hint won on the wheel's page: back from it,
+            // the dashboard shows them.
+            foreach (var line in new[] { "Confirm", "ShowLuckWheel", "ShowLuckWheel", "ShowSetting", "CountClick", "CrossCount = 12", "Save", "Confirm" })
+                await host.Execute(line);
+            host.Answers.Enqueue("ok");
+            await host.Execute("ShowAdv 3");
+            Assert.IsType<DashoardLuckWheelViewModel>(host.Current);
+            await host.Execute("close");
+            Assert.Equal((8, 12), (dashboard.HintCount, dashboard.CountSolvedCrosswords));
         }
     }
 }

@@ -103,6 +103,8 @@ namespace Core.Infastructure
             SoundStatus = applicationSetting.SoundStatus;
             FontSize = applicationSetting.FontSize;
             Settings.SkipCrosswordSolvedLetter = applicationSetting.SkipSolvedLetterInCrossword;
+            Settings.AutomationZoom = applicationSetting.AutomationZoom;
+            Settings.AutomationChangeWord = applicationSetting.AutomationChangeWord;
         }
 
         /// <summary>
