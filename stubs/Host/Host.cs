@@ -44,6 +44,7 @@ namespace CrosswordHost
             "  Method arg ...    calls a public method (int, bool, string, enum; \"quoted text\")\n" +
             "  Property = value  sets a property\n" +
             "  an object argument: Items[2] (item 2 of the list Items), 2 (item 2 of the first list of that type) or a property's name\n" +
+            "  Screen: line      runs the line on that screen of the stack (a puzzle under its clue drawers)\n" +
             "  close             closes the current screen (the back key); help; end of input ends the program\n" +
             "  while a dialog waits, the next line answers it: ok/yes/empty for OK, anything else for cancel";
 
@@ -260,14 +261,24 @@ namespace CrosswordHost
                 return;
             }
             else if (line.Length > 0)
-                await Run(() => Perform(line));
+            {
+                // "Screen: line" runs the line on that screen of the stack, then shows it.
+                var target = Regex.Match(line, @"^(\w+):\s*(.+)$");
+                var screen = target.Success ? Screens.LastOrDefault(s => s.GetType().Name == target.Groups[1].Value) : Current;
+                await Run(() => Perform(screen, target.Success ? target.Groups[2].Value : line));
+                if (target.Success && screen != null)
+                {
+                    PrintScreen(screen);
+                    return;
+                }
+            }
             PrintScreen();
         }
 
         /// <summary>
         /// Runs an action as a tap does: waits until it ends, opens a screen or a dialog, or the
-        /// screens stay quiet a while (it then waits on the user), then until screens stop changing. A failure is printed, whenever it
-        /// comes.
+        /// screens stay quiet a while (it then waits on the user), then until screens stop
+        /// changing. A failure is printed, whenever it comes.
         /// </summary>
         public async Task Run(Func<Task> action)
         {
@@ -295,9 +306,9 @@ namespace CrosswordHost
                 _ = task.ContinueWith(Report);
         }
 
-        public void PrintScreen()
+        public void PrintScreen(IMvxViewModel screen = null)
         {
-            var current = Current;
+            var current = screen ?? Current;
             Print(current == null ? "(no screen)" : Describe(current));
             lock (_gate)
                 if (_dialog != null)
@@ -306,9 +317,10 @@ namespace CrosswordHost
 
         public void Print(string text) => _out.WriteLine(text);
 
-        private async Task Perform(string line)
+        private async Task Perform(IMvxViewModel viewModel, string line)
         {
-            var viewModel = Current ?? throw new InvalidOperationException("no screen");
+            if (viewModel == null)
+                throw new InvalidOperationException("no such screen");
             var type = viewModel.GetType();
             if (line == "close")
             {

@@ -10,6 +10,7 @@ using Core.Models.Enums;
 using Core.ViewModels.Crossword;
 using Core.ViewModels.Crossword.Dialog;
 using Core.ViewModels.Dashboard;
+using CoreStandart2.ViewModels;
 using CoreStandart2.ViewModels.Crossword;
 using CoreStandart2.ViewModels.Dashboard.Dialog;
 using CrosswordHost;
@@ -136,6 +137,88 @@ namespace Core.Tests
             Assert.Equal(string.Empty, rebus.Answer);
         }
 
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public async Task TilesPuzzleIsCompletedOnlyWithEveryTileInItsPlace(bool inOrder)
+        {
+            var game = await OpenPuzzle<CrosswordPuzzleViewModel>("ShowPuzzleOfflineCommand", 8, () => Settings.ShowPuzzlePopup = false);
+            // паз_01.txt, "Пазл 1": 6x6, four 3x3 tiles, the first in place.
+            var model = game.CrosswordModel;
+            Assert.Equal((4, 3), (model.PuzzleGridModel.Count, model.PuzzleAdditionalListModel.Count));
+            Assert.Equal(new[] { "РАК", "А..", "Д.." }, model.PuzzleGridModel[0].Values.Select(r => new string(r)));
+
+            // As 007's CrosswordPuzzleView after the last drop: every tile in the grid, the list empty.
+            var tiles = model.PuzzleAdditionalListModel.OrderBy(t => t.Position).Prepend(model.PuzzleGridModel[0]).ToList();
+            if (!inOrder)
+                tiles.Reverse(1, 2);
+            model.PuzzleGridModel = tiles;
+            model.PuzzleAdditionalListModel = new List<CrosswordPuzzleModel>();
+            var saving = game.SaveCurrentProgress();
+
+            if (inOrder)
+            {
+                var facts = await Screen<DashboardAttentionDialogViewModel>();
+                Assert.Equal(game.Facts, facts.Text);
+                await _host.Execute("Confirm");
+                await saving;
+                await Screen<DashboardMenuViewModel>();
+            }
+            else
+            {
+                await saving;
+                Assert.Same(game, _host.Current);
+            }
+            var saved = await ReloadAfterRestart(PuzzleType.Puzzles);
+            Assert.Equal(inOrder, saved.isCompleted);
+            Assert.Equal(tiles.Select(t => t.Position), saved.PuzzleGridModel.Select(t => t.Position));
+        }
+
+        [Fact]
+        public async Task ForPlaceWordPlacesTheTappedWordAndRefusesOneThatClashes()
+        {
+            var game = await OpenPuzzle<CrosswordMainViewModel>("ShowPuzzleOfflineCommand", 1, () => Settings.ShowForPlacePopup = false);
+            await _host.Execute("ShowInitialViewModelsCommand");
+            var across = _host.Screens.OfType<CrosswordMenuLeftViewModel>().Single();
+            var down = _host.Screens.OfType<CrosswordMenuRightViewModel>().Single();
+
+            // бг_01.txt, "Кроссворд 1": ГОРОД across the top, ГРОЗА and ДОСКА down its ends.
+            game.SelectNextGermanWord();
+            Assert.Equal("ГОРОД", game.CurrentQuestion.Text);
+            await across.SelectItem.ExecuteAsync(across.QuestionListWord.Single(w => w.Text == "ГОРОД"));
+            await Until(() => string.Concat(game.SelectedWord.Select(c => c.Value)) == "ГОРОД");
+            await game.ConfirmWord.ExecuteAsync();
+            Assert.True(game.CurrentQuestion.Completed);
+
+            while (game.CurrentQuestion.Text != "ГРОЗА")
+                game.SelectNextGermanWord();
+            Assert.True(game.SelectedWord[0].Solved);
+            // ДОСКА doesn't start with the opened Г: refused, nothing written.
+            await down.SelectItem.ExecuteAsync(down.QuestionListWord.Single(w => w.Text == "ДОСКА"));
+            Assert.All(game.SelectedWord.Skip(1), c => Assert.True(string.IsNullOrEmpty(c.Value)));
+            Assert.False(down.QuestionListWord.Single(w => w.Text == "ДОСКА").Highlited);
+        }
+
+        [Fact]
+        public async Task AbrakadabraIsSolvedWhenTheLastExtraLetterIsHidden()
+        {
+            var game = await OpenPuzzle<CrosswordMainViewModel>("ShowPuzzleOfflineCommand", 7, () => Settings.ShowAbrakadabraPopup = false);
+            var model = game.CrosswordModel;
+            // бг_01.txt, "Кроссворд 1": the six empty cells of the 5x5 grid hold extra letters, shown.
+            var extra = Enumerable.Range(0, 5).SelectMany(i => Enumerable.Range(0, 5).Select(j => (i, j)))
+                .Where(c => !model.ShouldBeVisibleItems[c.i][c.j]).ToList();
+            Assert.Equal(new[] { (1, 1), (1, 2), (1, 3), (3, 1), (3, 2), (3, 3) }, extra);
+            Assert.All(extra, c => Assert.True(model.VisibileItems[c.i][c.j] && char.IsLetter(model.answersArray[c.i][c.j])));
+
+            foreach (var (i, j) in extra.Skip(1))
+                await game.ChangeAbrakadabraVisibility(i, j, false);
+            Assert.False(game.CrosswordSolved);
+            await game.ChangeAbrakadabraVisibility(extra[0].i, extra[0].j, false);
+
+            Assert.True(game.CrosswordSolved);
+            Assert.True((await ReloadAfterRestart(PuzzleType.Abrakadabra)).isCompleted);
+        }
+
         #region Helpers
 
         private async Task StartHost()
@@ -150,19 +233,29 @@ namespace Core.Tests
         /// </summary>
         private async Task<CrosswordMainViewModel> OpenCrossword()
         {
-            await StartHost();
             // The first start re-arms the one-time tutorial (timed, then the settings); it was seen.
-            Settings.ShowCrosswordEasyPopupAdb = false;
-            await _host.Execute("ShowCrosswordOfflineCommand");
-            await _host.Execute("GoToPuzzle 0");
+            var game = await OpenPuzzle<CrosswordMainViewModel>("ShowCrosswordOfflineCommand", 0, () => Settings.ShowCrosswordEasyPopupAdb = false);
+            Assert.Equal("Кроссворд 1", game.CrosswordModel.name);
+            return game;
+        }
+
+        /// <summary>
+        /// Dashboard, the chooser, its kind (the puzzles chooser: 1 ForPlaceWord, 7 Abrakadabra,
+        /// 8 Puzzles), the menu's empty tile (downloads the first pack), then its first puzzle; seen
+        /// marks the kind's tutorial as seen.
+        /// </summary>
+        private async Task<T> OpenPuzzle<T>(string chooser, int kind, Action seen) where T : class
+        {
+            await StartHost();
+            seen();
+            await _host.Execute(chooser);
+            await _host.Execute($"GoToPuzzle {kind}");
             var menu = await Screen<DashboardMenuViewModel>();
             await Until(() => !menu.Loading && menu.Crosswords.Count == 1);
             await _host.Execute("SelectCrossword 0");
             await Until(async () => (await Screen<DashboardMenuViewModel>()).Crosswords.Count == 3 && !menu.Loading);
             await _host.Execute("SelectCrossword 0");
-            var game = await Screen<CrosswordMainViewModel>();
-            Assert.Equal("Кроссворд 1", game.CrosswordModel.name);
-            return game;
+            return await Screen<T>();
         }
 
         /// <summary>

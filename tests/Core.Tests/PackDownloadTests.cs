@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
+using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Core.API.Interfaces;
@@ -97,17 +98,22 @@ namespace Core.Tests
         }
 
         [Fact]
-        public async Task MissingNextPackResetsPositionAndDownloadsFirstPackAgain()
+        public async Task DeletedSetIsDownloadedAgainAsTheNextSetAndAMissingNextSetResetsToTheFirst()
         {
-            // Pack 001 was taken, so the next one asked for is 002, which the server doesn't hold (404).
-            Settings.SetLastPackagePosition(PuzzleType.CrosswordEasy, 2);
+            Settings.SetLastPackagePosition(PuzzleType.CrosswordEasy, 1);
+            await _puzzles.GetPackageCrosswordsAsync(true, null, null, false, PuzzleType.CrosswordEasy, false);
 
-            // As DashboardMenuViewModel asks for the next pack (DownloadNext tile: force update, change level).
-            var pack = await _puzzles.GetPackageCrosswordsAsync(true, null, null, true, PuzzleType.CrosswordEasy, false);
+            // As DashboardMenuViewModel.OnRemovePackage, then its empty tile: the next set, 002.
+            await _puzzles.RemovePackageCrosswords(false).FirstAsync();
+            var again = await _puzzles.GetPackageCrosswordsAsync(true, null, null, false, PuzzleType.CrosswordEasy, false);
+            Assert.Equal(new[] { "Кроссворд 3", "Кроссворд 4" }, again.crosswords.Select(c => c.name));
+            Assert.Equal(3, Settings.GetLastPackagePosition(PuzzleType.CrosswordEasy));
 
-            // The position went back to 1 and the one retry fetched 001, which moved it on to 2.
-            Assert.Equal(new[] { "Кроссворд 1", "Кроссворд 2" }, pack.crosswords.Select(c => c.name));
-            Assert.Equal("ВОЛНА", new string(pack.crosswords[0].answersArray[0]));
+            // The DownloadNext tile (force update, change level) asks for 003, which the server doesn't
+            // hold (404): the position goes back to 1 and the one retry fetches 001, which moves it on to 2.
+            var next = await _puzzles.GetPackageCrosswordsAsync(true, null, null, true, PuzzleType.CrosswordEasy, false);
+            Assert.Equal(new[] { "Кроссворд 1", "Кроссворд 2" }, next.crosswords.Select(c => c.name));
+            Assert.Equal("ВОЛНА", new string(next.crosswords[0].answersArray[0]));
             Assert.Equal(2, Settings.GetLastPackagePosition(PuzzleType.CrosswordEasy));
         }
     }
