@@ -13,6 +13,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Core.Infastructure;
 using Core.Infastructure.Abstraction;
+using Core.ViewModels.Crossword;
 using Core.ViewModels.Crossword.Dialog;
 using Core.ViewModels.Dashboard;
 using Core.ViewModels.Dashboard.Dialog;
@@ -53,7 +54,8 @@ namespace CrosswordHost
         private const int QuietMilliseconds = 200;
 
         // What 007's views show as dialogs ([MvxDialogFragmentPresentation]), and the hint dialog,
-        // which has no view there; the others are pages (fragments), but for the activity.
+        // which has no view there; the others are pages (fragments), but for the activity and the
+        // clue drawers, which are kept off the back stack.
         private static readonly Type[] Dialogs =
         {
             typeof(SettingBaseDialogViewModel), typeof(DashboardDialogBasicViewModel), typeof(DashboardNewsViewModel),
@@ -180,7 +182,7 @@ namespace CrosswordHost
         }
 
         private static bool IsPage(IMvxViewModel viewModel)
-            => !(viewModel is DashboardAcitvityViewModel) && !Dialogs.Any(type => type.IsInstanceOfType(viewModel));
+            => !(viewModel is DashboardAcitvityViewModel || viewModel is BaseMenuViewModel) && !Dialogs.Any(type => type.IsInstanceOfType(viewModel));
 
         #endregion
 
@@ -252,6 +254,7 @@ namespace CrosswordHost
         public async Task Execute(string line)
         {
             line = line.Trim();
+            IMvxViewModel shown = null;
             var dialog = TakeDialog(null);
             if (dialog != null)
                 await Run(() => { dialog.Answer.TrySetResult(IsOk(line, dialog.Ok)); return Task.CompletedTask; });
@@ -262,17 +265,14 @@ namespace CrosswordHost
             }
             else if (line.Length > 0)
             {
-                // "Screen: line" runs the line on that screen of the stack, then shows it.
+                // "Screen: line" runs the line on that screen of the stack, then shows it while it stays.
                 var target = Regex.Match(line, @"^(\w+):\s*(.+)$");
                 var screen = target.Success ? Screens.LastOrDefault(s => s.GetType().Name == target.Groups[1].Value) : Current;
                 await Run(() => Perform(screen, target.Success ? target.Groups[2].Value : line));
-                if (target.Success && screen != null)
-                {
-                    PrintScreen(screen);
-                    return;
-                }
+                if (target.Success && Screens.Contains(screen))
+                    shown = screen;
             }
-            PrintScreen();
+            PrintScreen(shown);
         }
 
         /// <summary>
