@@ -53,9 +53,8 @@ namespace CrosswordHost
         private static readonly TimeSpan QuietAfterTap = TimeSpan.FromSeconds(1.5);
         private const int QuietMilliseconds = 200;
 
-        // What 007's views show as dialogs ([MvxDialogFragmentPresentation]), and the hint dialog,
-        // which has no view there; the others are pages (fragments), but for the activity and the
-        // clue drawers, which are kept off the back stack.
+        // What 007's views show as dialogs ([MvxDialogFragmentPresentation]); the others are pages
+        // (fragments), but for the activity and the clue drawers, which are kept off the back stack.
         private static readonly Type[] Dialogs =
         {
             typeof(SettingBaseDialogViewModel), typeof(DashboardDialogBasicViewModel), typeof(DashboardNewsViewModel),
