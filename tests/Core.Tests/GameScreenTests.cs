@@ -104,9 +104,7 @@ namespace Core.Tests
             game.SelectNextGermanWord();
             var hints = Settings.HintCount;
 
-            await _host.Execute("GoToHint");
-            Assert.IsType<CrosswordHintDialogViewModel>(_host.Current);
-            await Until(async () => { await _host.Execute("OpenLetter"); return _host.Current == game; });
+            await Hint("OpenLetter");
             await Until(() => game.SelectedWord[0].Solved);
 
             Assert.Equal(hints - 1, Settings.HintCount);
@@ -219,7 +217,123 @@ namespace Core.Tests
             Assert.True((await ReloadAfterRestart(PuzzleType.Abrakadabra)).isCompleted);
         }
 
+        [Theory]
+        [InlineData("ShowCrosswordOfflineCommand", 3, null,
+            "Bottom 1 0, Bottom 2 0, Bottom 3 0, Right 0 1, Right 3 1, Right 0 2, Right 3 2, Right 0 3, Right 3 3, Bottom 1 3, Bottom 2 3, Bottom 3 3")]
+        [InlineData("ShowCrosswordOfflineCommand", 4, nameof(Settings.ShowCrosswordGermanPopupAdb), "0 0, 0 4, 2 0, 4 0")]
+        [InlineData("ShowPuzzleOfflineCommand", 4, nameof(Settings.ShowNumberBusesPopupAdb), "11 12 7 14 3/2 . . . 13/14 8 6 9 7/3 . . . 1/5 4 14 10 12")]
+        [InlineData("ShowPuzzleOfflineCommand", 6, nameof(Settings.ShowExcessPopupAdb),
+            "Н З Ш О З/С . . . А/К Е Ф Я А/Ч . . . Б/Г П Ц М В | П И Л Щ Т/А . . . Э/Ц Д Я И Р/Е . . . А/Т У М А Н")]
+        [InlineData("ShowCourtCrossword", 0, nameof(Settings.ShowCourt4Popup), "1 1 S1, 3 1 S3, 1 3 S2, 3 3 S4")]
+        [InlineData("ShowFillwordsCommands", 3, nameof(Settings.ShowFillscanPopup), "0 0, 4 0, 0 4, 3 3")]
+        [InlineData("ShowFillwordsCommands", 2, nameof(Settings.ShowFillwordQuestionPopup),
+            "Башня с сигнальным огнём для судов; Сосуд с дужкой для воды; Вспышка в небе во время грозы; Насекомое, которое собирает нектар и даёт мёд; Коробочка для ручек и карандашей")]
+        public async Task FirstPuzzleOfAKindOpensWithItsPackRule(string chooser, int kind, string tutorial, string shown)
+        {
+            var game = await OpenPuzzle<CrosswordMainViewModel>(chooser, kind, () =>
+            {
+                if (tutorial != null)
+                    typeof(Settings).GetProperty(tutorial).SetValue(null, false);
+            });
+
+            Assert.Equal(shown, RuleShown(game.CrosswordModel));
+        }
+
+        [Fact]
+        public async Task MistakePlaceAndQuestionHintsChangeThePuzzleForTheirPrice()
+        {
+            // ForPlaceWord, бг_01.txt "Кроссворд 1": ОАЗИС put in ГОРОД's place is cleared.
+            var game = await OpenPuzzle<CrosswordMainViewModel>("ShowPuzzleOfflineCommand", 1, () => Settings.ShowForPlacePopup = false);
+            await _host.Execute("ShowInitialViewModelsCommand");
+            var across = _host.Screens.OfType<CrosswordMenuLeftViewModel>().Single();
+            game.SelectNextGermanWord();
+            await across.SelectItem.ExecuteAsync(across.QuestionListWord.Single(w => w.Text == "ОАЗИС"));
+            await game.ConfirmWord.ExecuteAsync();
+            var hints = Settings.HintCount;
+            await Hint("FindWordGerman");
+            Assert.Equal(hints - 2, Settings.HintCount);
+            Assert.Equal("ГОРОД", game.CurrentQuestion.Text);
+            Assert.All(game.SelectedWord, c => Assert.True(string.IsNullOrEmpty(c.Value)));
+            Assert.False(across.QuestionListWord.Single(w => w.Text == "ОАЗИС").Highlited);
+            Assert.All((await ReloadAfterRestart(PuzzleType.ForPlaceWord)).TempValues[0].Take(5), Assert.Null);
+
+            // Abrakadabra: an answer cell hidden by mistake is shown again.
+            game = await OpenPuzzle<CrosswordMainViewModel>("ShowPuzzleOfflineCommand", 7, () => Settings.ShowAbrakadabraPopup = false);
+            await game.ChangeAbrakadabraVisibility(2, 0, false);
+            game.SelectNextGermanWord();
+            hints = Settings.HintCount;
+            await Hint("FindWordGerman");
+            Assert.Equal(hints - 3, Settings.HintCount);
+            Assert.True(game.CrosswordModel.VisibileItems[2][0]);
+
+            // CrosswordGerman, нем_001.txt "Кроссворд 1": the place hint shows the current
+            // question's word in the grid, the question hint the question of the grid's word.
+            game = await OpenPuzzle<CrosswordMainViewModel>("ShowCrosswordOfflineCommand", 4, () => Settings.ShowCrosswordGermanPopupAdb = false);
+            Word shown = null;
+            game.SelectWordOnView += word => shown = word;
+            game.SelectNextGermanWord();
+            Assert.Null(shown);
+            hints = Settings.HintCount;
+            await Hint("FindWordGerman");
+            Assert.Equal(hints - 3, Settings.HintCount);
+            Assert.Same(game.CurrentQuestion, shown);
+            var ruby = game.HorizontalQuestionListWord.Single(w => w.Text == "Красный драгоценный камень");
+            game.SetWord(5, 0, null, ruby.Number, null, WordPosition.Horizontal, null);
+            await Hint("FindQuestionGerman");
+            Assert.Same(ruby, game.CurrentQuestion);
+
+            // Pictograma, кр-лег_001.txt: the word hint shows the question instead of the word.
+            game = await OpenPuzzle<CrosswordMainViewModel>("ShowPuzzleOfflineCommand", 0, () => Settings.ShowPictogramPopup = false);
+            game.SelectNextGermanWord();
+            hints = Settings.HintCount;
+            await Hint("OpenWord");
+            Assert.Equal(hints - 5, Settings.HintCount);
+            Assert.Equal("Морской вал", game.PictogramaQuestion);
+            Assert.DoesNotContain(game.SelectedWord, c => c.Solved);
+        }
+
         #region Helpers
+
+        /// <summary>
+        /// What the rule of the puzzle's kind made of its pack lines: Eston's walls (flag, column,
+        /// row), the German letters shown (row, column), the NumberBuses numbers, the ExcessWord
+        /// letter pairs, honeycomb starts and arrows, the Fillscan question cells, or the clues.
+        /// </summary>
+        private static string RuleShown(CrosswordModel model)
+        {
+            string Grid(string[][] rows) => string.Join("/", rows.Select(r => string.Join(" ", r.Select(v => v ?? "."))));
+            var questions = model.ApiQuestions;
+            switch (model.PuzzleType)
+            {
+                case PuzzleType.CrosswordEston:
+                    return string.Join(", ", model.CellCooridinatesEston.Select(c => $"{c.Flag} {c.X} {c.Y}"));
+                case PuzzleType.CrosswordGerman:
+                    var side = model.progress.GetLength(0);
+                    return string.Join(", ", Enumerable.Range(0, side * side).Where(i => model.progress[i / side, i % side]).Select(i => $"{i / side} {i % side}"));
+                case PuzzleType.NumberBuses:
+                    return Grid(model.TitleArray);
+                case PuzzleType.ExcessWord:
+                    return Grid(model.TitleArray) + " | " + Grid(model.FooterArray);
+                case PuzzleType.Court4:
+                    return string.Join(", ", questions.Select(q => $"{q.StartPosition.X} {q.StartPosition.Y} {q.ScanwordArrowType}"));
+                case PuzzleType.Fillscan:
+                    return string.Join(", ", questions.Select(q => $"{q.ScanwordX} {q.ScanwordY}"));
+                default:
+                    return string.Join("; ", questions.Select(q => q.Question));
+            }
+        }
+
+        /// <summary>
+        /// The puzzle's hint button (under its clue drawers, if open), then the hint dialog's
+        /// button, tapped until the dialog closes.
+        /// </summary>
+        private async Task Hint(string button)
+        {
+            var top = _host.Current;
+            await _host.Execute("CrosswordMainViewModel: GoToHint");
+            Assert.IsType<CrosswordHintDialogViewModel>(_host.Current);
+            await Until(async () => { await _host.Execute(button); return _host.Current == top; });
+        }
 
         private async Task StartHost()
         {

@@ -1004,6 +1004,11 @@ namespace Core.ViewModels.Crossword
                 await UpdateQuestionStatus(_activeWord, letter.Postion, false, true);
                 SelectFirstFreePosition(letter.Postion);
             }
+            else if (type == SolveCrosswordType.Word && CrosswordModel.PuzzleType == PuzzleType.Pictograma)
+            {
+                // The pictogram's word hint shows the question of the selected word.
+                PictogramaQuestion = _activeWord?.Text;
+            }
             else if (type == SolveCrosswordType.Word || type == SolveCrosswordType.OpenAllWord)
             {
                 if (_activeWord == null)
@@ -1032,6 +1037,52 @@ namespace Core.ViewModels.Crossword
                 var cells = _answers.Keys.Where(c => !c.Completed && c.Cells != null && c.Cells.Count > 0)
                     .Select(c => new FillwordLineCell { Row = c.Cells[0].Row, Column = c.Cells[0].Column }).ToList();
                 await SaveDelightedAnswers(cells);
+            }
+            else if (type == SolveCrosswordType.FindGermanWord && CrosswordModel.PuzzleType == PuzzleType.CrosswordGerman)
+            {
+                // The current question's word is shown in the grid.
+                if (CurrentQuestion != null)
+                {
+                    SelectWord(CurrentQuestion, true);
+                }
+            }
+            else if (type == SolveCrosswordType.FindGermanWord && CrosswordModel.PuzzleType == PuzzleType.Abrakadabra)
+            {
+                // An answer cell the player hid is shown again.
+                var hidden = CrosswordModel.VisibileItems.SelectMany((row, i) => row.Select((visible, j) => new { i, j, visible }))
+                    .FirstOrDefault(c => !c.visible && CrosswordModel.ShouldBeVisibleItems[c.i][c.j]);
+                if (hidden != null)
+                {
+                    await ChangeAbrakadabraVisibility(hidden.i, hidden.j, true);
+                }
+            }
+            else if (type == SolveCrosswordType.FindGermanWord)
+            {
+                // The first word with a wrong letter typed gets its typed letters cleared, and is
+                // selected.
+                var wrong = HorizontalQuestionListWord.FirstOrDefault(w => w.Cells != null && w.Cells.Where((c, i) => !IsCellSolved(c)
+                    && !string.IsNullOrEmpty(GetTemporaryValue(c)) && !string.Equals(GetTemporaryValue(c), _answers[w].Answer[i].ToString(), StringComparison.OrdinalIgnoreCase)).Any());
+                if (wrong != null)
+                {
+                    var text = string.Concat(wrong.Cells.Select(GetTemporaryValue));
+                    foreach (var cell in wrong.Cells.Where(c => !IsCellSolved(c)))
+                    {
+                        SetTemporaryWord(null, cell.Row, cell.Column);
+                    }
+                    // A word placed there (ForPlaceWord) is free again.
+                    foreach (var placed in _answers.Keys.Where(c => c.Highlited && c.Text == text))
+                    {
+                        placed.Highlited = false;
+                    }
+                    RemoveWordFromCrossword?.Invoke(text);
+                    SelectWord(wrong, true);
+                    await SaveTemporaryInDB(string.Empty);
+                }
+            }
+            else if (type == SolveCrosswordType.FindQuestionGermanWord && _activeWord != null)
+            {
+                // The question of the word selected in the grid is shown.
+                CurrentQuestion = _activeWord;
             }
             ResetHintsCount();
         }
