@@ -868,11 +868,15 @@ namespace Core.ViewModels.Crossword
         private void RemovePlacedWord(string text)
         {
             var placed = _answers.Keys.FirstOrDefault(w => w.Cells != null && string.Concat(w.Cells.Select(GetTemporaryValue)) == text);
-            if (placed == null)
+            if (placed != null)
             {
-                return;
+                ClearTypedLetters(placed);
             }
-            foreach (var cell in placed.Cells.Where(c => !IsCellSolved(c)))
+        }
+
+        private void ClearTypedLetters(Word word)
+        {
+            foreach (var cell in word.Cells.Where(c => !IsCellSolved(c)))
             {
                 SetTemporaryWord(null, cell.Row, cell.Column);
             }
@@ -929,7 +933,7 @@ namespace Core.ViewModels.Crossword
         private async Task CheckIfCrosswordSolved()
         {
             var solved = CrosswordModel.PuzzleType == PuzzleType.Abrakadabra
-                ? CrosswordModel.VisibileItems.SelectMany((row, i) => row.Where((visible, j) => visible && !CrosswordModel.ShouldBeVisibleItems[i][j])).Any() == false
+                ? FindAbrakadabraCell(true, false) == null
                 : _answers.Count > 0 && _answers.Keys.All(c => c.Completed);
             if (!solved || CrosswordModel.isCompleted)
             {
@@ -978,16 +982,11 @@ namespace Core.ViewModels.Crossword
                 {
                     return;
                 }
-                for (var i = 0; i < CrosswordModel.VisibileItems.Length; i++)
+                var extra = FindAbrakadabraCell(true, false);
+                if (extra != null)
                 {
-                    for (var j = 0; j < CrosswordModel.VisibileItems[i].Length; j++)
-                    {
-                        if (CrosswordModel.VisibileItems[i][j] && !CrosswordModel.ShouldBeVisibleItems[i][j])
-                        {
-                            await ChangeAbrakadabraVisibility(i, j, false);
-                            return;
-                        }
-                    }
+                    await ChangeAbrakadabraVisibility(extra.Item1, extra.Item2, false);
+                    return;
                 }
             }
             else if (type == SolveCrosswordType.Letter)
@@ -1049,11 +1048,10 @@ namespace Core.ViewModels.Crossword
             else if (type == SolveCrosswordType.FindGermanWord && CrosswordModel.PuzzleType == PuzzleType.Abrakadabra)
             {
                 // An answer cell the player hid is shown again.
-                var hidden = CrosswordModel.VisibileItems.SelectMany((row, i) => row.Select((visible, j) => new { i, j, visible }))
-                    .FirstOrDefault(c => !c.visible && CrosswordModel.ShouldBeVisibleItems[c.i][c.j]);
+                var hidden = FindAbrakadabraCell(false, true);
                 if (hidden != null)
                 {
-                    await ChangeAbrakadabraVisibility(hidden.i, hidden.j, true);
+                    await ChangeAbrakadabraVisibility(hidden.Item1, hidden.Item2, true);
                 }
             }
             else if (type == SolveCrosswordType.FindGermanWord)
@@ -1065,10 +1063,7 @@ namespace Core.ViewModels.Crossword
                 if (wrong != null)
                 {
                     var text = string.Concat(wrong.Cells.Select(GetTemporaryValue));
-                    foreach (var cell in wrong.Cells.Where(c => !IsCellSolved(c)))
-                    {
-                        SetTemporaryWord(null, cell.Row, cell.Column);
-                    }
+                    ClearTypedLetters(wrong);
                     // A word placed there (ForPlaceWord) is free again.
                     foreach (var placed in _answers.Keys.Where(c => c.Highlited && c.Text == text))
                     {
@@ -1085,6 +1080,25 @@ namespace Core.ViewModels.Crossword
                 CurrentQuestion = _activeWord;
             }
             ResetHintsCount();
+        }
+
+        /// <summary>
+        /// The first Abrakadabra cell (row, column) that is shown as visible says and holds an
+        /// answer letter as shouldBeVisible says; null when there is none.
+        /// </summary>
+        private Tuple<int, int> FindAbrakadabraCell(bool visible, bool shouldBeVisible)
+        {
+            for (var i = 0; i < CrosswordModel.VisibileItems.Length; i++)
+            {
+                for (var j = 0; j < CrosswordModel.VisibileItems[i].Length; j++)
+                {
+                    if (CrosswordModel.VisibileItems[i][j] == visible && CrosswordModel.ShouldBeVisibleItems[i][j] == shouldBeVisible)
+                    {
+                        return new Tuple<int, int>(i, j);
+                    }
+                }
+            }
+            return null;
         }
 
         private async Task StartChooseQuestionTimer()
