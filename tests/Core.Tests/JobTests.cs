@@ -102,6 +102,23 @@ namespace Core.Tests
             await Do<DashboardMainViewModel>("close");
             game = await OpenTrueOrLie("Летучие мыши слепы.");
             Assert.Equal((3L, 2), (game.AllCount, game.AllCountSolved));
+
+            // The all-time total set on the counters screen outlasts the set: the next one
+            // downloaded (here 001 again, as the server has no 002) goes on from it.
+            await Do<DashboardChooseGameViewModel>("close");
+            await Do<SettingDefaultViewModel>("ShowSettings");
+            await Do<ChangeCounterViewModel>("CountClick");
+            await Do<ChangeCounterViewModel>("PuzzleCount = 100");
+            await Do<SettingDefaultViewModel>("Save");
+            await Do<DashboardChooseGameViewModel>("Confirm");
+            game = await Do<TrueOrLieViewModel>("GoToPuzzle PuzzleTypes[0]");
+            await Until(() => game.Question == "Летучие мыши слепы.");
+            await Do<TrueOrLieViewModel>("ItIsFalse");
+            await Do<TrueOrLieViewModel>("ItIsTrue");
+            _host.Answers.Enqueue("ok");
+            await Do<TrueOrLieViewModel>("ItIsFalse");
+            await Until(() => game.Question == "Синий кит — самое большое животное на Земле.");
+            Assert.Equal(103L, game.AllCount);
         }
 
         [Fact]

@@ -87,7 +87,7 @@ namespace Core.API.Implementations
                 result.Progress = new List<PackageModel>();
                 if (typicalCrossword != null)
                 {
-                    result.PreviousPackegId = result.PreviousPackegId;
+                    result.PreviousPackegId = typicalCrossword.id;
                     result.Progress.Add(typicalCrossword);
                 }
                 return Observable.Return(result);
@@ -390,7 +390,7 @@ namespace Core.API.Implementations
                 if (result != null)
                 {
                     apiResult.Result.TrueOrLieCountSolved = result.TrueOrLieCountSolved;
-                    apiResult.Result.CountAllTrueOrLieQuestions = result.CountAllCurrent;
+                    apiResult.Result.CountAllTrueOrLieQuestions = result.CountAllTrueOrLieQuestions;
                 }
                 if (!string.IsNullOrEmpty(apiResult?.Result?.id))
                 {
