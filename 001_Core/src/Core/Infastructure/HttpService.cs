@@ -50,9 +50,8 @@ namespace Core.Infastructure
                 httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
             }
 
-            // The same request message is reused on every retry. HttpClient rejects a message that
-            // has already been sent, so a retry after a send that started fails with that error
-            // instead of resending.
+            // HttpClient rejects a message that has already been sent, so each try below builds
+            // its own request message with the same content.
             using var request = new HttpRequestMessage
             {
                 RequestUri = new Uri(url),
@@ -90,7 +89,11 @@ namespace Core.Infastructure
                     // between tries. In the worst case that is 5 tries, about 175 s of timeouts
                     // plus 30 s of waits.
                     response = await Policy.WrapAsync(myRetryPolicy, timeout)
-                                        .ExecuteAsync(async () => await httpClient.SendAsync(request).ConfigureAwait(false));
+                                        .ExecuteAsync(async () =>
+                                        {
+                                            using var attempt = CreateRequest(url, method, keyValuePairs, data);
+                                            return await httpClient.SendAsync(attempt).ConfigureAwait(false);
+                                        });
 
 
                     if (!response.IsSuccessStatusCode)
@@ -138,11 +141,32 @@ namespace Core.Infastructure
             }
         }
 
+        private HttpRequestMessage CreateRequest(string url, HttpMethod method, List<KeyValuePair<string, string>> keyValuePairs, object data)
+        {
+            var request = new HttpRequestMessage { RequestUri = new Uri(url), Method = method };
+            if (method != HttpMethod.Get)
+            {
+                if (keyValuePairs != null)
+                {
+                    request.Content = new FormUrlEncodedContent(keyValuePairs);
+                }
+                if (data != null)
+                {
+                    request.Content = new StringContent(_jsonConverter.SerializeObject(data), System.Text.Encoding.UTF8, "application/json");
+                }
+            }
+            return request;
+        }
+
         public void RemoveImages()
         {
-            // Directory.GetFiles throws if the folder does not exist. Directory.Delete is not
+            // Nothing is done if the folder does not exist. Directory.Delete is not
             // recursive, so it fails if the folder holds subfolders.
             var path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "imageCross");
+            if (!Directory.Exists(path))
+            {
+                return;
+            }
 
             var files = Directory.GetFiles(path);
 
@@ -388,13 +412,13 @@ namespace Core.Infastructure
 
 
         /// <summary>
-        /// This only passes the timed-out task back. context?.First() throws when the context holds
-        /// no items.
+        /// This only passes the timed-out task back. The key and value are empty when the context
+        /// holds no items.
         /// </summary>
         private static Task ManageTimeoutException(Context context, TimeSpan timeSpan, Task task)
         {
-            var keyValue = context?.First().Key;
-            var value = context?.First().Value;
+            var keyValue = context?.FirstOrDefault().Key;
+            var value = context?.FirstOrDefault().Value;
             task.ContinueWith(t =>
             {
                 if (t.IsFaulted)
