@@ -1,7 +1,7 @@
 namespace Core.Models.APIModel
 {
     /// <summary>
-    /// Duel step selection. Its properties are write-only and only fill the private fields.
+    /// Duel step selection. Its properties read and fill the private fields.
     /// </summary>
     public class SelectWordModel
     {
@@ -10,11 +10,13 @@ namespace Core.Models.APIModel
 
         public string StepId
         {
+            get => stepId;
             set => stepId = value;
         }
 
         public string DuelId
         {
+            get => duelId;
             set => duelId = value;
         }
     }
