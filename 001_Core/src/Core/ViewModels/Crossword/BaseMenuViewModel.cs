@@ -281,11 +281,15 @@ namespace Core.ViewModels.Crossword
                 return;
             }
 
-            if (PuzzleType == PuzzleType.ForPlaceWord && word.Text.Length != _forPlaceSelectedWordSize && !_popUpInProgress)
+            if (PuzzleType == PuzzleType.ForPlaceWord && word.Text.Length != _forPlaceSelectedWordSize)
             {
-                _popUpInProgress = true;
-                _dialogService.ShowErrorText("Нельзя выделять в списке слово, если оно не подходит по количеству букв выделенной в кроссворде горизонтали/вертикали.", true, false);
-                EnablePopup();
+                if (!_popUpInProgress)
+                {
+                    _popUpInProgress = true;
+                    _dialogService.ShowErrorText("Нельзя выделять в списке слово, если оно не подходит по количеству букв выделенной в кроссворде горизонтали/вертикали.", true, false);
+                    EnablePopup();
+                }
+
                 return;
             }
             
