@@ -84,14 +84,14 @@ namespace Core.ViewModels.Dashboard.QuestionDialog
             }
 
             // With no cancel text given, the cancel button shows only for the WithCancleBtn type.
-            // Any non-empty cancel text always shows it.
+            // Any other non-empty cancel text shows it, except "-1", which hides it.
             if (string.IsNullOrEmpty(parameter.CancelBtnText))
             {
                 ShowCancelButton = DashboardDialogType == DashboardDialogType.WithCancleBtn;
             }
             else
             {
-                ShowCancelButton = true;
+                ShowCancelButton = parameter.CancelBtnText != "-1";
             }
         }
         /// <summary>
