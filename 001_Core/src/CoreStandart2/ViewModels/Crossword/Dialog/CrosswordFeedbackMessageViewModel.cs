@@ -21,9 +21,9 @@ namespace CoreStandart2.ViewModels.Crossword.Dialog
 
         public override void ViewDestroy(bool viewFinishing = true)
         {
-            // Without a manual close, close through navigation here so the navigation service
-            // still gets a result.
-            if (!_closedManually)
+            // When the view is finishing without a manual close, close through navigation here so
+            // the navigation service still gets a result.
+            if (!_closedManually && viewFinishing)
                 Task.Run(async () => { await OnClose(); });
             base.ViewDestroy(viewFinishing);
         }
