@@ -227,7 +227,7 @@ namespace CoreStandart2.ViewModels.Crossword
             {
                 if (Downloading)
                     return false;
-                if (PackageEmpty)
+                if (PackageEmpty && (CrosswordModel == null || CrosswordModel.OnlineType == OnlineType.None))
                     return false;
                 if (CurrentTrueOrLieModel == null)
                     return false;
