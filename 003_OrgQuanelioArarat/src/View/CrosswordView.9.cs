@@ -442,8 +442,17 @@ namespace Org.Quanelio.Ararat.View
 				this.p2 = p2;
 			}
 			global::Org.Quanelio.Ararat.View.CrosswordView p0;
+			public global::Org.Quanelio.Ararat.View.CrosswordView P0 {
+				get { return p0; }
+			}
 			global::Org.Quanelio.Ararat.Core.Crossword.Word p1;
+			public global::Org.Quanelio.Ararat.Core.Crossword.Word P1 {
+				get { return p1; }
+			}
 			int p2;
+			public int P2 {
+				get { return p2; }
+			}
 		}
 
 		/// <summary>
