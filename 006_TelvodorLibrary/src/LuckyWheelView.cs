@@ -492,8 +492,8 @@ namespace Telvodor.Library
 		}
 
 		/// <summary>
-		/// Event args for ChekcIfCanStartRotating. Handled is fixed at construction and has no
-		/// setter.
+		/// Event args for ChekcIfCanStartRotating. Handled starts with the value given at
+		/// construction and handlers may set it.
 		/// </summary>
 		public class ChekcIfCanStartRotatingEventArgs : EventArgs {
 
@@ -505,6 +505,7 @@ namespace Telvodor.Library
 			bool handled;
 			public bool Handled {
 				get { return handled; }
+				set { handled = value; }
 			}
 		}
 
@@ -520,6 +521,12 @@ namespace Telvodor.Library
 				}
 			int p0;
 			int p1;
+			public int P0 {
+				get { return p0; }
+			}
+			public int P1 {
+				get { return p1; }
+			}
 		}
 		/// <summary>
 		/// Java class generated for this managed type. Java calls into it are forwarded to the
@@ -568,9 +575,9 @@ namespace Telvodor.Library
 				var __h = ChekcIfCanStartRotatingHandler;
 				if (__h == null)
 					return false;
-				// Handled starts as true and cannot be changed by handlers, so with at least one
-				// handler this returns true. All handlers in the multicast list run in order, and
-				// an exception from one stops the rest and propagates to the caller.
+				// Handled starts as true and a handler may set it to false to forbid the rotation.
+				// All handlers in the multicast list run in order, and an exception from one stops
+				// the rest and propagates to the caller.
 				var __e = new ChekcIfCanStartRotatingEventArgs (true);
 				__h (sender, __e);
 				return __e.Handled;
