@@ -509,21 +509,20 @@ namespace Telvodor.Library
 		/// </summary>
 		IPieRotateListenerImplementor? ImplChaneValueBeforeRotate {
 			get {
-				if (weak_implementor_ChaneValueBeforeRotate == null || !weak_implementor_ChaneValueBeforeRotate.IsAlive)
+				if (weak_implementor_SetPieRotateListener == null || !weak_implementor_SetPieRotateListener.IsAlive)
 					return null;
-				return weak_implementor_ChaneValueBeforeRotate.Target as IPieRotateListenerImplementor;
+				return weak_implementor_SetPieRotateListener.Target as IPieRotateListenerImplementor;
 			}
 			set {
 				// The argument true tracks the target through finalization, so IsAlive stays true
 				// until the object is actually reclaimed.
-				weak_implementor_ChaneValueBeforeRotate = new WeakReference (value, true);
+				weak_implementor_SetPieRotateListener = new WeakReference (value, true);
 			}
 		}
 
-		WeakReference? weak_implementor_ChaneValueBeforeRotate;
-
 		/// <summary>
-		/// One implementor backs this property. It is created on the first set and passed to
+		/// One implementor backs this property and the RotateDone event. Unless the event already
+		/// made it, it is created on the first set and passed to
 		/// SetPieRotateListener at once; later sets only swap the handler on it. Setting null on
 		/// the first use still creates and registers an implementor, whose ChaneValueBeforeRotate
 		/// then returns null.
@@ -549,9 +548,8 @@ namespace Telvodor.Library
 		}
 
 		/// <summary>
-		/// This field is separate from weak_implementor_ChaneValueBeforeRotate. The property and
-		/// the RotateDone event therefore each create their own implementor and each pass it to
-		/// SetPieRotateListener.
+		/// This field is shared by the ChaneValueBeforeRotate property and the RotateDone event,
+		/// so both use one implementor, passed once to SetPieRotateListener.
 		/// </summary>
 		WeakReference? weak_implementor_SetPieRotateListener;
 
@@ -720,6 +718,10 @@ namespace Telvodor.Library
 			}
 
 			RotateResult p0;
+
+			public RotateResult P0 {
+				get { return p0; }
+			}
 		}
 
 		/// <summary>
