@@ -162,6 +162,8 @@ namespace Android.Database.Sqlite
 		{
 		}
 
+		public virtual SQLiteDatabase WritableDatabase => throw new SQLiteCantOpenDatabaseException ();
+
 		public abstract void OnCreate (SQLiteDatabase db);
 		public abstract void OnUpgrade (SQLiteDatabase db, int oldVersion, int newVersion);
 	}

@@ -42,6 +42,7 @@ namespace Core.Helpers
             if (database == null)
             {
                 createDataBase();
+                database = WritableDatabase;
             }
             return database;
         }
@@ -54,6 +55,7 @@ namespace Core.Helpers
             {
                 try
                 {
+                    database = WritableDatabase;
                     database.Delete("crosslist", null, null);
                     database.Close();
                 }
