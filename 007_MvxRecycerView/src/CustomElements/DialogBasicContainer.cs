@@ -79,15 +79,18 @@ namespace MvxRecycerView.CustomElements
         }
 
         /// <summary>
-        /// The drawables are disposed on detach, so a view attached again keeps only the ones it
-        /// already holds as background.
+        /// The drawables are kept across detach so a view attached again can still use them; they
+        /// are disposed with the view.
         /// </summary>
-        protected override void OnDetachedFromWindow()
+        protected override void Dispose(bool disposing)
         {
-            base.OnDetachedFromWindow();
-            backgroundSmall?.Dispose();
-            backgroundMedium?.Dispose();
-            backgroundBig?.Dispose();
+            if (disposing)
+            {
+                backgroundSmall?.Dispose();
+                backgroundMedium?.Dispose();
+                backgroundBig?.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 }
