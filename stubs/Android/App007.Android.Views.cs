@@ -145,11 +145,13 @@ namespace Android.Views
 
 			public static int MakeMeasureSpec (int size, MeasureSpecMode mode) => (size & ~ModeMask) | ((int) mode & ModeMask);
 			public static int GetSize (int measureSpec) => measureSpec & ~ModeMask;
+			public static MeasureSpecMode GetMode (int measureSpec) => (MeasureSpecMode) (measureSpec & ModeMask);
 		}
 	}
 
 	public enum MeasureSpecMode
 	{
+		Unspecified = 0,
 		Exactly = 1073741824,
 	}
 

@@ -23,8 +23,10 @@ namespace MvxRecycerView.CustomElements
         {
             int widthSize = MeasureSpec.GetSize(widthMeasureSpec);
             int heightSize = MeasureSpec.GetSize(heightMeasureSpec);
+            if (MeasureSpec.GetMode(heightMeasureSpec) == MeasureSpecMode.Unspecified) heightSize = widthSize;
+            if (MeasureSpec.GetMode(widthMeasureSpec) == MeasureSpecMode.Unspecified) widthSize = heightSize;
             // The side is the smaller of the two spec sizes and is forced as Exactly. For example,
-            // 400x600 becomes 400x400. The mode of each incoming spec is ignored.
+            // 400x600 becomes 400x400. An Unspecified spec takes the size of the other spec.
             int size = MeasureSpec.MakeMeasureSpec(widthSize < heightSize ? widthSize : heightSize, MeasureSpecMode.Exactly);
             base.OnMeasure(size, size);
         }
