@@ -33,8 +33,12 @@ namespace MvxRecycerView.CustomElements
         {
             int widthSize = MeasureSpec.GetSize(widthMeasureSpec);
             int heightSize = MeasureSpec.GetSize(heightMeasureSpec);
+            if (MeasureSpec.GetMode(widthMeasureSpec) == MeasureSpecMode.Unspecified)
+                widthSize = heightSize;
+            if (MeasureSpec.GetMode(heightMeasureSpec) == MeasureSpecMode.Unspecified)
+                heightSize = widthSize;
             // For example, a width of 300 and a height of 500 give an exact 300x300. An
-            // Unspecified spec with size 0 makes the view collapse to 0.
+            // Unspecified spec takes its side from the other spec.
             int size = MeasureSpec.MakeMeasureSpec(widthSize < heightSize ? widthSize : heightSize, MeasureSpecMode.Exactly);
             base.OnMeasure(size, size);
         }
