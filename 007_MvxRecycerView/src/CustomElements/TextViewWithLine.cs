@@ -64,9 +64,9 @@ namespace MvxRecycerView.CustomElements
                 // give a step of 1/3, with lines at 33% and 66% of the height.
                 var iStep = 1f / (1 + LineCount);
 
-                // Floating-point accumulation can add one extra pass, which would then read a line
-                // index past LineCount.
-                for (float i = iStep; i < 1; i += iStep)
+                // Floating-point accumulation can add one extra pass, so the line index is also
+                // bounded by LineCount.
+                for (float i = iStep; i < 1 && l < LineCount; i += iStep)
                 {
                     var lineStart = Layout.GetLineStart(l);
                     var lineEnd = Layout.GetLineEnd(l);
@@ -75,8 +75,8 @@ namespace MvxRecycerView.CustomElements
                     l++;
                     var iYAxis = (int)(Height * i);
                     // Each line runs one average character width past the right edge of the text.
-                    // A text line with 0 characters would divide by zero here.
-                    var iLength = bounds.Width() / lineText.Length;
+                    // A text line with 0 characters gets no extra width.
+                    var iLength = lineText.Length == 0 ? 0 : bounds.Width() / lineText.Length;
                     var iXAxis = bounds.Right + iLength;
 
                     canvas.DrawLine(bounds.Left, iYAxis, iXAxis, iYAxis, _paint);
