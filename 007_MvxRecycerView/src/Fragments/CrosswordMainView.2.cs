@@ -76,6 +76,7 @@ namespace MvxRecycerView.Fragments
             if (recyclerViewContainer != null) {
                 recyclerViewContainer.Touch -= RecylerViewContainer_Touch;
             }
+            crosswordView?.OnDestroy(false);
             crosswordView?.Dispose();
             crosswordView = null;
             // Re-enables the side menu that some puzzle kinds locked while this screen was shown.
@@ -98,7 +99,6 @@ namespace MvxRecycerView.Fragments
                 centerImageRunnable.OnRun -= OnAnimateEnded;
                 centerImageRunnable?.Dispose();
             }
-            crosswordView?.OnDestroy(false);
             ((MainDashboardActivity)Activity).OnCloseAllDialogs();
         }
 
