@@ -141,11 +141,11 @@ namespace MvxRecycerView.Fragments
                 ViewModel.WordIsNotConfirmed += WordIsNotConfirmed;
                 ViewModel.DisableDrawlerMenu += OnDisableDrawlerMenu;
                 ViewModel.SelectNextWord += OnSelectNextWord;
-            }
 
-            // This subscription sits outside the null check and is only ever added, never removed
-            // first.
-            ViewModel.SolveLetter += SolveLetterByPosition;
+                // This subscription is also removed before it is added.
+                ViewModel.SolveLetter -= SolveLetterByPosition;
+                ViewModel.SolveLetter += SolveLetterByPosition;
+            }
         }
 
         /// <summary>
@@ -396,12 +396,12 @@ namespace MvxRecycerView.Fragments
                     // First throws if no word in that direction has the number. Because this runs
                     // inside Task.Run, the exception stays in the task.
                     var findItem = crossword.WordsAcross.First(a => a.Number == word.Number);
-                    crosswordView?.SetCellDefaultPosition(findItem);
+                    Activity?.RunOnUiThread(() => crosswordView?.SetCellDefaultPosition(findItem));
                     return;
                 }
 
                 var findItemAcross = crossword.WordsDown.First(a => a.Number == word.Number);
-                crosswordView?.SetCellDefaultPosition(findItemAcross);
+                Activity?.RunOnUiThread(() => crosswordView?.SetCellDefaultPosition(findItemAcross));
             });
        
                 
