@@ -208,13 +208,13 @@ namespace MvxRecycerView.Fragments
                     // 2. Подготовка типов линий
                     var lines = new FillwordLineModel[ViewModel.CrosswordModel.FillwordLines.Length][];
 
-                    // Each row is allocated with FillwordLines.Length columns, the same count as
-                    // the rows, so the line grid is taken to be square.
+                    // Each row is allocated with as many columns as the matching row of
+                    // FillwordLines, so the line grid need not be square.
                     for (int rows = 0; rows < lines.Length; rows++)
                     {
                         if (lines[rows] == null)
                         {
-                            lines[rows] = new FillwordLineModel[ViewModel.CrosswordModel.FillwordLines.Length];
+                            lines[rows] = new FillwordLineModel[ViewModel.CrosswordModel.FillwordLines[rows].Length];
                         }
 
                         for (int columns = 0; columns < lines[rows].Length; columns++)
@@ -383,8 +383,8 @@ namespace MvxRecycerView.Fragments
             // value.
             var direction = word.Direction == 0 ? 1 : 0;
             var numbers = word.NumbersWordsInAnotherDirection;
-            // A null numbers list passes this check, because null?.Any() is null and not false.
-            if (numbers?.Any() == false)
+            // A null or empty numbers list returns null here.
+            if (numbers == null || !numbers.Any())
                 return null;
             foreach (var number in numbers)
             {
