@@ -53,24 +53,24 @@ namespace MvxRecycerView.Fragments
                             int ourCell = System.Linq.Enumerable.Count(arr, (a) => a == false);
                             if (ourCell == 1)
                             {
-                                // When solving a single letter, stop the whole search unless the
-                                // crossing word starts at that letter's position: a horizontal
+                                // When solving a single letter, skip this crossing word unless it
+                                // starts at that letter's position: a horizontal
                                 // word at StartRow + positionInWord, a vertical one at StartColumn
                                 // + positionInWord.
                                 if (!solveFullWord)
                                     if (newWord.Direction != 0 || newWord.StartRow != word.StartRow + positionInWord)
                                         if (newWord.Direction != 1 || newWord.StartColumn != word.StartColumn + positionInWord)
-                                            return;
+                                            continue;
                                 // When solving a whole word, the crossing word's only open cell
-                                // must lie on this word's row or column; otherwise the whole
-                                // search stops.
+                                // must lie on this word's row or column; otherwise this crossing
+                                // word is skipped.
                                 if (solveFullWord)
                                 {
                                     var indexSolved = Array.IndexOf(arr, false);
 
                                     if (newWord.Direction != 1 || indexSolved + newWord.StartRow != word.StartRow)
                                         if (newWord.Direction != 0 || indexSolved + newWord.StartColumn != word.StartColumn)
-                                            return;
+                                            continue;
                                 }
 
                                 SolveAnotherWord(newWord);
