@@ -537,7 +537,8 @@ namespace MvxRecycerView.Fragments
                         }
                         else
                         {
-                            ViewModel.NotificationLeftAndRightMenuCompletedWord(ViewModel.CurrentQuestion.Number, ViewModel.CurrentQuestion.WordPosition);
+                            if (ViewModel.CurrentQuestion != null)
+                                ViewModel.NotificationLeftAndRightMenuCompletedWord(ViewModel.CurrentQuestion.Number, ViewModel.CurrentQuestion.WordPosition);
                         }
 
                         if (crosswordView != null && crosswordView.SelectedWord != null)
