@@ -70,8 +70,8 @@ namespace MvxRecycerView.Infrastructure.Implementation
         private BannerListener testListener = new BannerListener();
 
         /// <summary>
-        /// A null layout keeps the previous container and banner, but ShowBanner below reads
-        /// layout.Context and so needs a non-null layout.
+        /// A null layout keeps the previous container and banner, and ShowBanner below then
+        /// reads the context of that container.
         /// </summary>
         public void InitBanner(LinearLayout layout = null, bool forceUpdate = false)
         {
@@ -87,7 +87,7 @@ namespace MvxRecycerView.Infrastructure.Implementation
 
             if (_connectivityService.IsConnected)
             {
-                ShowBanner(_bannerView, layout.Context);
+                ShowBanner(_bannerView, _container?.Context ?? _topActivity);
             }
             else
             {
@@ -153,6 +153,7 @@ namespace MvxRecycerView.Infrastructure.Implementation
         {
             _bannerView?.Destroy();
             _bannerView = null;
+            _adRequest = null;
         }
 
         public void HideBanner()
