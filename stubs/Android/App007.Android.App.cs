@@ -87,6 +87,7 @@ namespace Android.App
 	{
 		public Dialog (Context context)
 		{
+			OwnerActivity = context as Activity;
 		}
 
 		protected Dialog (IntPtr javaReference, JniHandleOwnership transfer)
@@ -96,6 +97,7 @@ namespace Android.App
 
 		public virtual Window Window { get; }
 		public virtual bool IsShowing { get; private set; }
+		public Activity OwnerActivity { get; set; }
 
 		public event EventHandler CancelEvent;
 

@@ -46,10 +46,13 @@ namespace MvxRecycerView.Infrastructure.Implementation
             // it is replaced.
             ClearTcs(tcsError);
             tcsError = new TaskCompletionSource<bool>();
+            if (_topActivity() == null)
+                tcsError.TrySetResult(false);
             _topActivity()?.RunOnUiThread(() =>
             {
                 try
                 {
+                    tcs?.TrySetResult(false);
                     alert?.Dismiss();
                     progressDialog?.Dismiss();
 
@@ -78,9 +81,10 @@ namespace MvxRecycerView.Infrastructure.Implementation
         {
             ClearTcs(tcs);
             tcs = new TaskCompletionSource<bool>();
-            // No null check on the activity here, unlike ShowErrorText, so calling this with no
-            // current activity throws on the calling thread.
-            _topActivity().RunOnUiThread(() =>
+            // With no current activity the caller gets false instead of waiting.
+            if (_topActivity() == null)
+                tcs.TrySetResult(false);
+            _topActivity()?.RunOnUiThread(() =>
             {
                 try
                 {
@@ -122,7 +126,8 @@ namespace MvxRecycerView.Infrastructure.Implementation
                 catch (ObjectDisposedException e)
                 {
                     Crashes.TrackError(e);
-                    OnProgressDialog(title, message, invoke, cancelToucable);
+                    if (show)
+                        OnProgressDialog(title, message, invoke, cancelToucable);
                 }
                 catch (System.Exception e)
                 {
@@ -225,9 +230,9 @@ namespace MvxRecycerView.Infrastructure.Implementation
             }
             finally
             {
-                // The dialog is created only once and is bound to the activity that was current at
-                // that time; later calls reuse it even from a different activity.
-                if (progressDialog == null)
+                // The dialog is bound to the activity that was current when it was created; it is
+                // created again when the current activity has changed.
+                if (progressDialog == null || progressDialog.OwnerActivity != _topActivity())
                     progressDialog = new ProgressDialog(_topActivity());
                 progressDialog?.SetMessage(message);
                 if (!string.IsNullOrEmpty(title))
