@@ -19,7 +19,7 @@ namespace MvxRecycerView.MvxBinding
         {
             if ((bool)value)
             {
-                (target as ViewStub)?.Inflate();
+                if ((target as ViewStub)?.Parent != null) (target as ViewStub).Inflate();
                 (target as ViewStub).Visibility = ViewStates.Visible;
             }
         }
