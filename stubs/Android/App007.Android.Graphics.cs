@@ -184,6 +184,9 @@ namespace Android.Graphics.Drawables
 		}
 
 		public void SetColorFilter (Color color, PorterDuff.Mode mode) { }
+
+		// No state is shared between drawables here, so each is already mutable.
+		public virtual Drawable Mutate () => this;
 	}
 
 	[Register ("android/graphics/drawable/ColorDrawable", DoNotGenerateAcw = true)]

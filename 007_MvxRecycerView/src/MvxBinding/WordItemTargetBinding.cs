@@ -50,7 +50,7 @@ namespace MvxRecycerView.MvxBinding
 
                 // Only shape, gradient and plain colour drawables are recoloured; any other
                 // background type keeps its colour.
-                var drawable = textView.Background;
+                var drawable = textView.Background?.Mutate();
                 if (drawable is ShapeDrawable)
                 {
                     ((ShapeDrawable)drawable).Paint.Color = backgroundColor;
