@@ -41,14 +41,14 @@ namespace Core.ViewModels
         /// True only between ViewAppeared and ViewDisappearing; WaitWhenPageWillBeReady polls it.
         /// </summary>
         public bool ViewModelReady;
-        protected readonly IMvxNavigationService abs;
+        protected readonly IMvxNavigationService navigation;
         public readonly IConnectivityService connectivityService;
 
         public BaseViewModel()
         {
             // Services are pulled from the IoC container instead of injected, so subclasses can
             // keep their own constructor parameters.
-            abs = Mvx.IoCProvider.Resolve<IMvxNavigationService>();
+            navigation = Mvx.IoCProvider.Resolve<IMvxNavigationService>();
             connectivityService = Mvx.IoCProvider.Resolve<IConnectivityService>();
 
             ShowSetting = new MvxAsyncCommand(() => ShowSettings());
@@ -167,7 +167,7 @@ namespace Core.ViewModels
             // A subclass can set DisableClosePage to make the Close command do nothing.
             if (!DisableClosePage)
             {
-                await abs.Close(this);
+                await navigation.Close(this);
             }
         }
 
@@ -203,7 +203,7 @@ namespace Core.ViewModels
                 || dialogType == SettingDialogType.Puzzles || dialogType == SettingDialogType.Fillword || dialogType == SettingDialogType.FillwordAnswer
                 || dialogType == SettingDialogType.FillwordQuestion || dialogType == SettingDialogType.Fillscan)
             {
-                return await abs?.Navigate<CoreStandart2.ViewModels.Settings.SettingCrosswordViewModel, SettingDialogType, ApplicationSetting>(
+                return await navigation?.Navigate<CoreStandart2.ViewModels.Settings.SettingCrosswordViewModel, SettingDialogType, ApplicationSetting>(
                            dialogType);
             }
 
@@ -211,16 +211,16 @@ namespace Core.ViewModels
              || dialogType == SettingDialogType.Courts6Confused || dialogType == SettingDialogType.Courts6WithoutVowel || dialogType == SettingDialogType.Courts8
              || dialogType == SettingDialogType.Courts8Confused || dialogType == SettingDialogType.Courts8WithoutVowel)
             {
-                return await abs?.Navigate<CoreStandart2.ViewModels.Settings.SettingScanwordViewModel, SettingDialogType, ApplicationSetting>(
+                return await navigation?.Navigate<CoreStandart2.ViewModels.Settings.SettingScanwordViewModel, SettingDialogType, ApplicationSetting>(
                            dialogType);
             }
             else if (dialogType == SettingDialogType.TrueOrLie)
             {
-                return await abs?.Navigate<CoreStandart2.ViewModels.Settings.SettingTrueOrLieViewModel, SettingDialogType, ApplicationSetting>(
+                return await navigation?.Navigate<CoreStandart2.ViewModels.Settings.SettingTrueOrLieViewModel, SettingDialogType, ApplicationSetting>(
                            dialogType);
             }
 
-            return await abs?.Navigate<CoreStandart2.ViewModels.Settings.SettingDefaultViewModel, SettingDialogType, ApplicationSetting>(
+            return await navigation?.Navigate<CoreStandart2.ViewModels.Settings.SettingDefaultViewModel, SettingDialogType, ApplicationSetting>(
                        dialogType);
         }
 
@@ -241,7 +241,7 @@ namespace Core.ViewModels
             {
                 { "NavigationMode", type.ToString() }
             });
-            await abs.Navigate<TViewModel>(data);
+            await navigation.Navigate<TViewModel>(data);
         }
 
         public Task Navigate<TViewModel, TParameter>(TParameter param, NavigationType type = NavigationType.None)
@@ -254,7 +254,7 @@ namespace Core.ViewModels
                 { "NavigationMode", type.ToString() }
             });
 
-            return abs.Navigate<TViewModel, TParameter>(param, data);
+            return navigation.Navigate<TViewModel, TParameter>(param, data);
         }
 
         public Task<TResultModel> Navigate<TViewModel, TParameter, TResultModel>(TParameter param, NavigationType type = NavigationType.None)
@@ -267,7 +267,7 @@ namespace Core.ViewModels
             {
                 { "NavigationMode", type.ToString() }
             });
-            return abs.Navigate<TViewModel, TParameter, TResultModel>(param, data);
+            return navigation.Navigate<TViewModel, TParameter, TResultModel>(param, data);
         }
     }
 

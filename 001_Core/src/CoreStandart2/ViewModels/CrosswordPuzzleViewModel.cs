@@ -142,7 +142,7 @@ namespace CoreStandart2.ViewModels
             {
                 return;
             }
-            var solvedType = await abs?.Navigate<CrosswordHintDialogViewModel, Tuple<bool, OnlineType, PuzzleType>, Tuple<SolveCrosswordType, int>>
+            var solvedType = await navigation?.Navigate<CrosswordHintDialogViewModel, Tuple<bool, OnlineType, PuzzleType>, Tuple<SolveCrosswordType, int>>
                    (new Tuple<bool, OnlineType, PuzzleType>(WordIsSelected, CrosswordModel.OnlineType, CrosswordModel.PuzzleType));
             // Null means the hint dialog was dismissed without choosing.
             if (solvedType == null)

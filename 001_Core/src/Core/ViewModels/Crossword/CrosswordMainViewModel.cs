@@ -229,7 +229,7 @@ namespace Core.ViewModels.Crossword
             {
                 return;
             }
-            var solvedType = await abs?.Navigate<CrosswordHintDialogViewModel, Tuple<bool, OnlineType, PuzzleType>, Tuple<SolveCrosswordType, int>>
+            var solvedType = await navigation?.Navigate<CrosswordHintDialogViewModel, Tuple<bool, OnlineType, PuzzleType>, Tuple<SolveCrosswordType, int>>
                    (new Tuple<bool, OnlineType, PuzzleType>(WordIsSelected, CrosswordModel.OnlineType, CrosswordModel.PuzzleType));
             // Null means the hint dialog was dismissed without choosing.
             if (solvedType == null)
@@ -1127,12 +1127,12 @@ namespace Core.ViewModels.Crossword
         {
             var horizontal = HorizontalQuestionListWord.Where(c => c.WordPosition == WordPosition.Horizontal);
             var vertical = HorizontalQuestionListWord.Where(c => c.WordPosition != WordPosition.Horizontal);
-            await abs.Navigate<CrosswordMenuLeftViewModel, CrossWordMenuParametrs>(new CrossWordMenuParametrs
+            await navigation.Navigate<CrosswordMenuLeftViewModel, CrossWordMenuParametrs>(new CrossWordMenuParametrs
             {
                 PuzzleType = CrosswordModel.PuzzleType,
                 Words = new MvxObservableCollection<Word>(horizontal)
             });
-            await abs.Navigate<CrosswordMenuRightViewModel, CrossWordMenuParametrs>(new CrossWordMenuParametrs
+            await navigation.Navigate<CrosswordMenuRightViewModel, CrossWordMenuParametrs>(new CrossWordMenuParametrs
             {
                 PuzzleType = CrosswordModel.PuzzleType,
                 Words = new MvxObservableCollection<Word>(vertical)

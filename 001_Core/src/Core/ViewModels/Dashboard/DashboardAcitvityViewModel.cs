@@ -106,7 +106,7 @@ namespace Core.ViewModels.Dashboard
            
 
             ShowMainDashboardCommand = new MvxAsyncCommand(async () =>
-                await abs.Navigate<DashboardMainViewModel>());
+                await navigation.Navigate<DashboardMainViewModel>());
 
             // Seeded directly from the service so the bound status is right before the first
             // change event arrives.
@@ -175,7 +175,7 @@ namespace Core.ViewModels.Dashboard
                 var result = await AuthService.CheckNewsOnServer();
                 if (!string.IsNullOrEmpty(result))
                 {
-                    await abs.Navigate<DashboardNewsViewModel, string>(result);
+                    await navigation.Navigate<DashboardNewsViewModel, string>(result);
                 }
             });
 
@@ -213,7 +213,7 @@ namespace Core.ViewModels.Dashboard
                     Settings.ShowCrosswordEasyPopupAdb = true;
                     Settings.ShowCrosswordPopupAdb = true;
                     Settings.ShowTrueOrLiePopup = true;
-                    await abs.Navigate<DashboardAttentionDialogViewModel, DashboardDialogModel>(
+                    await navigation.Navigate<DashboardAttentionDialogViewModel, DashboardDialogModel>(
                         new DashboardDialogModel()
                         {
                             Text = "* реклама запускается только по одному разу перед каждым новым кроссвордом\n" +
@@ -263,7 +263,7 @@ namespace Core.ViewModels.Dashboard
 
         public async Task<DialogSimpleResultModel> ShowNotificationUpdate()
         {
-            return await abs.Navigate<DashboardAttentionDialogViewModel, DashboardDialogModel, DialogSimpleResultModel>(
+            return await navigation.Navigate<DashboardAttentionDialogViewModel, DashboardDialogModel, DialogSimpleResultModel>(
                 new DashboardDialogModel()
                 {
                     Title = "Внимание!",

@@ -185,7 +185,7 @@ namespace Core.ViewModels.Dashboard
         /// </summary>
         private async Task ShowAccountQuestion()
         {
-            await abs.Navigate<DashboardTypicalDialogViewModel, DashboardDialogModel>(
+            await navigation.Navigate<DashboardTypicalDialogViewModel, DashboardDialogModel>(
                 new DashboardDialogModel()
                 {
                     Text =

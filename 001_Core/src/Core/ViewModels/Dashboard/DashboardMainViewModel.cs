@@ -246,12 +246,12 @@ namespace Core.ViewModels.Dashboard
             // The three true-or-false kinds get a short text dialog; every other kind opens the
             // question dialog for its type in offline mode.
             if (model.PuzzleType == PuzzleType.TrueOrLieOne || model.PuzzleType == PuzzleType.TruthOrLie || model.PuzzleType == PuzzleType.TrueOrLieStarngers)
-                await abs.Navigate<DashboardTypicalDialogViewModel,
+                await navigation.Navigate<DashboardTypicalDialogViewModel,
                 DashboardDialogModel>(new DashboardDialogModel
                 {
                     Text = "Тут все просто:\n* на экран выводится некая фраза\n* вы должны либо согласиться с нею, либо нет"
                 });
-            else await abs.Navigate<DialogChooseGameQuestionViewModel, DialogChooseGameType>(new DialogChooseGameType { PuzzleType = model.PuzzleType, Online = false });
+            else await navigation.Navigate<DialogChooseGameQuestionViewModel, DialogChooseGameType>(new DialogChooseGameType { PuzzleType = model.PuzzleType, Online = false });
         }
 
         private async Task GoToPuzzleCommand(DashboardChooseGameType model)
@@ -267,8 +267,8 @@ namespace Core.ViewModels.Dashboard
                     if(model.PuzzleType == PuzzleType.TruthOrLie || 
                         model.PuzzleType == PuzzleType.TrueOrLieOne ||
                         model.PuzzleType == PuzzleType.TrueOrLieStarngers)
-                        await abs?.Navigate<TrueOrLieViewModel, CrosswordModel>(new CrosswordModel { PuzzleType = model.PuzzleType, OnlineType = OnlineType.None});
-                    else await abs.Navigate<DashboardMenuViewModel, PuzzleType>(model.PuzzleType);
+                        await navigation?.Navigate<TrueOrLieViewModel, CrosswordModel>(new CrosswordModel { PuzzleType = model.PuzzleType, OnlineType = OnlineType.None});
+                    else await navigation.Navigate<DashboardMenuViewModel, PuzzleType>(model.PuzzleType);
                 }
             }
             else
@@ -556,7 +556,7 @@ namespace Core.ViewModels.Dashboard
                 if (_platform.Application == ApplicationType.Android10000 &&
                     gameType == GameType.OfflineModeCross)
                     gameType = GameType.OfflineModeScanword;
-                model = await abs
+                model = await navigation
                     .Navigate<DashboardChooseGameViewModel, GameType, DashboardChooseGameType>(gameType);
             }
             // The flag must be reset before the game screens below are awaited, because those
@@ -567,7 +567,7 @@ namespace Core.ViewModels.Dashboard
             {
                 if (model.PuzzleType == PuzzleType.Rebus)
                 {
-                    await abs
+                    await navigation
                     .Navigate<RebusViewModel, CrosswordModel>(new CrosswordModel
                     {
                         PuzzleType = PuzzleType.Rebus,
@@ -578,7 +578,7 @@ namespace Core.ViewModels.Dashboard
                    model.PuzzleType == PuzzleType.TrueOrLieOne ||
                    model.PuzzleType == PuzzleType.TrueOrLieStarngers)
                 {
-                    var res = await abs?.Navigate<TrueOrLieViewModel, CrosswordModel, CrosswordModel>(new CrosswordModel { PuzzleType = model.PuzzleType, OnlineType = OnlineType.None });
+                    var res = await navigation?.Navigate<TrueOrLieViewModel, CrosswordModel, CrosswordModel>(new CrosswordModel { PuzzleType = model.PuzzleType, OnlineType = OnlineType.None });
                     // After a true-or-false game with a result, the chooser is reopened only on
                     // builds other than Android3000 and Android10000, since on those two builds
                     // OnShowTrueOrLieCommand does not go through the chooser.
@@ -592,7 +592,7 @@ namespace Core.ViewModels.Dashboard
                     // DashboardMenuViewModel returns the puzzle type picked next; each group
                     // reopens the chooser for its own game type, a Rebus result ends the chain,
                     // and any other value falls back to the crossword chooser.
-                    var res = await abs
+                    var res = await navigation
                     .Navigate<DashboardMenuViewModel, PuzzleType, PuzzleType>(model.PuzzleType);
                     if (res == PuzzleType.Rebus)
                         return;
@@ -637,7 +637,7 @@ namespace Core.ViewModels.Dashboard
             if (TutorialInProgress)
                 return;
             // The hint count is re-read after the wheel closes, since a spin can add hints.
-            await abs.Navigate<DashboardChooseWheelViewModel, object, object>(null);
+            await navigation.Navigate<DashboardChooseWheelViewModel, object, object>(null);
             ResetHintCount();
         }
         private async Task ShowPrivacyPolicy()

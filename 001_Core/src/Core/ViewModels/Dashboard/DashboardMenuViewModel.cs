@@ -83,7 +83,7 @@ namespace Core.ViewModels.Dashboard
         protected override async Task OnClose()
         {
             this._closeManually = true;
-            await this.abs.Close(this, this.PuzzleType);
+            await this.navigation.Close(this, this.PuzzleType);
         }
 
         public override void ViewCreated()
@@ -113,7 +113,7 @@ namespace Core.ViewModels.Dashboard
                 this._closeManually = true;
                 // ViewDestroy is synchronous, so the close is started on the thread pool and not
                 // awaited; any failure there is not observed here.
-                Task.Run(() => this.abs.Close(this, this.PuzzleType));
+                Task.Run(() => this.navigation.Close(this, this.PuzzleType));
             }
         }
 
@@ -392,7 +392,7 @@ namespace Core.ViewModels.Dashboard
                         }
 
                         Settings.SetShowPopupOnDownloadPackage(PuzzleType, false);
-                        await this.abs.Navigate<DashboardAttentionDialogViewModel, DashboardDialogModel>(new DashboardDialogModel { Text = instruction, Type = DashboardDialogType.Attention });
+                        await this.navigation.Navigate<DashboardAttentionDialogViewModel, DashboardDialogModel>(new DashboardDialogModel { Text = instruction, Type = DashboardDialogType.Attention });
                     }
                 }
 
@@ -485,7 +485,7 @@ namespace Core.ViewModels.Dashboard
 
         private async Task OnShowQuestion()
         {
-            await this.abs.Navigate<DashboardAttentionDialogViewModel, DashboardDialogModel, DialogSimpleResultModel>(new DashboardDialogModel
+            await this.navigation.Navigate<DashboardAttentionDialogViewModel, DashboardDialogModel, DialogSimpleResultModel>(new DashboardDialogModel
             {
                 Title = "Для облегчения приложения" +
                 "<br>вы можете удалить" +
@@ -683,11 +683,11 @@ namespace Core.ViewModels.Dashboard
             // return the model as it was when the page closed.
             if (this.PuzzleType == PuzzleType.Puzzles)
             {
-                returnedCrossword = await this.abs?.Navigate<CrosswordPuzzleViewModel, CrosswordModel, CrosswordModel>(this._selectedCrossword);
+                returnedCrossword = await this.navigation?.Navigate<CrosswordPuzzleViewModel, CrosswordModel, CrosswordModel>(this._selectedCrossword);
             }
             else
             {
-                returnedCrossword = await this.abs?.Navigate<CrosswordMainViewModel, CrosswordModel, CrosswordModel>(this._selectedCrossword);
+                returnedCrossword = await this.navigation?.Navigate<CrosswordMainViewModel, CrosswordModel, CrosswordModel>(this._selectedCrossword);
             }
 
             // Matching is done by positionOnPackage on a thread-pool thread. The collection change
@@ -750,7 +750,7 @@ namespace Core.ViewModels.Dashboard
             // and no dialog is shown.
             if (Crosswords != null && Crosswords.Count != 1)
             {
-                var needAttention = await this.abs.Navigate<DashboardAttentionDialogViewModel, DashboardDialogModel, DialogSimpleResultModel>(new DashboardDialogModel { Title = "Для облегчения приложения<br>вы можете удалить<br>этот набор головоломок,<br>если вы им не пользуетесь.<br>Позже вы сможете скачать<br>другой набор", Type = DashboardDialogType.WithCancleBtn,
+                var needAttention = await this.navigation.Navigate<DashboardAttentionDialogViewModel, DashboardDialogModel, DialogSimpleResultModel>(new DashboardDialogModel { Title = "Для облегчения приложения<br>вы можете удалить<br>этот набор головоломок,<br>если вы им не пользуетесь.<br>Позже вы сможете скачать<br>другой набор", Type = DashboardDialogType.WithCancleBtn,
                     OkBtnText = "Не надо",
                     CancelBtnText = "Удалить" });
 

@@ -624,7 +624,7 @@ namespace CoreStandart2.ViewModels.Crossword
             {
                 try
                 {
-                    await abs.Navigate<DashboardAttentionDialogViewModel, Core.ViewModels.Dashboard.QuestionDialog.DashboardDialogModel, CoreStandart2.Models.MvxMessangers.DialogSimpleResultModel>(new Core.ViewModels.Dashboard.QuestionDialog.DashboardDialogModel()
+                    await navigation.Navigate<DashboardAttentionDialogViewModel, Core.ViewModels.Dashboard.QuestionDialog.DashboardDialogModel, CoreStandart2.Models.MvxMessangers.DialogSimpleResultModel>(new Core.ViewModels.Dashboard.QuestionDialog.DashboardDialogModel()
                     {
                         Text = Facts,
                         Title = $"<u>{FactsTitle}</u>",
@@ -730,7 +730,7 @@ namespace CoreStandart2.ViewModels.Crossword
             }
             if (type == PuzzleType.TruthOrLie && Core.Helpers.Settings.ShowTrueOrLiePopup)
             {
-                await abs.Navigate<DashboardTypicalDialogViewModel, Core.ViewModels.Dashboard.QuestionDialog.DashboardDialogModel>(new Core.ViewModels.Dashboard.QuestionDialog.DashboardDialogModel()
+                await navigation.Navigate<DashboardTypicalDialogViewModel, Core.ViewModels.Dashboard.QuestionDialog.DashboardDialogModel>(new Core.ViewModels.Dashboard.QuestionDialog.DashboardDialogModel()
                 {
                     Text = "* Скачивается набор из 300 фраз\n* Все фразы показываются по очереди\n* C каждой фразой вы должны либо согласиться, либо нет\n* В любой момент из игры можно выйти, чтобы потом продолжить с того же места\n* В настройках (кнопка с шестеренкой) можно:\n   - увеличить шрифт фраз\n   - убрать звук\n   - изменить ориентацию экрана\n   - сообщить автору об ошибке"
                 });
@@ -1133,7 +1133,7 @@ namespace CoreStandart2.ViewModels.Crossword
 
         protected async Task ClosePageForce()
         {
-            await abs.Close(this, CrosswordModel);
+            await navigation.Close(this, CrosswordModel);
         }
 
         protected async Task NavigateToMainPage()

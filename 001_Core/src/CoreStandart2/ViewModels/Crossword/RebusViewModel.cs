@@ -141,7 +141,7 @@ namespace CoreStandart2.ViewModels.Crossword
                 return;
             }
             // A null result means the hint dialog was dismissed without choosing anything.
-            var res = await abs?.Navigate<CrosswordHintDialogViewModel,
+            var res = await navigation?.Navigate<CrosswordHintDialogViewModel,
                         Tuple<bool, OnlineType, PuzzleType>,
                         Tuple<SolveCrosswordType, int>>(new Tuple<bool, OnlineType, PuzzleType>(false,
                 CrosswordModel.OnlineType, CrosswordModel.PuzzleType), null);

@@ -84,7 +84,7 @@ namespace CoreStandart2.ViewModels.Dashboard
             {
                 Task.Run(async()=> {
                     _closeManually = true;
-                    await abs.Close(this, null);
+                    await navigation.Close(this, null);
                 });
             }
             // The dialog service is disposed on every view destroy, whatever the close path.
@@ -93,7 +93,7 @@ namespace CoreStandart2.ViewModels.Dashboard
 
         protected override async Task OnClose()
         {
-            await abs.Close(this, null);
+            await navigation.Close(this, null);
         }
 
         public string Title
@@ -112,13 +112,13 @@ namespace CoreStandart2.ViewModels.Dashboard
             // The three true-or-false types share one fixed explanation. Every other type opens
             // the per-game question dialog in offline mode.
             if (model.PuzzleType == PuzzleType.TrueOrLieOne || model.PuzzleType == PuzzleType.TruthOrLie || model.PuzzleType == PuzzleType.TrueOrLieStarngers)
-                await abs.Navigate<DashboardTypicalDialogViewModel, DashboardDialogModel>(
+                await navigation.Navigate<DashboardTypicalDialogViewModel, DashboardDialogModel>(
                     new DashboardDialogModel()
                     {
                         Text = "Тут все просто:\n* на экран выводится некая фраза\n* вы должны либо согласиться с нею, либо нет"
                     });
             else
-                await abs.Navigate<DialogChooseGameQuestionViewModel, DialogChooseGameType>(
+                await navigation.Navigate<DialogChooseGameQuestionViewModel, DialogChooseGameType>(
                     new DialogChooseGameType()
                     {
                         PuzzleType = model.PuzzleType,
@@ -134,7 +134,7 @@ namespace CoreStandart2.ViewModels.Dashboard
             {
                 // Marking a manual close stops ViewDestroy from issuing a second close.
                 _closeManually = true;
-                await abs?.Close(this, model);
+                await navigation?.Close(this, model);
             }
             else
                 _dialogService?.ShowErrorText("Данная головоломка находится в стадии разработки.\r\nА пока для ознакомления с тем, как эта головоломка работает, вы можете кликнуть справа по кнопке со знаком вопроса", true, false);

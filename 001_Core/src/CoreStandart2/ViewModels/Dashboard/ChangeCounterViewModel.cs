@@ -84,7 +84,7 @@ namespace CoreStandart2.ViewModels.Dashboard
                 // completes.
                 _puzzlesService?.SavePackageCrosswords(_package).Subscribe();
             }
-            await abs.Close(this);
+            await navigation.Close(this);
         }
     }
 }

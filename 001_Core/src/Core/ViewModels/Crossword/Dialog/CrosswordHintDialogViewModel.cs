@@ -237,7 +237,7 @@ namespace Core.ViewModels.Crossword.Dialog
             _dialogService?.Dispose();
             Task.Run(async () =>
             {
-                return await abs.Close(this, result);
+                return await navigation.Close(this, result);
             });
         }
 
@@ -291,7 +291,7 @@ namespace Core.ViewModels.Crossword.Dialog
         {
             result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.ShowRewardVideo, 0);
             await Task.Delay(timeForOpenLetterInDuel);
-            await abs.Close(this, result); 
+            await navigation.Close(this, result); 
         }
 
         /// <summary>
@@ -362,7 +362,7 @@ namespace Core.ViewModels.Crossword.Dialog
             else
             {
                 result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.ShowRebusesLetters, Show_rebuses_letters * -1);
-                await abs.Close(this, result);
+                await navigation.Close(this, result);
             }
         }
         private void OnFindQuestionGerman()
@@ -387,7 +387,7 @@ namespace Core.ViewModels.Crossword.Dialog
                      .Subscribe(async onNext =>
                      {
                          result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.FindQuestionGermanWord, find_word_german_price * -1);
-                         await abs.Close(this, result);
+                         await navigation.Close(this, result);
                      }, onError =>
                      {
                          _dialogService?.ShowErrorText(onError.Message);
@@ -419,7 +419,7 @@ namespace Core.ViewModels.Crossword.Dialog
 
                 {
                     result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.FindGermanWord, -1);
-                    await abs.Close(this, result);
+                    await navigation.Close(this, result);
                 }
                 return;
             }
@@ -427,7 +427,7 @@ namespace Core.ViewModels.Crossword.Dialog
             if (PuzzleType == PuzzleType.FillwordAnswer || PuzzleType == PuzzleType.FillwordQuestion || PuzzleType == PuzzleType.Fillword)
             {
                 result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.FindGermanWord, -10);
-                await abs.Close(this, result);
+                await navigation.Close(this, result);
                 return;
             }
             if (OnlineType != OnlineType.DuelQuick)
@@ -447,7 +447,7 @@ namespace Core.ViewModels.Crossword.Dialog
                      .Subscribe(async onNext =>
                      {
                          result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.FindGermanWord, price * -1);
-                         await abs.Close(this, result);
+                         await navigation.Close(this, result);
                      }, onError =>
                      {
                          _dialogService?.ShowErrorText(onError.Message);
@@ -460,8 +460,8 @@ namespace Core.ViewModels.Crossword.Dialog
 
         private async Task OnShowLuckWheel()
         {
-            await abs.Navigate<DashoardLuckWheelViewModel>();
-            await abs.Close(this, null);
+            await navigation.Navigate<DashoardLuckWheelViewModel>();
+            await navigation.Close(this, null);
         }
 
         private async Task OpenWordCommand()
@@ -505,7 +505,7 @@ namespace Core.ViewModels.Crossword.Dialog
                 }
 
                 result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.OpenAllWord, 0);
-                await abs.Close(this, result);
+                await navigation.Close(this, result);
                 return;
             }
 
@@ -513,7 +513,7 @@ namespace Core.ViewModels.Crossword.Dialog
                   .Subscribe(async onNext =>
                   {
                       result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.Word, open_word_price * -1);
-                      await abs.Close(this, result);
+                      await navigation.Close(this, result);
                   }, onError =>
                   {
                       _dialogService?.ShowErrorText(onError.Message);
@@ -572,7 +572,7 @@ namespace Core.ViewModels.Crossword.Dialog
                 }
 
                 result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.Letter, letterPrice * -1);
-                Task.Run(async () => { return await abs.Close(this, result); });
+                Task.Run(async () => { return await navigation.Close(this, result); });
                 return;
             }
 
@@ -590,7 +590,7 @@ namespace Core.ViewModels.Crossword.Dialog
                         Core.Helpers.Settings.HintDuelTime = DateTime.Now;
                     }
                     result = new Tuple<SolveCrosswordType, int>(SolveCrosswordType.Letter, letterPrice * -1);
-                    await abs.Close(this, result);
+                    await navigation.Close(this, result);
                     OpenLetterInProgress = false;
                 }, onError =>
                 {

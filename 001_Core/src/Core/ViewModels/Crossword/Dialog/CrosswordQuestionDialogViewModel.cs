@@ -36,7 +36,7 @@ namespace Core.ViewModels.Crossword.Dialog
         private async Task CloseCommand()
         {
             await Task.Delay(10);
-            await abs.Close(this);
+            await navigation.Close(this);
         }
     }
 }

@@ -546,7 +546,7 @@ namespace Core.ViewModels.Dashboard.Dialog
             // A short delay before closing lets the tap finish before navigation tears the dialog
             // down.
             await Task.Delay(10);
-            await abs.Close(this);
+            await navigation.Close(this);
         }
         /// <summary>
         /// Opens the tutorial link only when one exists and the device is connected. When offline

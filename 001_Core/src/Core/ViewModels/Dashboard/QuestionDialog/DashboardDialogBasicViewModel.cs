@@ -145,7 +145,7 @@ namespace Core.ViewModels.Dashboard.QuestionDialog
         {
             _closeManually = true;
             await Task.Delay(10);
-            await abs.Close(this, new DialogSimpleResultModel());
+            await navigation.Close(this, new DialogSimpleResultModel());
         }
 
         #region prop
@@ -193,7 +193,7 @@ namespace Core.ViewModels.Dashboard.QuestionDialog
         {
             _closeManually = true;
             await Task.Delay(10);
-            await abs.Close(this, new DialogSimpleResultModel() { Result = result });
+            await navigation.Close(this, new DialogSimpleResultModel() { Result = result });
         }
         #endregion
 

@@ -16,7 +16,7 @@ namespace CoreStandart2.ViewModels.Crossword.Dialog
         protected override async Task OnClose()
         {
             _closedManually = true;
-            await abs.Close(this, null);
+            await navigation.Close(this, null);
         }
 
         public override void ViewDestroy(bool viewFinishing = true)

@@ -54,7 +54,7 @@ namespace CoreStandart2.ViewModels.Dashboard.Dialog
         protected override async Task OnClose()
         {
             _closedManually = true;
-            await abs.Close(this, null);
+            await navigation.Close(this, null);
         }
 
 
@@ -78,7 +78,7 @@ namespace CoreStandart2.ViewModels.Dashboard.Dialog
             if (!_closedManually)
             {
                 _closedManually = true;
-                Task.Run(async () => { return abs.Close(this, null); });
+                Task.Run(async () => { return navigation.Close(this, null); });
             }
         }
 
@@ -146,7 +146,7 @@ namespace CoreStandart2.ViewModels.Dashboard.Dialog
         private async Task OnShowLuckWheel()
         {
             CloseAllDialogs?.Invoke();
-            await abs.Navigate<DashoardLuckWheelViewModel>();
+            await navigation.Navigate<DashoardLuckWheelViewModel>();
         }
 
         private async Task OnShowAdv()
