@@ -137,7 +137,7 @@ namespace Core.Infastructure
             }
             finally
             {
-                ((IDisposable)request)?.Dispose();
+                request?.Dispose();
             }
         }
 

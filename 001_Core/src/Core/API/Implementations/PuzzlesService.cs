@@ -323,8 +323,7 @@ namespace Core.API.Implementations
             _newCache.Key = $"packid_{userId}_type_{puzzleType.ToString()}";
             Akavache.BlobCache.ApplicationName = "Crossword";
             var result = await GetDataAsync();
-            var hasPackages = result?.Rebuses?.Any() == true;
-            return hasPackages;
+            return result?.Rebuses?.Any() == true;
         }
 
         /// <summary>

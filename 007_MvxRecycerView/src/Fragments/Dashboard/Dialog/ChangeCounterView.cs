@@ -40,8 +40,7 @@ namespace MvxRecycerView.Fragments.Dashboard.Dialog
             Dialog.Window.SetBackgroundDrawable(new ColorDrawable(Color.Transparent));
             Dialog.Window.ClearFlags(WindowManagerFlags.DimBehind);
             base.OnCreateView(inflater, container, savedInstanceState);
-            var v = this.BindingInflate(Resource.Layout.dashboa_dialog_double, null);
-            return v;
+            return this.BindingInflate(Resource.Layout.dashboa_dialog_double, null);
         }
         public override void OnStart()
         {

@@ -49,8 +49,7 @@ namespace MvxRecycerView.Fragments.Dashboard.Dialog
             // window is shown.
             Dialog.Window.ClearFlags(WindowManagerFlags.DimBehind);
             base.OnCreateView(inflater, container, savedInstanceState);
-            var v = this.BindingInflate(Resource.Layout.dashboa_dialog_double_game, null);
-            return v;
+            return this.BindingInflate(Resource.Layout.dashboa_dialog_double_game, null);
         }
         public override void OnStart()
         {
