@@ -1,4 +1,4 @@
-// Stand-in for the phone host (MvvmCross' Android setup, 007's Setup.InitializeFirstChance and presenter, the missing MainDashboardActivity): shows each presented view model on the console and runs typed lines on it.
+// Stand-in for the phone host (MvvmCross' Android setup, MvxRecycerView's Setup.InitializeFirstChance and presenter, the missing MainDashboardActivity): shows each presented view model on the console and runs typed lines on it.
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
@@ -53,7 +53,7 @@ namespace CrosswordHost
         private static readonly TimeSpan QuietAfterTap = TimeSpan.FromSeconds(1.5);
         private const int QuietMilliseconds = 200;
 
-        // What 007's views show as dialogs ([MvxDialogFragmentPresentation]); the others are pages
+        // What MvxRecycerView's views show as dialogs ([MvxDialogFragmentPresentation]); the others are pages
         // (fragments), but for the activity and the clue drawers, which are kept off the back stack.
         private static readonly Type[] Dialogs =
         {

@@ -1,4 +1,4 @@
-// Stand-in for Microsoft.AppCenter.Analytics (not the real library): 007 only has "using Microsoft.AppCenter.Analytics;", no calls.
+// Stand-in for Microsoft.AppCenter.Analytics (not the real library): MvxRecycerView only has "using Microsoft.AppCenter.Analytics;", no calls.
 namespace Microsoft.AppCenter.Analytics
 {
     public static class Analytics

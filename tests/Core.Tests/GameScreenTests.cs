@@ -146,7 +146,8 @@ namespace Core.Tests
             Assert.Equal((4, 3), (model.PuzzleGridModel.Count, model.PuzzleAdditionalListModel.Count));
             Assert.Equal(new[] { "РАК", "А..", "Д.." }, model.PuzzleGridModel[0].Values.Select(r => new string(r)));
 
-            // As 007's CrosswordPuzzleView after the last drop: every tile in the grid, the list empty.
+            // As MvxRecycerView's CrosswordPuzzleView after the last drop: every tile in the grid, the
+            // list empty.
             var tiles = model.PuzzleAdditionalListModel.OrderBy(t => t.Position).Prepend(model.PuzzleGridModel[0]).ToList();
             if (!inOrder)
                 tiles.Reverse(1, 2);

@@ -1,4 +1,4 @@
-// Stand-in for the phone's active page check (007 ActivePageService, IActivePageService): the page is the last crossword or true-or-lie screen the host shows.
+// Stand-in for the phone's active page check (MvxRecycerView's ActivePageService, IActivePageService): the page is the last crossword or true-or-lie screen the host shows.
 using System.Linq;
 using Core.Infastructure;
 using Core.Models.Enums;

@@ -1,4 +1,4 @@
-// Stand-in for the phone's ads (007 AdbGeneralAdmob, IAdbGeneral): there is no ad network, so no ad is ever loaded or shown.
+// Stand-in for the phone's ads (MvxRecycerView's AdbGeneralAdmob, IAdbGeneral): there is no ad network, so no ad is ever loaded or shown.
 using System;
 using System.Threading.Tasks;
 using Core.API.Interfaces;

@@ -1,4 +1,4 @@
-// Stand-in for the phone's dialogs (007 DialogService, IDialogService): the text is printed and the answer is the host's next line (or its queue of answers).
+// Stand-in for the phone's dialogs (MvxRecycerView's DialogService, IDialogService): the text is printed and the answer is the host's next line (or its queue of answers).
 using System.Threading.Tasks;
 using Core.Infastructure.Abstraction;
 

@@ -1,4 +1,4 @@
-// Stand-in for the phone's time setting (007 TimeService, ITimeService): there is no "automatic date and time" setting here, so the time is not automatic.
+// Stand-in for the phone's time setting (MvxRecycerView's TimeService, ITimeService): there is no "automatic date and time" setting here, so the time is not automatic.
 using System.Threading.Tasks;
 using CoreStandart2.Infastructure.Abstraction;
 
