@@ -52,93 +52,65 @@ namespace Core.Infastructure
 
             // HttpClient rejects a message that has already been sent, so each try below builds
             // its own request message with the same content.
-            using var request = new HttpRequestMessage
-            {
-                RequestUri = new Uri(url),
-                Method = method,
-            };
-
+            HttpResponseMessage response = null;
             try
             {
-                HttpResponseMessage response;
-                if (method != HttpMethod.Get)
-                {
-                    if (keyValuePairs != null)
-                    {
-                        // When both form pairs and data are given, the JSON body set below
-                        // replaces the form body.
-                        request.Content = new FormUrlEncodedContent(keyValuePairs);
-                    }
-                    if (data != null)
-                    {
-                        var json = _jsonConverter.SerializeObject(data);
-                        request.Content = new StringContent(json, System.Text.Encoding.UTF8, "application/json");
-                    }
-                }
-                response = null;
-                try
-                {
-                    var myRetryPolicy = Policy.Handle<Exception>().WaitAndRetryAsync(4, retryAttempt => TimeSpan.FromSeconds(Math.Pow(2, retryAttempt)),
-                      (result, timeSpan, retryCount, context) =>
-                      {
-                      });
-                    var timeout = Policy
-                            .TimeoutAsync(35, Polly.Timeout.TimeoutStrategy.Pessimistic, ManageTimeoutException);
-                    // Each try gets its own 35-second limit, and the retry policy wraps the
-                    // timeout. Four retries with 2^n second waits give 2, 4, 8 and 16 seconds
-                    // between tries. In the worst case that is 5 tries, about 175 s of timeouts
-                    // plus 30 s of waits.
-                    response = await Policy.WrapAsync(myRetryPolicy, timeout)
-                                        .ExecuteAsync(async () =>
-                                        {
-                                            using var attempt = CreateRequest(url, method, keyValuePairs, data);
-                                            return await httpClient.SendAsync(attempt).ConfigureAwait(false);
-                                        });
+                var myRetryPolicy = Policy.Handle<Exception>().WaitAndRetryAsync(4, retryAttempt => TimeSpan.FromSeconds(Math.Pow(2, retryAttempt)),
+                  (result, timeSpan, retryCount, context) =>
+                  {
+                  });
+                var timeout = Policy
+                        .TimeoutAsync(35, Polly.Timeout.TimeoutStrategy.Pessimistic, ManageTimeoutException);
+                // Each try gets its own 35-second limit, and the retry policy wraps the
+                // timeout. Four retries with 2^n second waits give 2, 4, 8 and 16 seconds
+                // between tries. In the worst case that is 5 tries, about 175 s of timeouts
+                // plus 30 s of waits.
+                response = await Policy.WrapAsync(myRetryPolicy, timeout)
+                                    .ExecuteAsync(async () =>
+                                    {
+                                        using var attempt = CreateRequest(url, method, keyValuePairs, data);
+                                        return await httpClient.SendAsync(attempt).ConfigureAwait(false);
+                                    });
 
 
-                    if (!response.IsSuccessStatusCode)
-                    {
-                        var errorResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                        var error = _jsonConverter.DeserializeObject<ErrorModel>(errorResult);
-                        if (error != null && error.error.Contains("Cannot"))
-                        {
-                            error.error = "Ошибка подключения. Пожалуйста, повторите попытку позже.";
-                        }
-                        if (error != null && error.error.Contains("DOCTYPE HTML PUBLIC"))
-                        {
-                            error.error = "Cервер временно недоступен.";
-                        }
-                        // If the error body does not deserialize to an ErrorModel, error is null
-                        // here.
-                        return new ServiceResult<TResult>(StatusCode.Error, error.error);
-                    }
-                }
-                catch (Exception ex)
+                if (!response.IsSuccessStatusCode)
                 {
-                    // Exceptions are mapped by matching text in their message. Any message that
-                    // does not match is passed to the user as it is.
-                    if (ex.Message.Contains("Cannot"))
+                    var errorResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+                    var error = _jsonConverter.DeserializeObject<ErrorModel>(errorResult);
+                    if (error != null && error.error.Contains("Cannot"))
                     {
-                        ex = new Exception("Пожалуйста, повторите попытку позже.");
+                        error.error = "Ошибка подключения. Пожалуйста, повторите попытку позже.";
                     }
-                    else if (ex.Message.Contains("Unexpected character encountered"))
+                    if (error != null && error.error.Contains("DOCTYPE HTML PUBLIC"))
                     {
-                        ex = new Exception("Cервер временно недоступен.");
+                        error.error = "Cервер временно недоступен.";
                     }
-                    return new ServiceResult<TResult>(StatusCode.Error, ex.Message);
+                    // If the error body does not deserialize to an ErrorModel, error is null
+                    // here.
+                    return new ServiceResult<TResult>(StatusCode.Error, error.error);
                 }
-                var result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                // A string result is returned raw. Any other type is deserialized from JSON.
-                if (typeof(TResult) == typeof(string))
-                {
-                    return new ServiceResult<TResult>((TResult)Convert.ChangeType(result, typeof(string)));
-                }
-                return new ServiceResult<TResult>(_jsonConverter.DeserializeObject<TResult>(result));
             }
-            finally
+            catch (Exception ex)
             {
-                request?.Dispose();
+                // Exceptions are mapped by matching text in their message. Any message that
+                // does not match is passed to the user as it is.
+                if (ex.Message.Contains("Cannot"))
+                {
+                    ex = new Exception("Пожалуйста, повторите попытку позже.");
+                }
+                else if (ex.Message.Contains("Unexpected character encountered"))
+                {
+                    ex = new Exception("Cервер временно недоступен.");
+                }
+                return new ServiceResult<TResult>(StatusCode.Error, ex.Message);
             }
+            var result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+            // A string result is returned raw. Any other type is deserialized from JSON.
+            if (typeof(TResult) == typeof(string))
+            {
+                return new ServiceResult<TResult>((TResult)Convert.ChangeType(result, typeof(string)));
+            }
+            return new ServiceResult<TResult>(_jsonConverter.DeserializeObject<TResult>(result));
         }
 
         private HttpRequestMessage CreateRequest(string url, HttpMethod method, List<KeyValuePair<string, string>> keyValuePairs, object data)
@@ -148,11 +120,14 @@ namespace Core.Infastructure
             {
                 if (keyValuePairs != null)
                 {
+                    // When both form pairs and data are given, the JSON body set below
+                    // replaces the form body.
                     request.Content = new FormUrlEncodedContent(keyValuePairs);
                 }
                 if (data != null)
                 {
-                    request.Content = new StringContent(_jsonConverter.SerializeObject(data), System.Text.Encoding.UTF8, "application/json");
+                    var json = _jsonConverter.SerializeObject(data);
+                    request.Content = new StringContent(json, System.Text.Encoding.UTF8, "application/json");
                 }
             }
             return request;
