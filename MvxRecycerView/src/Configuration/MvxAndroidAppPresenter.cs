@@ -28,9 +28,9 @@ namespace MvxRecycerView.Configuration
         protected override Android.Content.Intent CreateIntentForRequest(MvxViewModelRequest request)
         {
             var intent = base.CreateIntentForRequest(request);
-            // A missing "NavigationMode" key throws KeyNotFoundException, because only a null
-            // dictionary is guarded by ?.
-            if (request.PresentationValues?["NavigationMode"] == NavigationType.ClearBackstack.ToString())
+            // Values without a "NavigationMode" entry leave the intent as it is.
+            if (request.PresentationValues?.TryGetValue("NavigationMode", out var navigationMode) == true
+                && navigationMode == NavigationType.ClearBackstack.ToString())
             {
                 // Going back to the main menu starts the activity as the root of a fresh task,
                 // which clears every activity above it.
@@ -102,9 +102,11 @@ namespace MvxRecycerView.Configuration
         {
             try
             {
+                string navigationMode = null;
+                request.PresentationValues?.TryGetValue("NavigationMode", out navigationMode);
                 // Change mode replaces the current screen: the fragment in the container is
                 // removed and its back stack entry is popped, so Back skips it.
-                if (request.PresentationValues?["NavigationMode"] == NavigationType.Change.ToString())
+                if (navigationMode == NavigationType.Change.ToString())
                 {
 
                     // If the container is empty, prev is null and Remove throws, which the catch
@@ -115,7 +117,7 @@ namespace MvxRecycerView.Configuration
                     ft.Commit();
                     this.CurrentFragmentManager.PopBackStack();
                 }
-                if (request.PresentationValues?["NavigationMode"] == NavigationType.ClearBackstack.ToString())
+                if (navigationMode == NavigationType.ClearBackstack.ToString())
                 {
                     // Popping with a null name and the inclusive flag empties the whole back stack
                     // before the new fragment is shown.
